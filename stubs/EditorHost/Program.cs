@@ -1,0 +1,126 @@
+// EditorHost: the start. It plays the native editor's part: it opens the sample project, lists
+// the editor's dialogs that are in the build, and opens each through the entry that the editor
+// uses. "EditorHost.exe NAME" opens one dialog directly; "--project FILE" opens another project.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NativeEditor;
+using PPGLIB_Managed;
+
+namespace EditorHost
+{
+    public static class Program
+    {
+        /// <summary>
+        /// The editor's dialogs by name, each opened on the current project with the owner window.
+        /// </summary>
+        public static SortedDictionary<string, Action<IntPtr>> Dialogs()
+        {
+            var dialogs = new SortedDictionary<string, Action<IntPtr>>();
+            // Object pages: every page assembly of the build (ManagedPPG_EA<Control>.dll), opened on
+            // the first object of that control in the project.
+            foreach (var obj in EditorProject.Current.Objects.Values)
+            {
+                string name = obj.ControlName;
+                if (dialogs.ContainsKey(name) || CreatePage(name) == null)
+                    continue;
+                uint id = obj.ID;
+                dialogs[name] = hWnd => ShowPage(name, id, hWnd);
+            }
+            return dialogs;
+        }
+
+        /// <summary>
+        /// Creates the page of a control as the editor does: ManagedPPG_EA{name}.Form_EA{name} from
+        /// the assembly beside the program.
+        /// </summary>
+        public static BasePPGForm CreatePage(string controlName)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedPPG_EA" + controlName + ".dll");
+            if (!File.Exists(path))
+                return null;
+            Type type = Assembly.LoadFrom(path).GetType("ManagedPPG_EA" + controlName + ".Form_EA" + controlName);
+            return (type == null) ? null : (BasePPGForm)Activator.CreateInstance(type);
+        }
+
+        /// <summary>
+        /// Opens the page of object id; OK saves the project file.
+        /// </summary>
+        public static bool ShowPage(string controlName, uint id, IntPtr hWnd)
+        {
+            using (BasePPGForm page = CreatePage(controlName))
+            {
+                bool saved = page.ShowPropertyPage(hWnd, id);
+                if (saved)
+                    EditorProject.Current.Save();
+                return saved;
+            }
+        }
+
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            string projectPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.hmiproj");
+            string dialogName = null;
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--project" && i + 1 < args.Length)
+                    projectPath = args[++i];
+                else
+                    dialogName = args[i];
+            }
+            EditorProject.Open(projectPath);
+
+            var dialogs = Dialogs();
+            if (dialogName != null)
+            {
+                Action<IntPtr> open;
+                if (!dialogs.TryGetValue(dialogName, out open))
+                {
+                    Console.Error.WriteLine("No dialog " + dialogName + ". Dialogs: " + string.Join(", ", dialogs.Keys));
+                    return 2;
+                }
+                open(IntPtr.Zero);
+                return 0;
+            }
+            Application.Run(new MainForm(dialogs));
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// The editor's window: the project and the list of its dialogs.
+    /// </summary>
+    public class MainForm : Form
+    {
+        private readonly ListBox listBox_Dialogs = new ListBox();
+        private readonly Button button_Open = new Button();
+        private readonly SortedDictionary<string, Action<IntPtr>> _dialogs;
+
+        public MainForm(SortedDictionary<string, Action<IntPtr>> dialogs)
+        {
+            _dialogs = dialogs;
+            Text = "Editor - " + EditorProject.Current.Name;
+            ClientSize = new System.Drawing.Size(320, 400);
+            listBox_Dialogs.Dock = DockStyle.Fill;
+            listBox_Dialogs.Items.AddRange(dialogs.Keys.ToArray<object>());
+            listBox_Dialogs.DoubleClick += (s, e) => OpenSelected();
+            button_Open.Dock = DockStyle.Bottom;
+            button_Open.Text = "Open";
+            button_Open.Click += (s, e) => OpenSelected();
+            Controls.Add(listBox_Dialogs);
+            Controls.Add(button_Open);
+        }
+
+        private void OpenSelected()
+        {
+            string name = listBox_Dialogs.SelectedItem as string;
+            if (name != null)
+                _dialogs[name](Handle);
+        }
+    }
+}
