@@ -402,8 +402,6 @@ namespace PPGLIB_Managed
             // 
             // BasePPGForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.button_Cancel;
             this.ClientSize = new System.Drawing.Size(614, 412);
             this.Controls.Add(this.pictureBox_Preview);

@@ -599,6 +599,34 @@ namespace PPGLIB_Managed
                 c => { var a = (CONTROL_ARG)c.Tag; ((UILanguageTextBox)c).LoadProperty(LoadProperty_String(a.dispID, a.index), _manageLIB); return true; },
                 (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_String(a.dispID, a.index, ((UILanguageTextBox)c).GetText()); Saved(a, f); });
             target.TextChanged += control_Changed;
+            target.IndexChanged += control_IndexChanged;
+        }
+
+        /// <summary>
+        /// SetIndex moved a control to another element of its array property: it shows that element.
+        /// </summary>
+        private void control_IndexChanged(object sender, EventArgs e)
+        {
+            Control control = (Control)sender;
+            var arg = (CONTROL_ARG)control.Tag;
+            if (control is UILanguageTextBox)
+                arg.index = ((UILanguageTextBox)control).Index;
+            else if (control is UIAlignment)
+                arg.index = ((UIAlignment)control).Index;
+            else if (control is UIFontDlgButton)
+                arg.index = ((UIFontDlgButton)control).Index;
+            else if (control is UIFontSizeComboBox)
+                arg.index = ((UIFontSizeComboBox)control).Index;
+            bool loadComplete = _loadComplete;
+            _loadComplete = false;
+            try
+            {
+                loadDelegateDictionary[control](control);
+            }
+            finally
+            {
+                _loadComplete = loadComplete;
+            }
         }
 
         protected void InitControl(ushort dispID, UIAlignment target)
@@ -613,6 +641,7 @@ namespace PPGLIB_Managed
                 (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Long(a.dispID, a.index, ((UIAlignment)c).Value); Saved(a, f); });
             target.ValueChanged += control_Changed;
             target.PreviewChanged += alignment_PreviewChanged;
+            target.IndexChanged += control_IndexChanged;
         }
 
         private void alignment_PreviewChanged(object sender, EventArgs e)
@@ -635,11 +664,21 @@ namespace PPGLIB_Managed
         /// </summary>
         protected void InitFontControl(ushort dispID, UIFontDlgButton fontDlgButton, UIFontSizeComboBox fontSizeCombo, params UILanguageTextBox[] languageTextBoxs)
         {
-            var arg = new CONTROL_ARG(dispID, 0, true);
-            Bind(fontDlgButton, arg, LoadFontControl, SaveFontControl);
-            Bind(fontSizeCombo, arg, LoadFontControl, SaveFontControl);
+            InitFontControl(dispID, 0, fontDlgButton, fontSizeCombo, languageTextBoxs);
+        }
+
+        /// <summary>
+        /// The same for element index of an array font property; SetIndex on the button or the size
+        /// box moves both to another element.
+        /// </summary>
+        protected void InitFontControl(ushort dispID, int index, UIFontDlgButton fontDlgButton, UIFontSizeComboBox fontSizeCombo, params UILanguageTextBox[] languageTextBoxs)
+        {
+            Bind(fontDlgButton, new CONTROL_ARG(dispID, index, true), LoadFontControl, SaveFontControl);
+            Bind(fontSizeCombo, new CONTROL_ARG(dispID, index, true), LoadFontControl, SaveFontControl);
             fontDlgButton.SelectedFontChanged += control_Changed;
             fontSizeCombo.SelectedFontChanged += control_Changed;
+            fontDlgButton.IndexChanged += control_IndexChanged;
+            fontSizeCombo.IndexChanged += control_IndexChanged;
 
             var fontList = new List<Control> { fontDlgButton, fontSizeCombo };
             if (languageTextBoxs != null)
@@ -651,7 +690,7 @@ namespace PPGLIB_Managed
         {
             var arg = (CONTROL_ARG)sender.Tag;
             FONTINFO fontInfo = new FONTINFO();
-            _manageLIB.GetFontInfo(arg.dispID, ref fontInfo, 0);
+            _manageLIB.GetFontInfo(arg.dispID, ref fontInfo, arg.index);
 
             var fontDlgButton = sender as UIFontDlgButton;
             if (fontDlgButton != null)
@@ -687,10 +726,10 @@ namespace PPGLIB_Managed
                 fontInfo = ((UIFontSizeComboBox)sender).SelectedFont;
             }
 
-            int FontID = LoadProperty_Long(arg.dispID, 0);
+            int FontID = LoadProperty_Long(arg.dispID, arg.index);
             _manageLIB.EZH_PPG_SetFont(ref FontID, fontInfo.Name, fontInfo.Size, fontInfo.Bold, fontInfo.Italic, fontInfo.UnderLine, fontInfo.StrikeOut, fontInfo.FontType);
             fontInfo.FontID = FontID;
-            SaveProperty_Long(arg.dispID, 0, FontID);
+            SaveProperty_Long(arg.dispID, arg.index, FontID);
 
             // The other controls of the same font property follow the change.
             if (isFromControl)
@@ -711,11 +750,14 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// The font button's dialog also sets the colour of this palette.
+        /// The font button's dialog also sets the colour of this palette; a palette that no
+        /// InitControl bound yet is bound to dispID here.
         /// </summary>
         protected void InitFontColorControl(ushort dispID, UIFontDlgButton fontDlgButton, UIColorPalette colorPalette, int index = 0)
         {
             fontDlgButton.FontColorPalette = colorPalette;
+            if (!saveDelegateDictionary.ContainsKey(colorPalette))
+                InitControl(dispID, colorPalette, 0, index);
         }
 
         /// <summary>

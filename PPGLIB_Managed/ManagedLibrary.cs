@@ -225,11 +225,11 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// The font that property propID of the current object names.
+        /// The font that element index of property propID of the current object names.
         /// </summary>
-        public void GetFontInfo(ushort propID, ref FONTINFO fontInfo, int language)
+        public void GetFontInfo(ushort propID, ref FONTINFO fontInfo, int index)
         {
-            fontInfo.FontID = EZH_GetPropLong(propID);
+            fontInfo.FontID = EZH_GetPropLongArray(propID, index);
             EZH_PPG_GetLogInfo(fontInfo.FontID, ref fontInfo.Name, ref fontInfo.Size, ref fontInfo.Bold, ref fontInfo.Italic,
                 ref fontInfo.UnderLine, ref fontInfo.StrikeOut, ref fontInfo.FontType);
         }
