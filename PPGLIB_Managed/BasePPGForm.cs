@@ -118,6 +118,14 @@ namespace PPGLIB_Managed
         public BasePPGForm()
         {
             InitializeComponent();
+            Disposed += (sender, e) => BasePPGForm_Disposed();
+        }
+
+        /// <summary>
+        /// Runs when the page is disposed, for pages to release what they hold.
+        /// </summary>
+        protected virtual void BasePPGForm_Disposed()
+        {
         }
 
         #region Entry
@@ -337,7 +345,7 @@ namespace PPGLIB_Managed
             }
         }
 
-        private void button_Help_Click(object sender, EventArgs e)
+        protected virtual void button_Help_Click(object sender, EventArgs e)
         {
             object helpID = (tabControl_PPG.SelectedTab != null) ? tabControl_PPG.SelectedTab.Tag : null;
             if (helpID is uint)

@@ -3,6 +3,10 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using NativeEditor;
+using Xunit;
+
+// The editor has one open project and WinForms one UI: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {

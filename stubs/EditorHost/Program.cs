@@ -20,6 +20,11 @@ namespace EditorHost
         public static SortedDictionary<string, Action<IntPtr>> Dialogs()
         {
             var dialogs = new SortedDictionary<string, Action<IntPtr>>();
+            dialogs["MessageDatabase"] = hWnd =>
+            {
+                using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
+                    form.ShowMessageDatabase(hWnd, new Manage_MessageDatabase.MessageDBInfo());
+            };
             // Object pages: every page assembly of the build (ManagedPPG_EA<Control>.dll), opened on
             // the first object of that control in the project.
             foreach (var obj in EditorProject.Current.Objects.Values)

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Manage_MessageDatabase;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Job: the Message Database (011) on the project database (Jet stand-in).
+    /// </summary>
+    public class MessageDatabaseTests
+    {
+        [Fact]
+        public void SavedMessagesLoadBackFieldForField()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var saved = new Dictionary<short, MessageDBInfo>
+                {
+                    [7] = new MessageDBInfo
+                    {
+                        ID = 7, ForeColor = 12, ForeBlink = true, BackColor = 3, BackBlink = false, FontSize = 16,
+                        Log = true, Sound = true, SoundFilePath = "LIB/DING.WAV", SoundRepeat = 0,
+                        Text = "Tank full\tTank voll\t0012\t'quoted'\t[x]\t\t\t\t\t"
+                    },
+                    [-3] = new MessageDBInfo { ID = -3, Text = "Low\t\t\t\t\t\t\t\t\t" },
+                };
+                Assert.True(Manage_MessageDB.SaveMessageInfo(connection, ref saved));
+
+                var loaded = Manage_MessageDB.LoadMessageInfo(connection);
+
+                Assert.Equal(new short[] { -3, 7 }, loaded.Keys.OrderBy(k => k));
+                foreach (MessageDBInfo expected in saved.Values)
+                {
+                    MessageDBInfo actual = loaded[expected.ID];
+                    Assert.Equal(
+                        new object[] { expected.ForeColor, expected.ForeBlink, expected.BackColor, expected.BackBlink, expected.FontSize,
+                            expected.Log, expected.Sound, expected.SoundFilePath, expected.SoundRepeat, expected.Text },
+                        new object[] { actual.ForeColor, actual.ForeBlink, actual.BackColor, actual.BackBlink, actual.FontSize,
+                            actual.Log, actual.Sound, actual.SoundFilePath, actual.SoundRepeat, actual.Text });
+                }
+            }
+        }
+
+        /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
+        private static void WhenOpen<T>(Action<T> action) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void AddedMessageAndChangedIdStandInTheDatabase()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var existing = new Dictionary<short, MessageDBInfo> { [1] = new MessageDBInfo { ID = 1, Text = "Existing\t\t\t\t\t\t\t\t\t" } };
+                Assert.True(Manage_MessageDB.SaveMessageInfo(connection, ref existing));
+
+                int result;
+                using (var form = new Form_MessageDatabase())
+                {
+                    form.InitMessageID = 1;
+                    TestProject.WhenShown(form, f =>
+                    {
+                        // Message 1 is selected: move it by +10.
+                        WhenOpen<Form_MessageDB_ChangeID>(change =>
+                        {
+                            TestProject.Find<NumericUpDown>(change, "numericUpDown_Value").Value = 10;
+                            TestProject.Find<Button>(change, "button_OK").PerformClick();
+                        });
+                        TestProject.Find<Button>(f, "button_ChangeID").PerformClick();
+
+                        WhenOpen<Form_MessageAddEdit>(addEdit =>
+                        {
+                            TestProject.Find<UIEmbeddedTextBox>(addEdit, "uiEmbeddedTextBox_Message").Text = "Added";
+                            TestProject.Find<Button>(addEdit, "button_Add").PerformClick();
+                            TestProject.Find<Button>(addEdit, "button_Close").PerformClick();
+                        });
+                        TestProject.Find<Button>(f, "button_Add").PerformClick();
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                    result = form.ShowMessageDatabase(IntPtr.Zero, new MessageDBInfo());
+                }
+
+                Assert.Equal(1, result);
+                var loaded = Manage_MessageDB.LoadMessageInfo(connection);
+                Assert.Equal(2, loaded.Count);
+                Assert.StartsWith("Existing\t", loaded[11].Text);
+                Assert.StartsWith("Added\t", loaded.Values.Single(m => m.ID != 11).Text);
+            }
+        }
+    }
+}
