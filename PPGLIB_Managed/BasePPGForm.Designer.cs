@@ -115,7 +115,7 @@ namespace PPGLIB_Managed
             // 
             this.pictureBox_Preview.BackColor = System.Drawing.Color.White;
             this.pictureBox_Preview.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox_Preview.Location = new System.Drawing.Point(489, 26);
+            this.pictureBox_Preview.Location = new System.Drawing.Point(1, 4);
             this.pictureBox_Preview.Name = "pictureBox_Preview";
             this.pictureBox_Preview.Size = new System.Drawing.Size(120, 120);
             this.pictureBox_Preview.TabStop = false;
@@ -124,7 +124,7 @@ namespace PPGLIB_Managed
             // 
             this.tabControl_PPG.Controls.Add(this.tabPage_PPG_General);
             this.tabControl_PPG.Controls.Add(this.tabPage_PPG_Option);
-            this.tabControl_PPG.Location = new System.Drawing.Point(1, 4);
+            this.tabControl_PPG.Location = new System.Drawing.Point(125, 4);
             this.tabControl_PPG.Name = "tabControl_PPG";
             this.tabControl_PPG.SelectedIndex = 0;
             this.tabControl_PPG.Size = new System.Drawing.Size(483, 370);
@@ -288,14 +288,14 @@ namespace PPGLIB_Managed
             // panel_Lock
             // 
             this.panel_Lock.Controls.Add(this.checkBox_Lock);
-            this.panel_Lock.Location = new System.Drawing.Point(489, 150);
+            this.panel_Lock.Location = new System.Drawing.Point(1, 126);
             this.panel_Lock.Name = "panel_Lock";
-            this.panel_Lock.Size = new System.Drawing.Size(120, 24);
+            this.panel_Lock.Size = new System.Drawing.Size(120, 20);
             // 
             // checkBox_Lock
             // 
             this.checkBox_Lock.AutoSize = true;
-            this.checkBox_Lock.Location = new System.Drawing.Point(2, 3);
+            this.checkBox_Lock.Location = new System.Drawing.Point(2, 1);
             this.checkBox_Lock.Name = "checkBox_Lock";
             this.checkBox_Lock.Text = "Lock";
             this.checkBox_Lock.CheckedChanged += new System.EventHandler(this.checkBox_Lock_CheckedChanged);
@@ -303,20 +303,20 @@ namespace PPGLIB_Managed
             // label_Name
             // 
             this.label_Name.AutoSize = true;
-            this.label_Name.Location = new System.Drawing.Point(489, 180);
+            this.label_Name.Location = new System.Drawing.Point(1, 148);
             this.label_Name.Name = "label_Name";
             this.label_Name.Text = "Name:";
             // 
             // textBox_Name
             // 
-            this.textBox_Name.Location = new System.Drawing.Point(489, 196);
+            this.textBox_Name.Location = new System.Drawing.Point(1, 162);
             this.textBox_Name.Name = "textBox_Name";
             this.textBox_Name.Size = new System.Drawing.Size(120, 20);
             // 
             // checkBox_DisplayFrame
             // 
             this.checkBox_DisplayFrame.AutoSize = true;
-            this.checkBox_DisplayFrame.Location = new System.Drawing.Point(489, 222);
+            this.checkBox_DisplayFrame.Location = new System.Drawing.Point(1, 203);
             this.checkBox_DisplayFrame.Name = "checkBox_DisplayFrame";
             this.checkBox_DisplayFrame.Text = "Display Frame";
             this.checkBox_DisplayFrame.CheckedChanged += new System.EventHandler(this.checkBox_DisplayFrame_CheckedChanged);
@@ -324,14 +324,14 @@ namespace PPGLIB_Managed
             // label_FrameType
             // 
             this.label_FrameType.AutoSize = true;
-            this.label_FrameType.Location = new System.Drawing.Point(489, 244);
+            this.label_FrameType.Location = new System.Drawing.Point(1, 222);
             this.label_FrameType.Name = "label_FrameType";
             this.label_FrameType.Text = "Frame Type:";
             // 
             // uiDisplayFrameEx
             // 
             this.uiDisplayFrameEx.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.uiDisplayFrameEx.Location = new System.Drawing.Point(489, 260);
+            this.uiDisplayFrameEx.Location = new System.Drawing.Point(1, 238);
             this.uiDisplayFrameEx.Name = "uiDisplayFrameEx";
             this.uiDisplayFrameEx.Size = new System.Drawing.Size(120, 21);
             // 

@@ -45,13 +45,11 @@ namespace PPGLIB_Managed
         {
             public ushort dispID;
             public int index;
-            public bool isRedraw;
 
-            public CONTROL_ARG(ushort dispID, int index, bool isRedraw)
+            public CONTROL_ARG(ushort dispID, int index, bool isLoadWithPage)
             {
                 this.dispID = dispID;
                 this.index = index;
-                this.isRedraw = isRedraw;
             }
         }
 
@@ -425,15 +423,28 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// Registers a bound control with its load and save, and saves it whenever it changes
-        /// after loading.
+        /// Registers a bound control with its load and save; false when it was bound before (it then
+        /// takes the new binding, and its change events are already hooked).
         /// </summary>
-        private void Bind(Control target, object arg, LoadControlDelegate load, SaveControlDelegate save)
+        private bool Bind(Control target, object arg, LoadControlDelegate load, SaveControlDelegate save)
         {
-            controlList.Add(target);
+            bool isNew = !controlList.Contains(target);
+            if (isNew)
+                controlList.Add(target);
             target.Tag = arg;
-            loadDelegateDictionary.Add(target, load);
-            saveDelegateDictionary.Add(target, save);
+            loadDelegateDictionary[target] = load;
+            saveDelegateDictionary[target] = save;
+            return isNew;
+        }
+
+        /// <summary>
+        /// isLoadWithPage false: the control shows its stored value at once, for pages that read
+        /// it before the base loads (it is loaded again with the page).
+        /// </summary>
+        private void LoadNow(Control target, bool isLoadWithPage)
+        {
+            if (!isLoadWithPage)
+                loadDelegateDictionary[target](target);
         }
 
         private void control_Changed(object sender, EventArgs e)
@@ -445,7 +456,7 @@ namespace PPGLIB_Managed
 
         private void Saved(CONTROL_ARG arg, bool isFromControl)
         {
-            if (isFromControl && arg.isRedraw)
+            if (isFromControl)
                 DrawPreview();
         }
         #endregion
@@ -456,17 +467,18 @@ namespace PPGLIB_Managed
             InitControl(dispID, target, 0, true);
         }
 
-        protected void InitControl(ushort dispID, CheckBox target, bool isRedraw)
+        protected void InitControl(ushort dispID, CheckBox target, bool isLoadWithPage)
         {
-            InitControl(dispID, target, 0, isRedraw);
+            InitControl(dispID, target, 0, isLoadWithPage);
         }
 
-        protected void InitControl(ushort dispID, CheckBox target, int index, bool isRedraw)
+        protected void InitControl(ushort dispID, CheckBox target, int index, bool isLoadWithPage)
         {
-            Bind(target, new CONTROL_ARG(dispID, index, isRedraw),
+            if (Bind(target, new CONTROL_ARG(dispID, index, isLoadWithPage),
                 c => { var a = (CONTROL_ARG)c.Tag; ((CheckBox)c).Checked = LoadProperty_Bool(a.dispID, a.index); return true; },
-                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Bool(a.dispID, a.index, ((CheckBox)c).Checked); Saved(a, f); });
-            target.CheckedChanged += control_Changed;
+                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Bool(a.dispID, a.index, ((CheckBox)c).Checked); Saved(a, f); }))
+                target.CheckedChanged += control_Changed;
+            LoadNow(target, isLoadWithPage);
         }
 
         protected void InitControl(ushort dispID, ComboBox target)
@@ -474,12 +486,13 @@ namespace PPGLIB_Managed
             InitControl(dispID, target, true);
         }
 
-        protected void InitControl(ushort dispID, ComboBox target, bool isRedraw)
+        protected void InitControl(ushort dispID, ComboBox target, bool isLoadWithPage)
         {
-            Bind(target, new CONTROL_ARG(dispID, 0, isRedraw),
+            if (Bind(target, new CONTROL_ARG(dispID, 0, isLoadWithPage),
                 c => { var a = (CONTROL_ARG)c.Tag; ((ComboBox)c).SelectedIndex = LoadProperty_Long(a.dispID, a.index); return true; },
-                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Long(a.dispID, a.index, ((ComboBox)c).SelectedIndex); Saved(a, f); });
-            target.SelectedIndexChanged += control_Changed;
+                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Long(a.dispID, a.index, ((ComboBox)c).SelectedIndex); Saved(a, f); }))
+                target.SelectedIndexChanged += control_Changed;
+            LoadNow(target, isLoadWithPage);
         }
 
         protected void InitControl(ushort dispID, NumericUpDown target)
@@ -487,12 +500,13 @@ namespace PPGLIB_Managed
             InitControl(dispID, target, true);
         }
 
-        protected void InitControl(ushort dispID, NumericUpDown target, bool isRedraw)
+        protected void InitControl(ushort dispID, NumericUpDown target, bool isLoadWithPage)
         {
-            Bind(target, new CONTROL_ARG(dispID, 0, isRedraw),
+            if (Bind(target, new CONTROL_ARG(dispID, 0, isLoadWithPage),
                 c => { var a = (CONTROL_ARG)c.Tag; ((NumericUpDown)c).Value = LoadProperty_Long(a.dispID, a.index); return true; },
-                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Long(a.dispID, a.index, (int)((NumericUpDown)c).Value); Saved(a, f); });
-            target.ValueChanged += control_Changed;
+                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_Long(a.dispID, a.index, (int)((NumericUpDown)c).Value); Saved(a, f); }))
+                target.ValueChanged += control_Changed;
+            LoadNow(target, isLoadWithPage);
         }
 
         protected void InitControl(ushort dispID, TextBox target)
@@ -500,12 +514,13 @@ namespace PPGLIB_Managed
             InitControl(dispID, target, true);
         }
 
-        protected void InitControl(ushort dispID, TextBox target, bool isRedraw)
+        protected void InitControl(ushort dispID, TextBox target, bool isLoadWithPage)
         {
-            Bind(target, new CONTROL_ARG(dispID, 0, isRedraw),
+            if (Bind(target, new CONTROL_ARG(dispID, 0, isLoadWithPage),
                 c => { var a = (CONTROL_ARG)c.Tag; c.Text = LoadProperty_String(a.dispID, a.index); return true; },
-                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_String(a.dispID, a.index, c.Text); Saved(a, f); });
-            target.TextChanged += control_Changed;
+                (c, f) => { var a = (CONTROL_ARG)c.Tag; SaveProperty_String(a.dispID, a.index, c.Text); Saved(a, f); }))
+                target.TextChanged += control_Changed;
+            LoadNow(target, isLoadWithPage);
         }
 
         /// <summary>

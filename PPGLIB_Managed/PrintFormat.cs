@@ -131,6 +131,37 @@ namespace PPGLIB_Managed
             int time = library.EZH_GetPropLong(timeID);
             return Format_Boolean_TrueFalse(true) + " (" + time.ToString(CultureInfo.InvariantCulture) + " Sec)";
         }
+
+        /// <summary>
+        /// A push button's object type (ButtonObjectType) as UIButtonObjectType words it: 0 Toggle,
+        /// 1 Momentary On, 2 Momentary Off, 3 Set On, 4 Set Off.
+        /// </summary>
+        public static string Format_ButtonObjectType(int objectType)
+        {
+            return GetListText(UIButtonObjectType.ObjectTypeTexts, objectType);
+        }
+
+        /// <summary>
+        /// The current object's button sound (see UISoundOption): "False" when off, otherwise
+        /// "True (Beep)" or "True (file)" with the sound file, e.g. "True (LIB/DING.WAV)".
+        /// </summary>
+        public static string Format_Sound(ManagedLibrary library)
+        {
+            if (library.GetObjectAttribute(UISoundOption.AttributeSound) != "1")
+                return Format_Boolean_TrueFalse(false);
+            string soundFile = library.GetObjectAttribute(UISoundOption.AttributeSoundFile);
+            return Format_Boolean_TrueFalse(true) + " (" + ((soundFile.Length > 0) ? soundFile : "Beep") + ")";
+        }
+        #endregion
+
+        #region Tags
+        /// <summary>
+        /// The name of the tag whose ID property propID of the current object holds; "" for no tag.
+        /// </summary>
+        public static string Format_TagName(ManagedLibrary library, ushort propID)
+        {
+            return library.GetTagNameFromID((short)library.EZH_GetPropLong(propID));
+        }
         #endregion
 
         #region Numbers and dates

@@ -9,7 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job: the Message Database (011) on the project database (Jet stand-in).
+    /// Jobs: the Message Database (011) on the project database (Jet stand-in), and the multi-state
+    /// indicator's message paste (025).
     /// </summary>
     public class MessageDatabaseTests
     {
@@ -101,6 +102,24 @@ namespace Tests
                 Assert.Equal(2, loaded.Count);
                 Assert.StartsWith("Existing\t", loaded[11].Text);
                 Assert.StartsWith("Added\t", loaded.Values.Single(m => m.ID != 11).Text);
+            }
+        }
+    
+        [Fact]
+        public void PasteMessageGivesTheChosenBit()
+        {
+            using (new TestProject())
+            using (var form = new ManagedPPG_EAMultiStateIndicator.Form_PasteMessage())
+            {
+                TestProject.WhenShown(form, f =>
+                {
+                    TestProject.Find<ComboBox>(f, "comboBox_BitNo").SelectedIndex = 3;
+                    TestProject.Find<Button>(f, "button_OK").PerformClick();
+                });
+                bool ok = form.ShowPasteMessage(new ManagedLibrary(), true, false, TagDataType.INT16, 0);
+                TestProject.ThrowFailure();
+                Assert.True(ok);
+                Assert.Equal(1u << 2, form.Index);
             }
         }
     }

@@ -38,16 +38,80 @@ namespace Tests
             Directory.Delete(Folder, true);
         }
 
-        /// <summary>The control of a form by its designer name.</summary>
+        /// <summary>The control of a form by its designer field name (the page's own before its base's).</summary>
         public static T Find<T>(Control form, string name) where T : Control
         {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public
+                    | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Opens the page of an object through the editor's entry, as EditorHost does, runs edit
+        /// once it is shown and presses OK; the library is then on that object.
+        /// </summary>
+        public static PPGLIB_Managed.ManagedLibrary EditPage(string controlName, uint objectID, Action<Form> edit)
+        {
+            using (PPGLIB_Managed.BasePPGForm page = EditorHost.Program.CreatePage(controlName))
+            {
+                WhenShown(page, form =>
+                {
+                    edit(form);
+                    Find<Button>(form, "button_OK").PerformClick();
+                });
+                bool saved = page.ShowPropertyPage(IntPtr.Zero, objectID);
+                ThrowFailure();
+                if (!saved)
+                    throw new InvalidOperationException("The page did not close with OK.");
+            }
+            var library = new PPGLIB_Managed.ManagedLibrary();
+            library.SetID(objectID);
+            return library;
         }
 
         /// <summary>Runs the action once the modal form is on screen.</summary>
         public static void WhenShown(Form form, Action<Form> action)
         {
-            form.Shown += (s, e) => form.BeginInvoke(new Action(() => action(form)));
+            // A page that stays open (an error box it raised, say) is closed after a while, as a failure.
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Dispose();
+                Failure = Failure ?? new TimeoutException(form.Text + " stayed open.");
+                foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    open.Close();
+            };
+            form.FormClosed += (s, e) => watchdog.Dispose();
+            watchdog.Start();
+            form.Shown += (s, e) => form.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    action(form);
+                }
+                catch (Exception ex)
+                {
+                    Failure = ex;
+                    form.Close();
+                }
+            }));
+        }
+
+        /// <summary>What went wrong inside a WhenShown action; rethrown by ThrowFailure.</summary>
+        [ThreadStatic]
+        public static Exception Failure;
+
+        public static void ThrowFailure()
+        {
+            Exception ex = Failure;
+            Failure = null;
+            if (ex != null)
+                throw new InvalidOperationException("The action on the open form failed.", ex);
         }
     }
 }

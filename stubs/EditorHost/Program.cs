@@ -20,6 +20,12 @@ namespace EditorHost
         public static SortedDictionary<string, Action<IntPtr>> Dialogs()
         {
             var dialogs = new SortedDictionary<string, Action<IntPtr>>();
+            // The multi-state indicator object of the editor pastes messages into its states.
+            dialogs["PasteMessage"] = hWnd =>
+            {
+                using (var form = new ManagedPPG_EAMultiStateIndicator.Form_PasteMessage())
+                    form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
+            };
             dialogs["MessageDatabase"] = hWnd =>
             {
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())

@@ -3,6 +3,7 @@
 //   [Project]          Name=..., Languages=English|Deutsch, Language=0
 //   [Screen N]         Title=..., Description=...
 //   [Font N]           Name|Size|Bold|Italic|UnderLine|StrikeOut|FontType
+//   [Tag N]            Name=..., DataType=..., ... (EditorProject.Tags.cs)
 //   [Object ID]        Control=StaticText, Screen=N, @<attribute>=value, P<propID>=v0|v1|...
 // A property is an array of values; the plain (non-array) value of a property is its element 0.
 // Values are kept as invariant strings; '|', tabs and line breaks inside a value are escaped.
@@ -151,6 +152,10 @@ namespace NativeEditor
                         while (Fonts.Count <= n)
                             Fonts.Add(new EditorFont());
                     }
+                    else if (section == "Tag")
+                    {
+                        ReadTagSection(head[1]);
+                    }
                     continue;
                 }
                 int eq = line.IndexOf('=');
@@ -168,6 +173,7 @@ namespace NativeEditor
                 {
                     if (key == "Title") screen.Title = Unescape(value);
                     else if (key == "Description") screen.Description = Unescape(value);
+                    else ReadScreenValue(screen, key, value);
                 }
                 else if (section == "Font" && key == "Font")
                 {
@@ -180,6 +186,10 @@ namespace NativeEditor
                     font.UnderLine = f[4] == "1";
                     font.StrikeOut = f[5] == "1";
                     font.FontType = ToInt(f[6]);
+                }
+                else if (section == "Tag")
+                {
+                    ReadTagValue(key, value);
                 }
                 else if (obj != null)
                 {
@@ -205,6 +215,7 @@ namespace NativeEditor
                 sb.AppendLine("[Screen " + screen.Number.ToString(CultureInfo.InvariantCulture) + "]");
                 sb.AppendLine("Title=" + Escape(screen.Title));
                 sb.AppendLine("Description=" + Escape(screen.Description));
+                SaveScreenValues(screen, sb);
             }
             for (int i = 0; i < Fonts.Count; i++)
             {
@@ -215,6 +226,7 @@ namespace NativeEditor
                     f.Bold ? "1" : "0", f.Italic ? "1" : "0", f.UnderLine ? "1" : "0", f.StrikeOut ? "1" : "0",
                     f.FontType.ToString(CultureInfo.InvariantCulture) }));
             }
+            SaveTags(sb);
             foreach (var obj in Objects.Values)
             {
                 sb.AppendLine();
