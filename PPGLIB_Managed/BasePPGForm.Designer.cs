@@ -5,7 +5,7 @@ namespace PPGLIB_Managed
         private System.ComponentModel.IContainer components = null;
 
         protected System.Windows.Forms.PictureBox pictureBox_Preview;
-        protected System.Windows.Forms.TabControl tabControl_PPG;
+        protected PPGLIB_Managed.PPGTabControl tabControl_PPG;
         protected System.Windows.Forms.TabPage tabPage_PPG_General;
         protected System.Windows.Forms.TabPage tabPage_PPG_Option;
         protected System.Windows.Forms.TabPage tabPage_PPG_Password;
@@ -58,7 +58,7 @@ namespace PPGLIB_Managed
         {
             this.components = new System.ComponentModel.Container();
             this.pictureBox_Preview = new System.Windows.Forms.PictureBox();
-            this.tabControl_PPG = new System.Windows.Forms.TabControl();
+            this.tabControl_PPG = new PPGLIB_Managed.PPGTabControl();
             this.tabPage_PPG_General = new System.Windows.Forms.TabPage();
             this.tabPage_PPG_Option = new System.Windows.Forms.TabPage();
             this.tabPage_PPG_Password = new System.Windows.Forms.TabPage();
@@ -132,13 +132,17 @@ namespace PPGLIB_Managed
             // 
             // tabPage_PPG_General
             // 
+            this.tabPage_PPG_General.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_General.Name = "tabPage_PPG_General";
+            this.tabPage_PPG_General.Size = new System.Drawing.Size(475, 344);
             this.tabPage_PPG_General.Text = "General";
             this.tabPage_PPG_General.UseVisualStyleBackColor = true;
             // 
             // tabPage_PPG_Option
             // 
+            this.tabPage_PPG_Option.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Option.Name = "tabPage_PPG_Option";
+            this.tabPage_PPG_Option.Size = new System.Drawing.Size(475, 344);
             this.tabPage_PPG_Option.Text = "Option";
             this.tabPage_PPG_Option.UseVisualStyleBackColor = true;
             // 
@@ -146,7 +150,9 @@ namespace PPGLIB_Managed
             // 
             this.tabPage_PPG_Password.Controls.Add(this.checkBox_PasswordOption);
             this.tabPage_PPG_Password.Controls.Add(this.groupBox_PasswordOption);
+            this.tabPage_PPG_Password.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Password.Name = "tabPage_PPG_Password";
+            this.tabPage_PPG_Password.Size = new System.Drawing.Size(475, 344);
             this.tabPage_PPG_Password.Text = "Password";
             this.tabPage_PPG_Password.UseVisualStyleBackColor = true;
             // 

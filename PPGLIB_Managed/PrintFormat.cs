@@ -6,7 +6,7 @@ namespace PPGLIB_Managed
     /// 印刷用格式: turns stored property values into the text of the printed report, the same
     /// words the property pages show.
     /// </summary>
-    public static class PrintFormat
+    public static partial class PrintFormat
     {
         #region Boolean
         /// <summary>

@@ -17,6 +17,14 @@ namespace PPGLIB_Managed
         /// </summary>
         internal const int LanguageCount = 9;
 
+        /// <summary>
+        /// Language slots by culture, in the project's order (zh-TW, zh-CN, en-US, ja-JP).
+        /// </summary>
+        public static class LANGUAGE
+        {
+            public const int en_US = 2;
+        }
+
         private readonly string[] _texts = new string[LanguageCount];
         private int _language;
         private bool _isSingleByteOnly;

@@ -26,6 +26,7 @@ namespace EditorHost
                 using (var form = new ManagedPPG_EAMultiStateIndicator.Form_PasteMessage())
                     form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
             };
+            dialogs["TagDatabase"] = hWnd => EditorCommands.ShowTagDatabase(hWnd);
             dialogs["MessageDatabase"] = hWnd =>
             {
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
@@ -85,6 +86,18 @@ namespace EditorHost
                     dialogName = args[i];
             }
             EditorProject.Open(projectPath);
+            // Dialogs of other parts that the editor opens on a part's behalf.
+            EditorCommands.TagDatabase = hWnd =>
+            {
+                using (var form = new Manage_TagDatabase.Form_TagDatabase())
+                    if (form.ShowTagDatabase(hWnd, 0, false, 0, 0, hWnd) == 1)
+                        EditorProject.Current.Save();
+            };
+            EditorMessageCommands.MessageDatabase = hWnd =>
+            {
+                using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
+                    form.ShowMessageDatabase(hWnd, new Manage_MessageDatabase.MessageDBInfo());
+            };
 
             var dialogs = Dialogs();
             if (dialogName != null)

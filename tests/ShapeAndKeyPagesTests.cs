@@ -1,0 +1,90 @@
+using System.Windows.Forms;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs: the object pages of 013 Bitmap Button, 014 Key Button, 016 Change Screen, 019 Line,
+    /// 022 Rectangle and 050 Block Arrow. Each opens its page on the sample object through the
+    /// page entry, edits one setting, presses OK and finds it in the object.
+    /// </summary>
+    public class ShapeAndKeyPagesTests
+    {
+        [Fact]
+        public void BitmapButtonSavesIndicatorTag()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("BitmapButton", 7001, f => TestProject.Find<UITagControl>(f, "uiTagControl_IndicatorTag").SetTagID(3));
+                Assert.Equal(3, lib.EZH_GetPropLong(12389));
+            }
+        }
+
+        [Fact(Skip = "014 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        public void KeyButtonSavesTextNumber()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("KeyButton", 7005, f => TestProject.Find<TextBox>(f, "textBox_TextNumber").Text = "A1+");
+                Assert.Equal("A1+", lib.EZH_GetPropString(62051));
+            }
+        }
+
+        [Fact(Skip = "014 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        public void KeyButtonSavesAlarmKeyValueNotIndex()
+        {
+            // The alarm keys skip 13 and 14: the 14th entry (CONFIRM ALL) is stored as 15.
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("KeyButton", 7005, f =>
+                {
+                    TestProject.Find<RadioButton>(f, "radioButton_SystemKeyCode").Checked = true;
+                    TestProject.Find<ComboBox>(f, "comboBox_SystemKeyCode").SelectedIndex = 0;
+                    TestProject.Find<ComboBox>(f, "comboBox_SystemKeyCode_Alarm").SelectedIndex = 13;
+                });
+                Assert.Equal(15, lib.EZH_GetPropLong(62053));
+            }
+        }
+
+        [Fact]
+        public void ChangeScreenSavesScreenNumber()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("ChangeScreen", 7002, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_Goto_ScreenNumber").Value = 2);
+                Assert.Equal(2, lib.EZH_GetPropLong(13989));
+            }
+        }
+
+        [Fact]
+        public void LineSavesLineWidth()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("Line", 7003, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_LineWidth").Value = 3);
+                Assert.Equal(3, lib.EZH_GetPropLong(9912));
+            }
+        }
+
+        [Fact(Skip = "022 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        public void RectangleSavesLineWidth()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("Rectangle", 7006, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_LineWidth").Value = 3);
+                Assert.Equal(3, lib.EZH_GetPropLong(9912));
+            }
+        }
+
+        [Fact]
+        public void BlockArrowSavesAngle()
+        {
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("BlockArrow", 7004, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_Angle").Value = 90);
+                Assert.Equal(90, lib.EZH_GetPropLong(14009));
+            }
+        }
+    }
+}
