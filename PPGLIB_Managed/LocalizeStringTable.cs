@@ -48,5 +48,14 @@ namespace PPGLIB_Managed
         public void ApplyStringTable(Type dialogType, Control.ControlCollection controls)
         {
         }
+
+        /// <summary>
+        /// The AppLanguage text of one control of a dialog type, or "" when there is none (the
+        /// stand-in has none): the caller keeps the control's own text.
+        /// </summary>
+        public string GetLocalizeString(Type dialogType, string controlName)
+        {
+            return "";
+        }
     }
 }

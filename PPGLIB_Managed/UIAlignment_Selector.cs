@@ -27,6 +27,7 @@ namespace PPGLIB_Managed
             BitmapButton = Alignment,
             EZADrawText = Alignment,
             Mode_TextAlign = Alignment,
+            Default = Alignment,
             SolidTextSingleLine = Alignment,
             Text = Alignment,
             Text_Direct3d = Alignment,

@@ -12,7 +12,7 @@ namespace Tests
     /// </summary>
     public class SwitchAndStatePagesTests
     {
-        [Fact(Skip = "006 is out of the build: LocalizeStringTable.GetLocalizeString is missing")]
+        [Fact]
         public void MultiStateBitmapSavesDefaultAction()
         {
             using (new TestProject())
