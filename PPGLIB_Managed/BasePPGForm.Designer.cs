@@ -8,6 +8,7 @@ namespace PPGLIB_Managed
         protected PPGLIB_Managed.PPGTabControl tabControl_PPG;
         protected System.Windows.Forms.TabPage tabPage_PPG_General;
         protected System.Windows.Forms.TabPage tabPage_PPG_Option;
+        protected PPGLIB_Managed.UIVisibilityControl uiVisibilityControl_Visible;
         protected System.Windows.Forms.TabPage tabPage_PPG_Password;
         protected System.Windows.Forms.CheckBox checkBox_PasswordOption;
         protected System.Windows.Forms.GroupBox groupBox_PasswordOption;
@@ -61,6 +62,7 @@ namespace PPGLIB_Managed
             this.tabControl_PPG = new PPGLIB_Managed.PPGTabControl();
             this.tabPage_PPG_General = new System.Windows.Forms.TabPage();
             this.tabPage_PPG_Option = new System.Windows.Forms.TabPage();
+            this.uiVisibilityControl_Visible = new PPGLIB_Managed.UIVisibilityControl();
             this.tabPage_PPG_Password = new System.Windows.Forms.TabPage();
             this.checkBox_PasswordOption = new System.Windows.Forms.CheckBox();
             this.groupBox_PasswordOption = new System.Windows.Forms.GroupBox();
@@ -98,6 +100,7 @@ namespace PPGLIB_Managed
             this.timer_Blink = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Preview)).BeginInit();
             this.tabControl_PPG.SuspendLayout();
+            this.tabPage_PPG_Option.SuspendLayout();
             this.tabPage_PPG_Password.SuspendLayout();
             this.groupBox_PasswordOption.SuspendLayout();
             this.panel_PasswordGroup_1.SuspendLayout();
@@ -140,11 +143,23 @@ namespace PPGLIB_Managed
             // 
             // tabPage_PPG_Option
             // 
+            this.tabPage_PPG_Option.Controls.Add(this.uiVisibilityControl_Visible);
             this.tabPage_PPG_Option.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Option.Name = "tabPage_PPG_Option";
             this.tabPage_PPG_Option.Size = new System.Drawing.Size(475, 344);
             this.tabPage_PPG_Option.Text = "Option";
             this.tabPage_PPG_Option.UseVisualStyleBackColor = true;
+            // 
+            // uiVisibilityControl_Visible
+            // 
+            this.uiVisibilityControl_Visible.CheckBoxText = "Visibility Option";
+            this.uiVisibilityControl_Visible.GroupBoxText = "";
+            this.uiVisibilityControl_Visible.Location = new System.Drawing.Point(6, 6);
+            this.uiVisibilityControl_Visible.MinimumSize = new System.Drawing.Size(400, 68);
+            this.uiVisibilityControl_Visible.Name = "uiVisibilityControl_Visible";
+            this.uiVisibilityControl_Visible.NoteText = "Object is visible when address value is";
+            this.uiVisibilityControl_Visible.Size = new System.Drawing.Size(463, 68);
+            this.uiVisibilityControl_Visible.TabIndex = 0;
             // 
             // tabPage_PPG_Password
             // 
@@ -434,6 +449,7 @@ namespace PPGLIB_Managed
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Preview)).EndInit();
             this.tabControl_PPG.ResumeLayout(false);
+            this.tabPage_PPG_Option.ResumeLayout(false);
             this.tabPage_PPG_Password.ResumeLayout(false);
             this.tabPage_PPG_Password.PerformLayout();
             this.groupBox_PasswordOption.ResumeLayout(false);

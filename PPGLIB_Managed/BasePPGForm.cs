@@ -37,6 +37,13 @@ namespace PPGLIB_Managed
         private bool _isPasswordTabVisible;
         private bool _isUseDisplayFrame = true;
 
+        #region Visibility, kept by the editor with the object's own settings
+        private const string ATTR_VISIBLE_OPTION = "VisibleOption";
+        private const string ATTR_VISIBLE_TAG = "VisibleTag";
+        private const string ATTR_VISIBLE_CONDITION = "VisibleCondition";
+        private const string ATTR_VISIBLE_REFERENCE = "VisibleReference";
+        #endregion
+
         #region Control arguments
         /// <summary>
         /// Tag of a control bound to one property: the property id and the array index.
@@ -217,13 +224,19 @@ namespace PPGLIB_Managed
         #region Load, verify, save
         /// <summary>
         /// Pages bind their controls (InitControl ...) and then call the base, which loads every
-        /// bound control and the object's own settings.
+        /// bound control and the object's own settings, the visibility condition among them.
         /// </summary>
         protected virtual void LoadProperty()
         {
             _loadComplete = false;
             try
             {
+                uiVisibilityControl_Visible.LoadValues(_manageLIB,
+                    _manageLIB.GetObjectAttribute(ATTR_VISIBLE_OPTION) == "1",
+                    EditorProject.ToInt(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_TAG)),
+                    EditorProject.ToInt(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_CONDITION)),
+                    ToDouble(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_REFERENCE)));
+
                 comboBox_Language.Items.Clear();
                 foreach (LANGINFO lang in _manageLIB.ArrayLangInfo)
                     comboBox_Language.Items.Add(lang.Name);
@@ -258,7 +271,8 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// Every bound control's check; false stops OK.
+        /// Every bound control's check, then the visibility condition where the page shows the
+        /// Option tab (a tag must be chosen when it is used); false stops OK.
         /// </summary>
         protected virtual bool VerifyProperty()
         {
@@ -270,11 +284,15 @@ namespace PPGLIB_Managed
                         return false;
                 }
             }
+            if (IsOptionTabVisible)
+                return uiVisibilityControl_Visible.VerifyProperty();
             return true;
         }
 
         /// <summary>
-        /// Writes every bound control and the object's own settings back to the object.
+        /// Writes every bound control and the object's own settings back to the object, and the
+        /// visibility condition where the page shows the Option tab (a page that hides it leaves
+        /// the object's visibility as it is).
         /// </summary>
         protected virtual bool SaveProperty()
         {
@@ -297,6 +315,15 @@ namespace PPGLIB_Managed
                     groups |= 1 << i;
             }
             _manageLIB.SetObjectAttribute("PasswordGroups", groups.ToString(CultureInfo.InvariantCulture));
+
+            if (IsOptionTabVisible)
+            {
+                UIVisibilityControl visible = uiVisibilityControl_Visible;
+                _manageLIB.SetObjectAttribute(ATTR_VISIBLE_OPTION, visible.IsUseChecked ? "1" : "0");
+                _manageLIB.SetObjectAttribute(ATTR_VISIBLE_TAG, visible.TagID.ToString(CultureInfo.InvariantCulture));
+                _manageLIB.SetObjectAttribute(ATTR_VISIBLE_CONDITION, visible.Condition.ToString(CultureInfo.InvariantCulture));
+                _manageLIB.SetObjectAttribute(ATTR_VISIBLE_REFERENCE, visible.Reference.ToString("R", CultureInfo.InvariantCulture));
+            }
             return true;
         }
 
@@ -319,6 +346,12 @@ namespace PPGLIB_Managed
         protected virtual void DrawPreview()
         {
             pictureBox_Preview.Invalidate();
+        }
+
+        private static double ToDouble(string value)
+        {
+            double result;
+            return double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : 0.0;
         }
 
         private CheckBox[] PasswordGroupCheckBoxes
@@ -811,8 +844,8 @@ namespace PPGLIB_Managed
 
         /// <summary>
         /// The object's printed settings: the base gives the settings every page has (name, frame,
-        /// and, where the page shows those tabs, description, lock and password groups); pages add
-        /// their own.
+        /// and, where the page shows those tabs, description, lock, password groups and the
+        /// visibility condition); pages add their own.
         /// </summary>
         public virtual PrintObjectStruct GetPrintData(ManagedLibrary library, PrintObjectIDStruct idStruct)
         {
@@ -835,6 +868,20 @@ namespace PPGLIB_Managed
                     int groups = EditorProject.ToInt(library.GetObjectAttribute("PasswordGroups"));
                     var names = Enumerable.Range(1, 8).Where(n => (groups & (1 << (n - 1))) != 0).Select(n => n.ToString(CultureInfo.InvariantCulture));
                     ret.Add(PrintGroup_Option, "Password Groups", string.Join(", ", names));
+                }
+            }
+            if (IsOptionTabVisible)
+            {
+                bool useVisible = library.GetObjectAttribute(ATTR_VISIBLE_OPTION) == "1";
+                ret.Add(PrintGroup_Visible, "Visibility Option", PrintFormat.Format_Boolean_TrueFalse(useVisible));
+                if (useVisible)
+                {
+                    int tagID = EditorProject.ToInt(library.GetObjectAttribute(ATTR_VISIBLE_TAG));
+                    int condition = EditorProject.ToInt(library.GetObjectAttribute(ATTR_VISIBLE_CONDITION));
+                    double reference = ToDouble(library.GetObjectAttribute(ATTR_VISIBLE_REFERENCE));
+                    ret.Add(PrintGroup_Visible, "Tag Name", UIVisibilityControl.GetTagName(library, tagID), PrintObjectRow.ValueTypeEnum.tagName);
+                    ret.Add(PrintGroup_Visible, "Condition", "When address value is "
+                        + UIVisibilityControl.FormatCondition(library, tagID, condition, reference));
                 }
             }
             return ret;

@@ -17,7 +17,6 @@ namespace PPGLIB_Managed
         public System.Windows.Forms.GroupBox groupBox_Position;
         protected System.Windows.Forms.RadioButton radioButton_Label_Top;
         protected System.Windows.Forms.RadioButton radioButton_Label_Bottom;
-        protected PPGLIB_Managed.UIVisibilityControl uiVisibilityControl_Visible;
 
         #region Windows Form Designer generated code
         private void InitializeComponent()
@@ -37,10 +36,8 @@ namespace PPGLIB_Managed
             this.groupBox_Position = new System.Windows.Forms.GroupBox();
             this.radioButton_Label_Top = new System.Windows.Forms.RadioButton();
             this.radioButton_Label_Bottom = new System.Windows.Forms.RadioButton();
-            this.uiVisibilityControl_Visible = new PPGLIB_Managed.UIVisibilityControl();
             this.tabControl_PPG.SuspendLayout();
             this.tabPage_PPG_General.SuspendLayout();
-            this.tabPage_PPG_Option.SuspendLayout();
             this.groupBox_General_Label.SuspendLayout();
             this.groupBox_Position.SuspendLayout();
             this.SuspendLayout();
@@ -48,10 +45,6 @@ namespace PPGLIB_Managed
             // tabPage_PPG_General
             // 
             this.tabPage_PPG_General.Controls.Add(this.groupBox_General_Label);
-            // 
-            // tabPage_PPG_Option
-            // 
-            this.tabPage_PPG_Option.Controls.Add(this.uiVisibilityControl_Visible);
             // 
             // groupBox_General_Label
             // 
@@ -220,23 +213,11 @@ namespace PPGLIB_Managed
             this.radioButton_Label_Bottom.Text = "Bottom";
             this.radioButton_Label_Bottom.UseVisualStyleBackColor = true;
             // 
-            // uiVisibilityControl_Visible
-            // 
-            this.uiVisibilityControl_Visible.CheckBoxText = "Visibility Option";
-            this.uiVisibilityControl_Visible.GroupBoxText = "";
-            this.uiVisibilityControl_Visible.Location = new System.Drawing.Point(6, 6);
-            this.uiVisibilityControl_Visible.MinimumSize = new System.Drawing.Size(400, 68);
-            this.uiVisibilityControl_Visible.Name = "uiVisibilityControl_Visible";
-            this.uiVisibilityControl_Visible.NoteText = "Object is visible when address value is";
-            this.uiVisibilityControl_Visible.Size = new System.Drawing.Size(463, 68);
-            this.uiVisibilityControl_Visible.TabIndex = 0;
-            // 
             // LabelPPGForm
             // 
             this.Name = "LabelPPGForm";
             this.tabControl_PPG.ResumeLayout(false);
             this.tabPage_PPG_General.ResumeLayout(false);
-            this.tabPage_PPG_Option.ResumeLayout(false);
             this.groupBox_General_Label.ResumeLayout(false);
             this.groupBox_General_Label.PerformLayout();
             this.groupBox_Position.ResumeLayout(false);

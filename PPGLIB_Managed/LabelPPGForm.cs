@@ -1,15 +1,13 @@
 using System.Globalization;
-using NativeEditor;
 using RENRONIA;
 
 namespace PPGLIB_Managed
 {
     /// <summary>
     /// 帶標籤的物件屬性頁基底: the page base of objects that carry a label (a text shown above or
-    /// below the object) and a visibility condition. On top of BasePPGForm it shows the label's
-    /// settings on the General tab (groupBox_General_Label) and the visibility condition on the
-    /// Option tab (uiVisibilityControl_Visible), loads, checks and saves them with the page, and
-    /// prints them after the base rows.
+    /// below the object). On top of BasePPGForm (which keeps the visibility condition) it shows
+    /// the label's settings on the General tab (groupBox_General_Label), loads and saves them with
+    /// the page, and prints them after the base rows.
     /// </summary>
     public partial class LabelPPGForm : BasePPGForm
     {
@@ -22,13 +20,6 @@ namespace PPGLIB_Managed
         private const ushort PROP_LABEL_BACKEFFECT = 12891;
         private const ushort PROP_LABEL_FONT = 12594;
         private const ushort PROP_LABEL_TEXT = 25178;
-        #endregion
-
-        #region Visibility, kept by the editor with the object's own settings
-        private const string ATTR_VISIBLE_OPTION = "VisibleOption";
-        private const string ATTR_VISIBLE_TAG = "VisibleTag";
-        private const string ATTR_VISIBLE_CONDITION = "VisibleCondition";
-        private const string ATTR_VISIBLE_REFERENCE = "VisibleReference";
         #endregion
 
         public LabelPPGForm()
@@ -57,55 +48,18 @@ namespace PPGLIB_Managed
 
         /// <summary>
         /// Loads the page without binding the label controls (for a page that binds them
-        /// itself): the visibility condition and then everything BasePPGForm loads.
+        /// itself): everything BasePPGForm loads, the visibility condition with it.
         /// </summary>
         protected void LoadProperty_Base()
         {
-            uiVisibilityControl_Visible.LoadValues(_manageLIB,
-                _manageLIB.GetObjectAttribute(ATTR_VISIBLE_OPTION) == "1",
-                EditorProject.ToInt(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_TAG)),
-                EditorProject.ToInt(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_CONDITION)),
-                ToDouble(_manageLIB.GetObjectAttribute(ATTR_VISIBLE_REFERENCE)));
-
             base.LoadProperty();
-        }
-
-        /// <summary>
-        /// The base checks, then the visibility condition (a tag must be chosen when it is used).
-        /// </summary>
-        protected override bool VerifyProperty()
-        {
-            if (!base.VerifyProperty())
-                return false;
-            return uiVisibilityControl_Visible.VerifyProperty();
-        }
-
-        /// <summary>
-        /// Writes the page back (see BasePPGForm) and the visibility condition.
-        /// </summary>
-        protected override bool SaveProperty()
-        {
-            bool result = base.SaveProperty();
-
-            UIVisibilityControl visible = uiVisibilityControl_Visible;
-            _manageLIB.SetObjectAttribute(ATTR_VISIBLE_OPTION, visible.IsUseChecked ? "1" : "0");
-            _manageLIB.SetObjectAttribute(ATTR_VISIBLE_TAG, visible.TagID.ToString(CultureInfo.InvariantCulture));
-            _manageLIB.SetObjectAttribute(ATTR_VISIBLE_CONDITION, visible.Condition.ToString(CultureInfo.InvariantCulture));
-            _manageLIB.SetObjectAttribute(ATTR_VISIBLE_REFERENCE, visible.Reference.ToString("R", CultureInfo.InvariantCulture));
-            return result;
-        }
-
-        private static double ToDouble(string value)
-        {
-            double result;
-            return double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : 0.0;
         }
         #endregion
 
         #region Print
         /// <summary>
-        /// The base rows, then the label's settings in the General group (only "Label" when the
-        /// object shows none) and the visibility condition in the Visible group.
+        /// The base rows (with the visibility condition in the Visible group), then the label's
+        /// settings in the General group (only "Label" when the object shows none).
         /// </summary>
         public override PrintObjectStruct GetPrintData(ManagedLibrary library, PrintObjectIDStruct idStruct)
         {
@@ -127,17 +81,6 @@ namespace PPGLIB_Managed
                 ret.Add(PrintGroup_General, "Label Position", (library.EZH_GetPropLong(PROP_LABEL_POSITION) == 0) ? "Top" : "Bottom");
             }
 
-            bool useVisible = library.GetObjectAttribute(ATTR_VISIBLE_OPTION) == "1";
-            ret.Add(PrintGroup_Visible, "Visibility Option", PrintFormat.Format_Boolean_TrueFalse(useVisible));
-            if (useVisible)
-            {
-                int tagID = EditorProject.ToInt(library.GetObjectAttribute(ATTR_VISIBLE_TAG));
-                int condition = EditorProject.ToInt(library.GetObjectAttribute(ATTR_VISIBLE_CONDITION));
-                double reference = ToDouble(library.GetObjectAttribute(ATTR_VISIBLE_REFERENCE));
-                ret.Add(PrintGroup_Visible, "Tag Name", UIVisibilityControl.GetTagName(library, tagID), PrintObjectRow.ValueTypeEnum.tagName);
-                ret.Add(PrintGroup_Visible, "Condition", "When address value is "
-                    + UIVisibilityControl.FormatCondition(library, tagID, condition, reference));
-            }
             return ret;
         }
         #endregion

@@ -21,7 +21,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "014 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        [Fact]
         public void KeyButtonSavesTextNumber()
         {
             using (new TestProject())
@@ -31,7 +31,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "014 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        [Fact]
         public void KeyButtonSavesAlarmKeyValueNotIndex()
         {
             // The alarm keys skip 13 and 14: the 14th entry (CONFIRM ALL) is stored as 15.
@@ -67,7 +67,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "022 is out of the build: uiVisibilityControl_Visible is not on BasePPGForm yet")]
+        [Fact]
         public void RectangleSavesLineWidth()
         {
             using (new TestProject())
