@@ -8,7 +8,7 @@ namespace PPGLIB_Managed
     /// 對齊按鈕: shows an alignment (Value, 0-8 as UIAlignment_Selector numbers them); a click opens
     /// the grid of the alignments that Mode allows.
     /// </summary>
-    public class UIAlignment : Control
+    public class UIAlignment : UIDropDownControl
     {
         /// <summary>
         /// PreviewChanged's arguments: the alignment under the mouse, or the value put back when the
@@ -127,52 +127,14 @@ namespace PPGLIB_Managed
             if (Focused)
                 ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -2, -2));
         }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            Invalidate();
-        }
-
-        protected override void OnGotFocus(EventArgs e)
-        {
-            base.OnGotFocus(e);
-            Invalidate();
-        }
-
-        protected override void OnLostFocus(EventArgs e)
-        {
-            base.OnLostFocus(e);
-            Invalidate();
-        }
         #endregion
 
         #region Drop-down
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left)
-            {
-                Focus();
-                ShowDropDown();
-            }
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter || e.KeyCode == Keys.F4)
-            {
-                ShowDropDown();
-                e.Handled = true;
-            }
-        }
-
         /// <summary>
         /// Opens the alignment grid under the button. The drop-down is made once and disposed with
         /// the control.
         /// </summary>
-        private void ShowDropDown()
+        protected override void ShowDropDown()
         {
             if (_dropDownShown)
                 return;

@@ -61,7 +61,7 @@ namespace PPGLIB_Managed
     /// 調色盤按鈕: shows a palette colour (ColorIndex) and its fill effect (FillEffectIndex); a click
     /// opens a drop-down of the palette that picks them.
     /// </summary>
-    public class UIColorPalette : Control
+    public class UIColorPalette : UIDropDownControl
     {
         /// <summary>
         /// ValueChanged's arguments: the colour chosen.
@@ -358,52 +358,14 @@ namespace PPGLIB_Managed
             if (Focused)
                 ControlPaint.DrawFocusRectangle(e.Graphics, r);
         }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            Invalidate();
-        }
-
-        protected override void OnGotFocus(EventArgs e)
-        {
-            base.OnGotFocus(e);
-            Invalidate();
-        }
-
-        protected override void OnLostFocus(EventArgs e)
-        {
-            base.OnLostFocus(e);
-            Invalidate();
-        }
         #endregion
 
         #region Drop-down
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left)
-            {
-                Focus();
-                ShowDropDown();
-            }
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter || e.KeyCode == Keys.F4)
-            {
-                ShowDropDown();
-                e.Handled = true;
-            }
-        }
-
         /// <summary>
         /// Opens the palette under the button. The drop-down is made once and disposed with the
         /// palette.
         /// </summary>
-        private void ShowDropDown()
+        protected override void ShowDropDown()
         {
             if (_dropDownShown)
                 return;
