@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Manage_ImportExport;
+using Manage_MessageDatabase;
+using NativeEditor;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Job: import and export tags and messages (042, Manage_ImportExport): what one project exports,
+    /// a fresh project imports, through the dialogs' own calls.
+    /// </summary>
+    public class ImportExportTests
+    {
+        /// <summary>Types the file into the open dialog and presses OK.</summary>
+        private static DialogResult RunDialog(Form form, string path, Func<DialogResult> show)
+        {
+            TestProject.WhenShown(form, f =>
+            {
+                TestProject.Find<TextBox>(f, "textBox_FileName").Text = path;
+                TestProject.Find<Button>(f, "button_OK").PerformClick();
+            });
+            DialogResult result = show();
+            TestProject.ThrowFailure();
+            return result;
+        }
+
+        [Fact]
+        public void ExportedTagsImportIntoAFreshProject()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tags-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                int tagCount;
+                using (new TestProject())
+                {
+                    using (var tagManage = new TagManage(new ManagedLibrary(), false, 0, 0))
+                    {
+                        tagManage.WriteTag(new TAGINFO { TagID = 40, TagName = "Pump, \"Level\"", DataType = (byte)TagDataType.UnsignedInt16 }, true);
+                        tagManage.Commit();
+                    }
+                    tagCount = EditorProject.Current.Tags.Count;
+                    using (var form = new Form_ExportTag())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowExportTagDialog(IntPtr.Zero)));
+                }
+                using (new TestProject())
+                {
+                    using (var form = new Form_ImportTag())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowImportTagDialog(IntPtr.Zero)));
+
+                    // The sample's own tags are matched by name, not added twice.
+                    Assert.Equal(tagCount, EditorProject.Current.Tags.Count);
+                    EditorTag pump = EditorProject.Current.Tags[40];
+                    Assert.Equal(new object[] { "Pump, \"Level\"", (byte)TagDataType.UnsignedInt16 }, new object[] { pump.Name, pump.DataType });
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ExportedMessagesImportIntoAFreshProject()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "messages-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                var saved = new Dictionary<short, MessageDBInfo>
+                {
+                    [7] = new MessageDBInfo
+                    {
+                        ID = 7, ForeColor = 12, ForeBlink = true, BackColor = 3, FontSize = 16, Log = true, Sound = true,
+                        SoundFilePath = "LIB/DING.WAV", SoundRepeat = 0, Text = "Tank, \"full\"\tTank\r\nvoll\t\t\t\t\t\t\t\t"
+                    },
+                };
+                using (new TestProject())
+                {
+                    Assert.True(Manage_MessageDB.SaveMessageInfo(new ManagedLibrary().ConnectionString, ref saved));
+                    using (var form = new Form_ExportMessage())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowExportMessageDialog(IntPtr.Zero)));
+                }
+                using (new TestProject())
+                {
+                    using (var form = new Form_ImportMessage())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowImportMessageDialog(IntPtr.Zero)));
+
+                    MessageDBInfo expected = saved[7];
+                    MessageDBInfo actual = Manage_MessageDB.LoadMessageInfo(new ManagedLibrary().ConnectionString)[7];
+                    Assert.Equal(
+                        new object[] { expected.ForeColor, expected.ForeBlink, expected.BackColor, expected.FontSize, expected.Log,
+                            expected.Sound, expected.SoundFilePath, expected.SoundRepeat, expected.Text },
+                        new object[] { actual.ForeColor, actual.ForeBlink, actual.BackColor, actual.FontSize, actual.Log,
+                            actual.Sound, actual.SoundFilePath, actual.SoundRepeat, actual.Text });
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
