@@ -10,7 +10,7 @@ using System.Text;
 
 namespace Manage_EventManager
 {
-    public class EventInfo : ICloneable
+    public partial class EventInfo : ICloneable
     {
         //共通
         public int AlarmID;
@@ -1037,7 +1037,7 @@ namespace Manage_EventManager
         /// </summary>
         public int EveryMin = 5;             // 毎Ｘ分に起動（0は無効）
     }
-    public class EventConditionInfo_Screen : EventConditionInfo
+    public partial class EventConditionInfo_Screen : EventConditionInfo
     {
         public int WhenScreenIs;
         public static string TypeString

@@ -27,6 +27,11 @@ namespace EditorHost
                     form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
             };
             dialogs["TagDatabase"] = hWnd => EditorCommands.ShowTagDatabase(hWnd);
+            dialogs["EventManager"] = hWnd =>
+            {
+                using (var form = new Manage_EventManager.Form_EventManager2())
+                    form.ShowEventManager();
+            };
             dialogs["MessageDatabase"] = hWnd =>
             {
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Manage_EventManager;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Job: the Event (alarm) Manager (043) on the project database.
+    /// </summary>
+    public class EventManagerTests
+    {
+        [Fact]
+        public void EventManagerListsTheEventsAndOkSavesThem()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var tagEvent = new EventInfo { EventName = "Tank high", EventEnable = true };
+                tagEvent.ConditionInfo = new EventConditionInfo_Tag { TagID = 2, AlarmState = true, LimitMin = 0, LimitMax = 100, ExprString = "" };
+                tagEvent.AddAction(new EventActionInfo_Alarm { Text = "High\t\t\t\t\t\t\t\t\t", Log = true });
+                tagEvent.EventType = EventInfo.EventType_Tag;
+                tagEvent.AlarmID = 1;
+                var screenEvent = new EventInfo { EventName = "Alarms shown" };
+                screenEvent.ConditionInfo = new EventConditionInfo_Screen { ScreenNumber = 2, WhenScreenIs = 0 };
+                screenEvent.EventType = EventInfo.EventType_Screen;
+                screenEvent.AlarmID = 2;
+                Assert.True(EventManage.SaveEventDictonary(new Dictionary<int, EventInfo> { [1] = tagEvent, [2] = screenEvent }, connection));
+
+                int listed = -1;
+                int result;
+                using (var form = new Form_EventManager2())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        listed = TestProject.Find<DataGridView>(f, "dataGridView_Event").Rows.Count;
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                    result = form.ShowEventManager();
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(2, listed);
+                Assert.Equal(1, result);
+                var names = EventManage.LoadEventDictonary(connection).Values.Select(e => e.EventName).OrderBy(n => n);
+                Assert.Equal(new[] { "Alarms shown", "Tank high" }, names);
+            }
+        }
+    }
+}
