@@ -42,7 +42,7 @@ namespace EditorHost
             foreach (var obj in EditorProject.Current.Objects.Values)
             {
                 string name = obj.ControlName;
-                if (dialogs.ContainsKey(name) || CreatePage(name) == null)
+                if (dialogs.ContainsKey(name) || PageType(name) == null)
                     continue;
                 uint id = obj.ID;
                 dialogs[name] = hWnd => ShowPage(name, id, hWnd);
@@ -56,11 +56,16 @@ namespace EditorHost
         /// </summary>
         public static BasePPGForm CreatePage(string controlName)
         {
+            Type type = PageType(controlName);
+            return (type == null) ? null : (BasePPGForm)Activator.CreateInstance(type);
+        }
+
+        private static Type PageType(string controlName)
+        {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ManagedPPG_EA" + controlName + ".dll");
             if (!File.Exists(path))
                 return null;
-            Type type = Assembly.LoadFrom(path).GetType("ManagedPPG_EA" + controlName + ".Form_EA" + controlName);
-            return (type == null) ? null : (BasePPGForm)Activator.CreateInstance(type);
+            return Assembly.LoadFrom(path).GetType("ManagedPPG_EA" + controlName + ".Form_EA" + controlName);
         }
 
         /// <summary>
