@@ -27,6 +27,17 @@ namespace EditorHost
                     form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
             };
             dialogs["TagDatabase"] = hWnd => EditorCommands.ShowTagDatabase(hWnd);
+            // The project dialogs of 047.
+            dialogs["AddressBook"] = hWnd => { using (var f = new ManagedDialog.Form_AddressBook()) f.ShowAddressBook(); };
+            dialogs["AdjustClock"] = hWnd => { using (var f = new ManagedDialog.Form_AdjustClock()) f.ShowPLCPanel(hWnd, EditorProject.Current.Name, DateTime.Now.ToString("HH:mm:ss"), DateTime.Now.ToString("yyyy/MM/dd")); };
+            dialogs["ClockSource"] = hWnd => { using (var f = new ManagedDialog.Form_ClockSource()) f.ShowClockSource(hWnd); };
+            dialogs["ConfigurePassword"] = hWnd => { using (var f = new ManagedDialog.Form_ConfigurePassword()) f.ShowConfigurePassword(hWnd); };
+            dialogs["RecipeDatabase"] = hWnd => { using (var f = new ManagedDialog.Form_RecipeDatabase()) f.ShowRecipeDatabase(hWnd, false); };
+            dialogs["PLCPanel"] = hWnd => { using (var f = new ManagedDialog.Form_PLCPanel()) f.ShowPLCPanel(hWnd); };
+            dialogs["ProjectOption"] = hWnd => { using (var f = new ManagedDialog.Form_ProjectOption()) f.ShowProjectOption(hWnd); };
+            dialogs["SetupLanguage"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage()) f.ShowSetupLanguage(hWnd); };
+            dialogs["SetupLanguage2"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage2()) f.ShowSetupLanguage(hWnd); };
+            dialogs["TouchPanelNetwork"] = hWnd => { using (var f = new ManagedDialog.Form_TouchPanelNetwork()) f.ShowTouchPanelNetwork(hWnd); };
             dialogs["EventManager"] = hWnd =>
             {
                 using (var form = new Manage_EventManager.Form_EventManager2())

@@ -4,6 +4,7 @@
 //   [Screen N]         Title=..., Description=...
 //   [Font N]           Name|Size|Bold|Italic|UnderLine|StrikeOut|FontType
 //   [Tag N]            Name=..., DataType=..., ... (EditorProject.Tags.cs)
+//   [Settings]         Record.Field=... (EditorProject.Settings.cs)
 //   [Object ID]        Control=StaticText, Screen=N, @<attribute>=value, P<propID>=v0|v1|...
 // A property is an array of values; the plain (non-array) value of a property is its element 0.
 // Values are kept as invariant strings; '|', tabs and line breaks inside a value are escaped.
@@ -191,6 +192,10 @@ namespace NativeEditor
                 {
                     ReadTagValue(key, value);
                 }
+                else if (section == "Settings")
+                {
+                    ReadSettingsValue(key, value);
+                }
                 else if (obj != null)
                 {
                     if (key == "Control") obj.ControlName = value;
@@ -227,6 +232,7 @@ namespace NativeEditor
                     f.FontType.ToString(CultureInfo.InvariantCulture) }));
             }
             SaveTags(sb);
+            SaveSettings(sb);
             foreach (var obj in Objects.Values)
             {
                 sb.AppendLine();
