@@ -104,5 +104,47 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void ExportedAddressBookImportsIntoAFreshProject()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "addresses-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                using (new TestProject())
+                {
+                    string connectionString = new ManagedLibrary().ConnectionString;
+                    Assert.True(ManagedDialog.Manage_AddressBook.SaveFTPAddressList(connectionString, new List<FTPAddressStruct>
+                    {
+                        new FTPAddressStruct { AddrID = 3, ServerName = "Plant, \"A\"", ServerAddress = "10.0.0.9", Path = "/logs", Pasv = true, ID = "op", Password = "cGFzcw==" },
+                    }));
+                    Assert.True(ManagedDialog.Manage_AddressBook.SaveMailAddressList(connectionString, new List<MailAddressStruct>
+                    {
+                        new MailAddressStruct { AddrID = 5, Name = "Shift lead", MailAddress = "lead@plant.example", Language = 2, MailAddressTagID = 4, MailAddressByteSwap = true },
+                    }));
+                    using (var form = new Form_ExportAddressBook())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowExportAddressBookDialog(IntPtr.Zero)));
+                }
+                using (new TestProject())
+                {
+                    using (var form = new Form_ImportAddressBook())
+                        Assert.Equal(DialogResult.OK, RunDialog(form, path, () => form.ShowImportAddressBookDialog(IntPtr.Zero)));
+
+                    string connectionString = new ManagedLibrary().ConnectionString;
+                    FTPAddressStruct ftp = FTPAddressStruct.LoadFTPAddressList(connectionString).Single(a => a.AddrID == 3);
+                    MailAddressStruct mail = MailAddressStruct.LoadMailAddressList(connectionString).Single(a => a.AddrID == 5);
+                    Assert.Equal(
+                        new object[] { "Plant, \"A\"", "10.0.0.9", "/logs", true, false, "op", "cGFzcw==" },
+                        new object[] { ftp.ServerName, ftp.ServerAddress, ftp.Path, ftp.Pasv, ftp.Anonymous, ftp.ID, ftp.Password });
+                    Assert.Equal(
+                        new object[] { "Shift lead", "lead@plant.example", 2, (short)0, (short)4, false, true },
+                        new object[] { mail.Name, mail.MailAddress, mail.Language, mail.NameTagID, mail.MailAddressTagID, mail.NameTagByteSwap, mail.MailAddressByteSwap });
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

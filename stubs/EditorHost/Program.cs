@@ -15,6 +15,15 @@ namespace EditorHost
     public static class Program
     {
         /// <summary>
+        /// Runs one command of 042's ImportExportCLI with the owner window, as the native editor does.
+        /// </summary>
+        private static unsafe void RunImportExport(IntPtr hWnd, string command)
+        {
+            fixed (char* argString = command)
+                global::ImportExport.ImportExportCLI.ImportExport((ATL.HWND__*)hWnd, argString);
+        }
+
+        /// <summary>
         /// The editor's dialogs by name, each opened on the current project with the owner window.
         /// </summary>
         public static SortedDictionary<string, Action<IntPtr>> Dialogs()
@@ -27,6 +36,12 @@ namespace EditorHost
                     form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
             };
             dialogs["TagDatabase"] = hWnd => EditorCommands.ShowTagDatabase(hWnd);
+            // Import and export of 042 (ImportExportCLI); a "_D" suffix asks for the file at once.
+            foreach (string command in new[] { "ImportTag", "ExportTag", "ImportMessage", "ExportMessage", "ImportAddress", "ExportAddress", "ImportAlarm", "ExportAlarm" })
+            {
+                string argument = command.StartsWith("Import") ? command + "_D" : command;
+                dialogs[command] = hWnd => RunImportExport(hWnd, argument);
+            }
             // The project dialogs of 047.
             dialogs["AddressBook"] = hWnd => { using (var f = new ManagedDialog.Form_AddressBook()) f.ShowAddressBook(); };
             dialogs["AdjustClock"] = hWnd => { using (var f = new ManagedDialog.Form_AdjustClock()) f.ShowPLCPanel(hWnd, EditorProject.Current.Name, DateTime.Now.ToString("HH:mm:ss"), DateTime.Now.ToString("yyyy/MM/dd")); };
