@@ -201,25 +201,28 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// Opens the editor's Tag Database for a tag control (only internal tags with
-        /// isInternalTagOnly) and tells OnTagUpdated that the tags may have changed. Returns the
-        /// tag chosen there, or selectTagID: the editor's Tag Database command opens the database
-        /// to edit the tags, with no choice to hand back.
+        /// Opens the editor's Tag Database for a tag control to choose a tag, with selectTagID
+        /// chosen, offering the tags of group (0: every type) and ioType (only internal tags with
+        /// isInternalTagOnly), and tells OnTagUpdated that the tags may have changed. Returns the
+        /// tag chosen with OK, or selectTagID on Cancel.
         /// </summary>
         internal short SelectTagFromDatabase(IntPtr hWnd, TagGroup group, TagIOType ioType, short selectTagID, bool isInternalTagOnly)
         {
             bool internalOnly = IsInternalTagOnly;
             IsInternalTagOnly = isInternalTagOnly;
+            short tagID;
             try
             {
-                EditorCommands.ShowTagDatabase(hWnd);
+                // dataInfo as DivineTagDataInfo splits it: the group in the low bits, the IO type above.
+                int dataInfo = (int)((group == TagGroup.UnKnown) ? TagGroup.AllType : group) | (int)ioType;
+                tagID = EditorCommands.SelectTagFromDatabase(hWnd, unchecked((short)dataInfo), selectTagID);
             }
             finally
             {
                 IsInternalTagOnly = internalOnly;
             }
             RaiseTagUpdated();
-            return selectTagID;
+            return tagID;
         }
 
         private void RaiseTagUpdated()

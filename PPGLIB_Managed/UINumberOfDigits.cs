@@ -47,14 +47,12 @@ namespace PPGLIB_Managed
             numericUpDown_Total.Maximum = MaxDigits;
             numericUpDown_Total.Value = 1;
             numericUpDown_Total.TabIndex = 0;
-            numericUpDown_Total.TextAlign = HorizontalAlignment.Right;
             numericUpDown_Total.ValueChanged += numericUpDown_ValueChanged;
 
             numericUpDown_Fractional.Name = "numericUpDown_Fractional";
             numericUpDown_Fractional.Minimum = 0;
             numericUpDown_Fractional.Maximum = 0;
             numericUpDown_Fractional.TabIndex = 1;
-            numericUpDown_Fractional.TextAlign = HorizontalAlignment.Right;
             numericUpDown_Fractional.ValueChanged += numericUpDown_ValueChanged;
 
             Controls.Add(numericUpDown_Total);

@@ -346,8 +346,8 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// Opens the editor's Tag Database; afterwards the list, and the name of the tag (it may
-        /// have been renamed), are read again.
+        /// Opens the editor's Tag Database to choose the tag and shows the tag chosen there (Cancel
+        /// keeps the tag); the list and the tag's name, which may have changed there, are read again.
         /// </summary>
         private void button_CallTagDB_Click(object sender, EventArgs e)
         {

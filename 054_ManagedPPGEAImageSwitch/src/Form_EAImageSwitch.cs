@@ -680,7 +680,7 @@ namespace ManagedPPG_EAImageSwitch
                 // The folder name must have the form "<id>_<name>". "3_Metal" gives id 3 and group
                 // "Metal". A name with no underscore, or one that starts with an underscore, is
                 // rejected because index must be greater than 0.
-                string[] folders = this.FolderPath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] folders = this.FolderPath.Split(new string[] { "\\", "/" }, StringSplitOptions.RemoveEmptyEntries);
                 string folderName = folders.Last();
                 int index = folderName.IndexOf('_');
                 if (index > 0)

@@ -46,9 +46,7 @@ namespace ManagedPPG_EAImageSwitch
             private bool Load(string folderPath, ManagedLibrary _manageLIB)
             {
                 FolderPath = folderPath;
-                // Only "\\" is treated as a separator, so a path that uses "/" yields the whole
-                // trailing part as the folder name.
-                string[] pathParts = FolderPath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] pathParts = FolderPath.Split(new string[] { "\\", "/" }, StringSplitOptions.RemoveEmptyEntries);
                 string folderName = pathParts.Last();
                 int separator = folderName.IndexOf('_');
                 // separator > 0 rejects names that start with '_' or have no '_' at all.

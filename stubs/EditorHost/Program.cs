@@ -33,7 +33,8 @@ namespace EditorHost
             dialogs["PasteMessage"] = hWnd =>
             {
                 using (var form = new ManagedPPG_EAMultiStateIndicator.Form_PasteMessage())
-                    form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0);
+                    if (form.ShowPasteMessage(new ManagedLibrary(), false, false, TagDataType.INT16, 0))
+                        MessageBox.Show("Paste from number " + form.Index + (form.IsOverwriteForce ? ", overwriting" : ", not overwriting") + " messages already there.", "Paste Message");
             };
             dialogs["TagDatabase"] = hWnd => EditorCommands.ShowTagDatabase(hWnd);
             // Import and export of 042 (ImportExportCLI); a "_D" suffix asks for the file at once.
@@ -73,17 +74,36 @@ namespace EditorHost
                 uint id = obj.ID;
                 dialogs[name] = hWnd => ShowPage(name, id, hWnd);
             }
+            // 054's newer Image Switch page, beside Form_EAImageSwitch in its assembly, on the last image-switch object.
+            EditorObject imageSwitch = EditorProject.Current.Objects.Values.LastOrDefault(o => o.ControlName == "ImageSwitch");
+            if (imageSwitch != null)
+            {
+                uint imageSwitchID = imageSwitch.ID;
+                dialogs["ImageSwitch2"] = hWnd =>
+                {
+                    using (BasePPGForm page = new ManagedPPG_EAImageSwitch.Form_EAImageSwitch2())
+                        if (page.ShowPropertyPage(hWnd, imageSwitchID))
+                            EditorProject.Current.Save();
+                };
+            }
             return dialogs;
         }
 
         /// <summary>
         /// Creates the page of a control as the editor does: ManagedPPG_EA{name}.Form_EA{name} from
-        /// the assembly beside the program.
+        /// the assembly beside the program, for object id.
         /// </summary>
-        public static BasePPGForm CreatePage(string controlName)
+        public static BasePPGForm CreatePage(string controlName, uint id = 0)
         {
             Type type = PageType(controlName);
-            return (type == null) ? null : (BasePPGForm)Activator.CreateInstance(type);
+            BasePPGForm page = (type == null) ? null : (BasePPGForm)Activator.CreateInstance(type);
+            // The editor sets the Image Switch page's type from its object's type before it opens it.
+            var imageSwitch = page as ManagedPPG_EAImageSwitch.Form_EAImageSwitch;
+            EditorObject obj;
+            string objectType;
+            if (imageSwitch != null && EditorProject.Current.Objects.TryGetValue(id, out obj) && obj.Attributes.TryGetValue("ObjectType", out objectType))
+                imageSwitch.ButtonType = (ManagedPPG_EAImageSwitch.Form_EAImageSwitch.ButtonObjType)int.Parse(objectType);
+            return page;
         }
 
         private static Type PageType(string controlName)
@@ -99,13 +119,23 @@ namespace EditorHost
         /// </summary>
         public static bool ShowPage(string controlName, uint id, IntPtr hWnd)
         {
-            using (BasePPGForm page = CreatePage(controlName))
+            using (BasePPGForm page = CreatePage(controlName, id))
             {
                 bool saved = page.ShowPropertyPage(hWnd, id);
                 if (saved)
                     EditorProject.Current.Save();
                 return saved;
             }
+        }
+
+        /// <summary>
+        /// A page's tag "..." button: the Tag Database in select mode; OK gives the tag chosen there,
+        /// Cancel selectTagID. The page is open, so the project file is saved by the page's OK.
+        /// </summary>
+        public static short SelectTag(IntPtr hWnd, short dataInfo, short selectTagID)
+        {
+            using (var form = new Manage_TagDatabase.Form_TagDatabase())
+                return (form.ShowTagDatabase(hWnd, 0, true, dataInfo, selectTagID, hWnd) == 1) ? form.SelectTagID : selectTagID;
         }
 
         [STAThread]
@@ -129,6 +159,7 @@ namespace EditorHost
                     if (form.ShowTagDatabase(hWnd, 0, false, 0, 0, hWnd) == 1)
                         EditorProject.Current.Save();
             };
+            EditorCommands.SelectTag = SelectTag;
             EditorMessageCommands.MessageDatabase = hWnd =>
             {
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
