@@ -57,7 +57,7 @@ namespace Tests
         /// </summary>
         public static PPGLIB_Managed.ManagedLibrary EditPage(string controlName, uint objectID, Action<Form> edit)
         {
-            using (PPGLIB_Managed.BasePPGForm page = EditorHost.Program.CreatePage(controlName))
+            using (PPGLIB_Managed.BasePPGForm page = EditorHost.Program.CreatePage(controlName, objectID))
             {
                 WhenShown(page, form =>
                 {

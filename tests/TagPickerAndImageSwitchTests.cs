@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Manage_TagDatabase;
+using NativeEditor;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs: a page's tag picker (the Tag Database in select mode, as the editor opens it for
+    /// EditorHost), and the Image Switch page (054) as the editor opens it: its type from the
+    /// object, its image-switch sets from the folder beside the program.
+    /// </summary>
+    public class TagPickerAndImageSwitchTests
+    {
+        [Fact]
+        public void TagChosenInTheTagDatabaseIsStoredOnOK()
+        {
+            using (new TestProject())
+            {
+                EditorProject.Current.Tags[6] = new EditorTag { ID = 6, Name = "Tank Level", DataType = (byte)TagDataType.SignedInt16 };
+                EditorCommands.SelectTag = EditorHost.Program.SelectTag;
+                var lib = TestProject.EditPage("NumericDisplay", 6001, page =>
+                {
+                    // The Tag Database is modal: the tag is chosen there from a timer once it is up.
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form_TagDatabase database = Application.OpenForms.OfType<Form_TagDatabase>().FirstOrDefault();
+                        if (database == null || !database.Visible)
+                            return;
+                        timer.Dispose();
+                        ListView list = TestProject.Find<ListView>(database, "listView_Tag");
+                        int row = Enumerable.Range(0, list.VirtualListSize).First(i =>
+                            list.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Any(sub => sub.Text == "Tank Level"));
+                        list.SelectedIndices.Clear();
+                        list.SelectedIndices.Add(row);
+                        TestProject.Find<Button>(database, "button_OK").PerformClick();
+                    };
+                    timer.Start();
+                    UITagControl tagControl = TestProject.Find<UITagControl>(page, "uiTagControl_Display");
+                    TestProject.Find<Button>(tagControl, "button_CallTagDB").PerformClick();
+                    Assert.Equal(6, tagControl.TagID);
+                });
+                Assert.Equal(6, lib.EZH_GetPropLongArray(12389, 0));
+            }
+        }
+
+        [Fact]
+        public void ImageSwitchOpensAsItsObjectsType()
+        {
+            using (new TestProject())
+            {
+                EditorProject.Current.Objects[10101].Attributes["ObjectType"] = "50011"; // a switch
+                bool isSwitch = false, isSwitchStyleShown = false;
+                TestProject.EditPage("ImageSwitch", 10101, page =>
+                {
+                    isSwitch = TestProject.Find<RadioButton>(page, "radioButton_ObjectType_Switch").Checked;
+                    isSwitchStyleShown = TestProject.Find<UIImageSelector>(page, "uiImageSelector_Switch").Visible;
+                });
+                Assert.True(isSwitch);
+                Assert.True(isSwitchStyleShown);
+            }
+        }
+
+        [Fact]
+        public void ImageSwitchSetBesideTheProgramIsListedAndItsImageSaved()
+        {
+            using (new TestProject())
+            {
+                // Graphical lists the sets of Switch/<id>_<name>; with none chosen yet, the first image is.
+                var lib = TestProject.EditPage("ImageSwitch", 10101, page =>
+                    TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true);
+                Assert.Equal((1 << 16) | 1, lib.EZH_GetPropLong(18440));
+                Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Switch", "1_Sample", "blank.png"), lib.EZH_GetPropString(24978));
+            }
+        }
+    }
+}
