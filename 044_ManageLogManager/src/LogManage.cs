@@ -465,13 +465,13 @@ namespace Manage_LogManager
 							LoggingTrigger_Base triggerStruct = null;
 							switch(logStruct.TriggerType)
 							{
-								case (int)TriggerTypeEnum.TimeInteval:
+								case (int)LoggingTrigger_Base.TriggerTypeEnum.Trigger_Time:
 									triggerStruct = Load_LoggingTrigger_TimeInterval(dbConnection, whereString);
 									break;
-								case (int)TriggerTypeEnum.Tag:
+								case (int)LoggingTrigger_Base.TriggerTypeEnum.Trigger_Tag:
 									triggerStruct = Load_LoggingTrigger_Tag(dbConnection, whereString);
 									break;
-								case (int)TriggerTypeEnum.DateTime:
+								case (int)LoggingTrigger_Base.TriggerTypeEnum.Trigger_Date:
 									triggerStruct = Load_LoggingTrigger_DateTime(dbConnection, whereString);
 									break;
 								default :
