@@ -63,6 +63,9 @@ namespace EditorHost
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
                     form.ShowMessageDatabase(hWnd, new Manage_MessageDatabase.MessageDBInfo());
             };
+            // The Log Manager of 044 and its cross reference (a modeless window).
+            dialogs["LogManager"] = hWnd => { using (var f = new Manage_LogManager.Form_LogManager()) f.ShowLogManager(hWnd); };
+            dialogs["LogCrossReference"] = hWnd => Manage_LogManager.Form_LogCrossReference.GetInstance().ShowLogCrossReference(hWnd);
             // Object pages: every page assembly of the build (ManagedPPG_EA<Control>.dll), opened on
             // the first object of that control in the project.
             foreach (var obj in EditorProject.Current.Objects.Values)
@@ -145,6 +148,9 @@ namespace EditorHost
                     return 2;
                 }
                 open(IntPtr.Zero);
+                // A modeless window (the log cross reference) stays until it is closed.
+                if (Application.OpenForms.Count > 0)
+                    Application.Run(Application.OpenForms[0]);
                 return 0;
             }
             Application.Run(new MainForm(dialogs));
