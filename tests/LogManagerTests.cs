@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Manage_LogManager;
+using Manage_MessageDatabase;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs: the Log Manager (044) with its add/edit dialog on the project's log database, and the
+    /// log cross reference; then the rules of Form_LogAddEdit's and LogManage's checks.
+    /// </summary>
+    public class LogManagerTests
+    {
+        /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
+        private static void WhenOpen<T>(Action<T> action) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                try
+                {
+                    action(form);
+                }
+                catch (Exception ex)
+                {
+                    TestProject.Failure = ex;
+                    form.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box and hands back its text (Mono's MessageBoxForm).</summary>
+        private static void WhenMessageBox(Action<string> seen)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen(text != null ? (string)text.GetValue(box) : box.Text);
+                box.Close();
+            };
+            timer.Start();
+        }
+
+        private static Dictionary<int, DataLoggingStruct> LoadLogs()
+        {
+            using (var logManage = new LogManage())
+            {
+                Assert.True(logManage.Init(new ManagedLibrary()));
+                return new Dictionary<int, DataLoggingStruct>(logManage.LogDataDictionary);
+            }
+        }
+
+        [Fact]
+        public void LogAddedWithATagAndATriggerIsListedStoredAndThereOnReopen()
+        {
+            using (var project = new TestProject())
+            {
+                string listed = null;
+                int result;
+                using (var form = new Form_LogManager())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        WhenOpen<Form_LogAddEdit>(addEdit =>
+                        {
+                            TestProject.Find<TextBox>(addEdit, "textBox_Name").Text = "Speed log";
+                            TestProject.Find<UITagControl_OnList>(addEdit, "uiTagControl_OnList_Tag").SetTagID(2);
+                            TestProject.Find<Button>(addEdit, "button_AddTag").PerformClick();
+                            TestProject.Find<RadioButton>(addEdit, "radioButton_TriggerTag").Checked = true;
+                            TestProject.Find<UITagControl>(addEdit, "uiTagControl_TriggerTag").SetTagID(1);
+                            TestProject.Find<Button>(addEdit, "button_OK").PerformClick();
+                        });
+                        TestProject.Find<Button>(f, "button_Add").PerformClick();
+                        ListView list = TestProject.Find<ListView>(f, "listView_Log");
+                        listed = list.Items[0].SubItems[1].Text + "|" + list.Items[0].SubItems[3].Text;
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                    result = form.ShowLogManager(IntPtr.Zero);
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(1, result);
+                Assert.Equal("Speed log|1", listed);
+                project.Reopen();
+                DataLoggingStruct log = LoadLogs().Values.Single();
+                Assert.Equal("Speed log", log.Name);
+                Assert.Equal(new short[] { 2 }, log.LoggingTags.Select(t => t.TagID));
+                Assert.Equal("MOTOR SPEED", log.LoggingTags[0].Legend);
+                Assert.Equal((short)1, Assert.IsType<LoggingTrigger_Tag>(log.LogTrigger).TagID);
+            }
+        }
+
+        [Fact]
+        public void CrossReferenceListsTheTrendGraphAndTheMessageThatLog()
+        {
+            using (new TestProject())
+            {
+                // The sample's PIDTrendGraph_1 on screen 1 saves its log data; message 7 is logged.
+                var messages = new Dictionary<short, MessageDBInfo> { [7] = new MessageDBInfo { ID = 7, Log = true, Text = "Full\t\t\t\t\t\t\t\t\t" } };
+                Assert.True(Manage_MessageDB.SaveMessageInfo(new ManagedLibrary().ConnectionString, ref messages));
+
+                Form_LogCrossReference form = Form_LogCrossReference.GetInstance();
+                form.ShowLogCrossReference(IntPtr.Zero);
+                ListView list = TestProject.Find<ListView>(form, "listView_LogRef");
+                var rows = Enumerable.Range(0, list.VirtualListSize)
+                    .Select(i => string.Join("|", list.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToList();
+                form.Close();
+
+                Assert.Equal(new[] { "Trend Graph|PIDTrendGraph_1|1 - Main|SD1", "Message|Message7||SD1" }, rows);
+            }
+        }
+
+        [Theory]
+        [InlineData("  ", true, false, "Log name is empty.")]
+        [InlineData("LOG01", true, false, "Log name is already used.")]
+        [InlineData("New log", false, false, "No logging tag is set.")]
+        [InlineData("New log", true, true, "Trigger tag is not set.")]
+        public void AddEditRefusesAnEmptyOrTakenNameNoTagAndATagTriggerWithoutTag(string name, bool addTag, bool tagTrigger, string message)
+        {
+            using (new TestProject())
+            using (var library = new ManagedLibrary())
+            using (var logManage = new LogManage())
+            {
+                Assert.True(logManage.Init(library));
+                var existing = new DataLoggingStruct(logManage.GetNewLogID());
+                existing.AddLoggingTag(new LoggingTagStruct { TagID = 1 });
+                logManage.SetDataLoggingStruct(existing);
+
+                string shown = null;
+                bool stayedOpen = false;
+                using (var form = new Form_LogAddEdit())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        TestProject.Find<TextBox>(f, "textBox_Name").Text = name;
+                        if (addTag)
+                        {
+                            TestProject.Find<UITagControl_OnList>(f, "uiTagControl_OnList_Tag").SetTagID(2);
+                            TestProject.Find<Button>(f, "button_AddTag").PerformClick();
+                        }
+                        TestProject.Find<RadioButton>(f, tagTrigger ? "radioButton_TriggerTag" : "radioButton_TriggerDate").Checked = true;
+                        WhenMessageBox(text => shown = text);
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                        stayedOpen = f.Visible;
+                        f.Close();
+                    });
+                    form.ShowLogAddEdit(library, logManage, -1);
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(message, shown);
+                Assert.True(stayedOpen);
+                Assert.Equal(new[] { "Log01" }, logManage.LogDataDictionary.Values.Select(l => l.Name));
+            }
+        }
+
+        [Fact]
+        public void PastedCopiesTakeFreshIdsNamesAndTagIndexes()
+        {
+            using (new TestProject())
+            using (var library = new ManagedLibrary())
+            using (var logManage = new LogManage())
+            {
+                Assert.True(logManage.Init(library));
+                var source = new DataLoggingStruct(1);
+                var tag = new LoggingTagStruct { TagID = 2, Index = logManage.GetNewLogTagIndex(1) };
+                logManage.SetLogTagIndex(tag);
+                source.AddLoggingTag(tag);
+                logManage.SetDataLoggingStruct(source);
+                // Log 3 is free, but its name is taken (in another case) by log 2.
+                var other = new DataLoggingStruct(2) { Name = "log03" };
+                logManage.SetDataLoggingStruct(other);
+
+                Assert.True(logManage.PasteExec(new[] { source, source }));
+
+                var copies = logManage.LogDataDictionary.Values.Where(l => l.LogID > 2).OrderBy(l => l.LogID).ToList();
+                Assert.Equal(new[] { 3, 4 }, copies.Select(l => l.LogID));
+                Assert.Equal(new[] { "Log03(1)", "Log04" }, copies.Select(l => l.Name));
+                var indexes = new[] { tag.Index }.Concat(copies.Select(l => l.LoggingTags.Single().Index)).ToList();
+                Assert.Equal(3, indexes.Distinct().Count());
+                Assert.Equal(1, source.LoggingTags.Single().Index);
+            }
+        }
+
+        [Fact]
+        public void LogIdsRunOutAtThirtyOneAndALogWithoutTagsIsNotLoadedBack()
+        {
+            using (new TestProject())
+            using (var library = new ManagedLibrary())
+            using (var logManage = new LogManage())
+            {
+                Assert.True(logManage.Init(library));
+                for (int i = 0; i < 31; i++)
+                {
+                    var log = new DataLoggingStruct(logManage.GetNewLogID());
+                    if (log.LogID == 1)
+                    {
+                        var tag = new LoggingTagStruct { TagID = 2, Index = logManage.GetNewLogTagIndex(1) };
+                        logManage.SetLogTagIndex(tag);
+                        log.AddLoggingTag(tag);
+                    }
+                    logManage.SetDataLoggingStruct(log);
+                }
+                Assert.Equal(-1, logManage.GetNewLogID());
+                Assert.True(logManage.Save());
+
+                Assert.Equal(new[] { 1 }, LoadLogs().Keys);
+            }
+        }
+    }
+}
