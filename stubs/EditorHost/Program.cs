@@ -149,8 +149,9 @@ namespace EditorHost
                 }
                 open(IntPtr.Zero);
                 // A modeless window (the log cross reference) stays until it is closed.
-                if (Application.OpenForms.Count > 0)
-                    Application.Run(Application.OpenForms[0]);
+                Form modeless = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
+                if (modeless != null)
+                    Application.Run(modeless);
                 return 0;
             }
             Application.Run(new MainForm(dialogs));
