@@ -56,6 +56,23 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
+        /// Reads the objects chosen with SetID as members of group object parentID (an object of
+        /// a group is read in its group's context), until ResetParentObjectIndex.
+        /// </summary>
+        public void SetParentObjectIndex(uint parentID)
+        {
+            Project.ParentID = parentID;
+        }
+
+        /// <summary>
+        /// Reads the objects chosen with SetID as top-level objects again.
+        /// </summary>
+        public void ResetParentObjectIndex()
+        {
+            Project.ParentID = 0;
+        }
+
+        /// <summary>
         /// Project database (Jet) in the editor's work folder.
         /// </summary>
         public string ConnectionString

@@ -517,6 +517,15 @@ namespace Manage_EventManager
         }
 
         /// <summary>
+        /// The saved formula as export and print write it: tags by name, as ConvertFormulaToDisplay
+        /// shows it.
+        /// </summary>
+        public static string ParseFormulaForExport(ManagedLibrary library, string formula)
+        {
+            return ConvertFormulaToDisplay(library, formula);
+        }
+
+        /// <summary>
         /// Splits the shown text into elements: "&lt;NAME&gt;" tags (by name in the project; ID 0
         /// when not there), operators, and words (values, functions, bit operators, constants),
         /// each with its start in the text. Throws InvalidTag for a "&lt;" without "&gt;".

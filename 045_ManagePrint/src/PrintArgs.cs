@@ -1,4 +1,4 @@
-using EventManager;
+using Manage_EventManager;
 using RENRONIA;
 using System.Collections.Generic;
 

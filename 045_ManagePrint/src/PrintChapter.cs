@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using EventManager;
+using Manage_EventManager;
 
 namespace Manage_Print
 {

@@ -63,6 +63,9 @@ namespace EditorHost
                 using (var form = new Manage_MessageDatabase.Form_MessageDatabase())
                     form.ShowMessageDatabase(hWnd, new Manage_MessageDatabase.MessageDBInfo());
             };
+            // The project report of 045, with its preview.
+            dialogs["Print"] = hWnd => { using (var f = new Manage_Print.Form_Print()) f.ShowPrint(hWnd); };
+            dialogs["Print2"] = hWnd => { using (var f = new Manage_Print.Form_Print2()) f.ShowPrint(hWnd); };
             // Object pages: every page assembly of the build (ManagedPPG_EA<Control>.dll), opened on
             // the first object of that control in the project.
             foreach (var obj in EditorProject.Current.Objects.Values)

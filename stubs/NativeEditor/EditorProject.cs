@@ -71,6 +71,9 @@ namespace NativeEditor
         /// <summary>The object whose properties are being read and written (0 = none).</summary>
         public uint CurrentID;
 
+        /// <summary>The group object whose member CurrentID is read as (0 = a top-level object).</summary>
+        public uint ParentID;
+
         /// <summary>The editor's work folder for this project: it holds the project database.</summary>
         public string TempPath
         {
