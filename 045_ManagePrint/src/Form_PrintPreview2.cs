@@ -322,9 +322,9 @@ namespace Manage_Print
                 };
  
                 // SetImage can run on the print worker through Document_EndPrint, so the slider is
-                // read on the form's thread. EndInvoke waits until that has happened.
-                IAsyncResult result_obj = this.BeginInvoke(action);
-                this.EndInvoke(result_obj);
+                // read on the form's thread. Invoke waits until that has happened (and runs it at
+                // once on the form's thread, where Mono's EndInvoke would wait for ever).
+                this.Invoke(action);
 
                 return result;
             }
@@ -568,8 +568,7 @@ namespace Manage_Print
                     trackBar_Zoom.Value = value;
                 };
 
-                IAsyncResult result_obj =  this.BeginInvoke(action);
-                this.EndInvoke(result_obj);
+                this.Invoke(action);
             }
         }
 

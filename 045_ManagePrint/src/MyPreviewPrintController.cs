@@ -9,8 +9,8 @@ namespace Manage_Print {
     /// Each page is turned into a bitmap as soon as it is finished and handed to SaveImage.
     /// </summary>
     public class MyPreviewPrintController : PreviewPrintController {
-        //Metafileを格納する変数
-        protected Metafile _metaFile = null;
+        //Metafileを格納する変数 (Mono's preview pages are bitmaps, not metafiles)
+        protected Image _metaFile = null;
 
         //コールバックデリゲート
         public delegate void SaveImageDelegate(Image image);
@@ -30,7 +30,7 @@ namespace Manage_Print {
                 PreviewPageInfo info = pageInfo.Last();
 
                 //プリントイメージを取得する
-                this._metaFile = info.Image as Metafile;
+                this._metaFile = info.Image;
 
                 // The finally block frees the metafile even if drawing or the callback throws.
                 try {
