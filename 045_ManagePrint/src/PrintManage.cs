@@ -528,6 +528,7 @@ namespace Manage_Print
             // settings.
             document.PrinterSettings = (PrinterSettings)PrinterSettings.Clone();
             document.DefaultPageSettings = (PageSettings)PageSettings.Clone();
+            document.PrintController = new PointUnitPrintController();
         }
 
         //--------------------------------------------------------------
