@@ -44,8 +44,9 @@ namespace Manage_Print
 				return;
 			// ファイル名を作成
 			string fileName = "ManagedPPG_EA" + _objectName + ".dll";
-			// The DLL is looked up only in the application's startup folder.
-			string assemblyPath = Path.Combine(Application.StartupPath, fileName);
+			// The DLL is looked up only in the program's folder (its base directory: the startup
+			// folder, unless a host such as a test runner starts it from elsewhere).
+			string assemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
 
 			// Any load or create failure leaves objectInstance null, and GetPrintData then returns
 			// null.

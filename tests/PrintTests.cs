@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Manage_Print;
+using NativeEditor;
+using PPGLIB_Managed;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Job: print the project report (045) with its preview, and the rules its chapters rest on.
+    /// </summary>
+    public class PrintTests
+    {
+        private static IEnumerable<string> Texts(PrintChapter chapter)
+        {
+            return chapter.Rows.SelectMany(r => r.Elements).OfType<PrintElement_Text>().Select(e => e.Text);
+        }
+
+        [Fact]
+        public void PreviewOfTheReportHasPagesForTheChosenScreenAndTags()
+        {
+            using (new TestProject())
+            {
+                int pages = -1;
+                var images = new List<bool>();
+                using (var form = new Form_Print())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        TestProject.Find<CheckBox>(f, "checkBox_EventManager").Checked = false;
+                        TestProject.Find<CheckBox>(f, "checkBox_MessageDatabase").Checked = false;
+                        TestProject.Find<CheckBox>(f, "checkBox_AddressBook").Checked = false;
+                        foreach (ListViewItem item in TestProject.Find<ListView>(f, "listView_Screen").Items)
+                            item.Checked = item.SubItems[1].Text == "1";
+                        // The preview is modal: it is read, then closed, once its pages are drawn.
+                        var poll = new Timer { Interval = 200 };
+                        poll.Tick += (s, e) =>
+                        {
+                            var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
+                            if (preview == null || !preview.ManagePrint.IsDrawCompleted)
+                                return;
+                            poll.Dispose();
+                            pages = preview.PageMax;
+                            for (int i = 0; i < pages; i++)
+                                using (var image = preview.ManagePrint.LoadPageImage(i))
+                                    images.Add(image != null);
+                            preview.Close();
+                        };
+                        poll.Start();
+                        TestProject.Find<Button>(f, "button_Preview").PerformClick();
+                        f.Close();
+                    });
+                    form.ShowPrint(IntPtr.Zero);
+                }
+                TestProject.ThrowFailure();
+
+                // The tag database takes one page, screen 1 with the settings of its objects more.
+                Assert.True(pages >= 3, pages + " pages");
+                Assert.Equal(Enumerable.Repeat(true, pages), images);
+            }
+        }
+
+        [Fact]
+        public void ChaptersSortTagsByAddressOnlyWhenAskedAndListObjectsOnlyWithDetail()
+        {
+            using (new TestProject())
+            {
+                // PLC1 tags whose order by ID and name is not their order by address.
+                EditorTag input = EditorProject.Current.Tags[3];
+                foreach (var t in new[] { new { ID = (short)6, Name = "Input X2", Address = "X10" }, new { ID = (short)7, Name = "Input X3", Address = "X2" } })
+                    EditorProject.Current.Tags[t.ID] = new EditorTag { ID = t.ID, Name = t.Name, DeviceID = input.DeviceID, DeviceName = input.DeviceName, Protocol = input.Protocol, PLCAddress = t.Address, IOType = "R" };
+                var library = new ManagedLibrary();
+                Func<bool, string[]> plcTags = byAddress => Texts(new PrintChapter_TagDatabase(library, byAddress)).Where(t => t.StartsWith("Input")).ToArray();
+                Assert.Equal(new[] { "Input X1", "Input X2", "Input X3" }, plcTags(false));
+                Assert.Equal(new[] { "Input X1", "Input X3", "Input X2" }, plcTags(true));
+
+                var screens = new Dictionary<int, SCREENINFO>();
+                library.GetScreenList(ref screens, false, true);
+                var loaders = new Dictionary<string, ObjectClassLoader>();
+                var withDetail = Texts(new PrintChapter_Screen(library, screens[1], true, true, false, false, ref loaders)).ToList();
+                var without = Texts(new PrintChapter_Screen(library, screens[1], true, false, false, false, ref loaders)).ToList();
+                // Each object's settings come from its own page (GetPrintData).
+                Assert.Contains("StaticText_1", withDetail);
+                Assert.Contains("DynamicBitmap_1", withDetail);
+                Assert.DoesNotContain("StaticText_1", without);
+                Assert.Contains("Start screen", without);
+            }
+        }
+
+        [Fact]
+        public void NoChapterChosenLeavesNothingToPrintOrPreview()
+        {
+            using (new TestProject())
+            {
+                var enabled = new List<bool>();
+                using (var form = new Form_Print())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        Button print = TestProject.Find<Button>(f, "button_Print"), preview = TestProject.Find<Button>(f, "button_Preview");
+                        foreach (string name in new[] { "checkBox_EventManager", "checkBox_MessageDatabase", "checkBox_AddressBook", "checkBox_TagNameDatabase" })
+                            TestProject.Find<CheckBox>(f, name).Checked = false;
+                        // Screens still count while one of them is ticked.
+                        enabled.Add(print.Enabled && preview.Enabled);
+                        TestProject.Find<Button>(f, "button_Screen_AllOFF").PerformClick();
+                        enabled.Add(print.Enabled || preview.Enabled);
+                        TestProject.Find<Button>(f, "button_Screen_AllON").PerformClick();
+                        TestProject.Find<CheckBox>(f, "checkBox_Screen").Checked = false;
+                        enabled.Add(print.Enabled || preview.Enabled);
+                        f.Close();
+                    });
+                    form.ShowPrint(IntPtr.Zero);
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(new[] { true, false, false }, enabled);
+            }
+        }
+    }
+}
