@@ -93,13 +93,14 @@ namespace Manage_Print
 
                 PrintArgs printArgs = GetCurrentPrintArgs();
 
-                //プレビュー画面作成
-                _managePrint.Print2Exec(_manageLIB, ref printDocument, printArgs, screenInfoList);
-
                 // EndPrint fires each time the preview control renders the document, and after a
                 // real print. Zoom and page count are therefore refreshed after every Print2Exec
-                // or Print2Update.
+                // or Print2Update. It is attached first, so it reads the page count before the
+                // print manager's own EndPrint resets it to 0.
                 printDocument.EndPrint += new System.Drawing.Printing.PrintEventHandler(printDocument_EndPrint);
+
+                //プレビュー画面作成
+                _managePrint.Print2Exec(_manageLIB, ref printDocument, printArgs, screenInfoList);
                 printPreviewControl.Document = printDocument;
             }
         }
@@ -129,6 +130,9 @@ namespace Manage_Print
 
         private void button_Print_Click(object sender, System.EventArgs e)
         {
+            // Mono's preview control leaves its own (preview) controller on the document, so the
+            // printer's is set back before printing.
+            printDocument.PrintController = new PointUnitPrintController();
             printDocument.Print();
 
             // Setting DialogResult closes the modal dialog, so ShowPrint returns 1.
