@@ -67,6 +67,9 @@ namespace EditorHost
             // The Log Manager of 044 and its cross reference (a modeless window).
             dialogs["LogManager"] = hWnd => { using (var f = new Manage_LogManager.Form_LogManager()) f.ShowLogManager(hWnd); };
             dialogs["LogCrossReference"] = hWnd => Manage_LogManager.Form_LogCrossReference.GetInstance().ShowLogCrossReference(hWnd);
+            // The project report of 045, with its preview.
+            dialogs["Print"] = hWnd => { using (var f = new Manage_Print.Form_Print()) f.ShowPrint(hWnd); };
+            dialogs["Print2"] = hWnd => { using (var f = new Manage_Print.Form_Print2()) f.ShowPrint(hWnd); };
             // Object pages: every page assembly of the build (ManagedPPG_EA<Control>.dll), opened on
             // the first object of that control in the project.
             foreach (var obj in EditorProject.Current.Objects.Values)
