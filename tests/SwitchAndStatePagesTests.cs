@@ -22,7 +22,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "008 is out of the build: AlignmentMode.Default is missing")]
+        [Fact]
         public void AnimationBitmapSavesAngle()
         {
             using (new TestProject())

@@ -130,7 +130,7 @@ namespace ManagedPPG_EAMultiStateBitmap
         public Form_EAMultiStateBitmap()
 		{	
 			InitializeComponent();
-            listSelectedIndexCollection = new ListView.SelectedIndexCollection(listView_Image);
+            listSelectedIndexCollection = listView_Image.SelectedIndices;
 
             Bitmap imageDown = button_Down.Image as Bitmap;
             if (imageDown != null)

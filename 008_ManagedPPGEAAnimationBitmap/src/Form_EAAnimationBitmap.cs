@@ -78,7 +78,7 @@ namespace ManagedPPG_EAAnimationBitmap
 
             //  ListViewSelectedIndicesCollection replacement
             listSelectedIndexCollection 
-                = new System.Windows.Forms.ListView.SelectedIndexCollection(this.listView_Image);
+                = this.listView_Image.SelectedIndices;
 
             //  TransparentColors
             Bitmap downImage = (Bitmap)button_Down.Image;
@@ -371,7 +371,7 @@ namespace ManagedPPG_EAAnimationBitmap
             ListValidateEnable = false;
             try
             {
-                listView_Image.Items.Clear();
+                if (!listView_Image.VirtualMode) listView_Image.Items.Clear();
                 listView_Image.ListViewItemSorter = null;
 
                 _bitmapStructList.Clear();

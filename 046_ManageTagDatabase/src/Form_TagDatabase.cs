@@ -134,7 +134,7 @@ namespace Manage_TagDatabase
             SortReverse = false;
             SortIndex = columnHeader_Index.Index;
 
-            listSelectedIndexCollection = new ListView.SelectedIndexCollection(listView_Tag);
+            listSelectedIndexCollection = listView_Tag.SelectedIndices;
             // Maps each data type to its row in listView_Filter_DataType. The row numbers must
             // follow the order of the designer's nine items. UpdateDataType, GetSaveFilter and
             // SetFilter all depend on this map.

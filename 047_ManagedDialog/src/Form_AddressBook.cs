@@ -1266,8 +1266,8 @@ namespace ManagedDialog
                 _manageLIB.Init(mainWindowHandle, false);
 
                 // These collections are live views of each list's selection, not snapshots.
-                this.selectedCollection_Mail = new ListView.SelectedIndexCollection(this.listView_Mail);
-                this.selectedCollection_FTP = new ListView.SelectedIndexCollection(this.listView_FTP);
+                this.selectedCollection_Mail = this.listView_Mail.SelectedIndices;
+                this.selectedCollection_FTP = this.listView_FTP.SelectedIndices;
 
                 this.comboBox_LanguageFilter.Items.Clear();
                 _langInfoList = _manageLIB.ArrayLangInfo;

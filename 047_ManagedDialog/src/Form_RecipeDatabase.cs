@@ -51,7 +51,7 @@ namespace ManagedDialog
 			InitializeComponent();
 
 			//리스트 컨트롤 init
-			selectedCollection = new ListView.SelectedIndexCollection(listView_SheetList);
+			selectedCollection = listView_SheetList.SelectedIndices;
 
 			//모드 변화용 변수
 			IsExport = false;
