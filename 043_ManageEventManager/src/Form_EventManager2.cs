@@ -52,6 +52,10 @@ namespace Manage_EventManager
                     size = ManagedLibrary.SetDPISizeOffset(size, this.Handle);
 
                     _RowHeight = size.Height;
+                    // A row holds one line of the cell font and the 5 px that a text cell keeps
+                    // round it; Mono leaves out a line that does not fit. Under Linux the cells'
+                    // MS UI Gothic 9 pt (12 px) is stood for by DejaVu Sans (14 px).
+                    _RowHeight = Math.Max(_RowHeight, dataGridView_Event.DefaultCellStyle.Font.Height + 5);
                 }
                 return _RowHeight;
             }
