@@ -23,6 +23,25 @@ namespace Tests
         }
 
         [Fact]
+        public void MultiStateBitmapSelectedStateCanBeEditedAndDeleted()
+        {
+            using (new TestProject())
+            {
+                bool[] enabled = null;
+                TestProject.EditPage("MultiStateBitmap", 8007, f =>
+                {
+                    var tabs = TestProject.Find<TabControl>(f, "tabControl_PPG");
+                    tabs.SelectedTab = TestProject.Find<TabPage>(f, "tabPage_PPG_Image");
+                    var list = TestProject.Find<ListView>(f, "listView_Image");
+                    list.SelectedIndices.Clear();
+                    list.SelectedIndices.Add(1);
+                    enabled = new[] { TestProject.Find<NumericUpDown>(f, "numericUpDown_ImageNo").Enabled, TestProject.Find<Button>(f, "button_Delete").Enabled };
+                });
+                Assert.Equal(new[] { true, true }, enabled);
+            }
+        }
+
+        [Fact]
         public void AnimationBitmapSavesAngle()
         {
             using (new TestProject())
