@@ -415,7 +415,23 @@ namespace PPGLIB_Managed
                 if (uiLangTextBox != null)
                     uiLangTextBox.Language = comboBox_Language.SelectedIndex;
             }
+            if (SelectedLanguageChanged != null)
+                SelectedLanguageChanged(this, EventArgs.Empty);
         }
+
+        /// <summary>
+        /// The language chosen in the page's language box (0 the first); -1 before any is listed.
+        /// </summary>
+        public int EALanguage
+        {
+            get { return comboBox_Language.SelectedIndex; }
+        }
+
+        /// <summary>
+        /// The language box chose another language (EALanguage); the page's own language controls
+        /// follow it.
+        /// </summary>
+        public event EventHandler SelectedLanguageChanged;
 
         private void timer_Blink_Tick(object sender, EventArgs e)
         {

@@ -92,5 +92,46 @@ namespace PPGLIB_Managed
             control.Invalidate(true);
         }
         #endregion
+
+        #region Grids and text
+        /// <summary>
+        /// Turns on double buffering of control (a grid that repaints often), which WinForms keeps
+        /// behind a protected property.
+        /// </summary>
+        public static void SetDoubleBuffered(Control control)
+        {
+            if (control == null)
+                return;
+            typeof(Control).GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(control, true, null);
+        }
+
+        /// <summary>
+        /// A StringFormat that places text in a rectangle as alignment says; the caller disposes it.
+        /// </summary>
+        public static StringFormat GetStringFormatFromAlignment(ContentAlignment alignment)
+        {
+            var format = new StringFormat();
+            switch (alignment)
+            {
+                case ContentAlignment.TopLeft: case ContentAlignment.MiddleLeft: case ContentAlignment.BottomLeft:
+                    format.Alignment = StringAlignment.Near; break;
+                case ContentAlignment.TopCenter: case ContentAlignment.MiddleCenter: case ContentAlignment.BottomCenter:
+                    format.Alignment = StringAlignment.Center; break;
+                default:
+                    format.Alignment = StringAlignment.Far; break;
+            }
+            switch (alignment)
+            {
+                case ContentAlignment.TopLeft: case ContentAlignment.TopCenter: case ContentAlignment.TopRight:
+                    format.LineAlignment = StringAlignment.Near; break;
+                case ContentAlignment.MiddleLeft: case ContentAlignment.MiddleCenter: case ContentAlignment.MiddleRight:
+                    format.LineAlignment = StringAlignment.Center; break;
+                default:
+                    format.LineAlignment = StringAlignment.Far; break;
+            }
+            return format;
+        }
+        #endregion
     }
 }

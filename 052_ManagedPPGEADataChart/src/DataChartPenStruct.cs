@@ -593,9 +593,9 @@ namespace ManagedPPG_EADataChart
             // Zero is returned when no tag is found, for example when the log ID is unknown or no
             // logging tag has a matching Index.
             short tagID = 0;
-            // In online mode the tag comes from the current logging definition through
+            // In data log mode the tag comes from the current logging definition through
             // LogTagIndex. In other modes the stored TagID is used as it is.
-            if (sourceMode == Form_EADataChart.SourceModeEnum.OnlineData)
+            if (sourceMode == Form_EADataChart.SourceModeEnum.DataLog)
             {
                 if (logManage.LogDataDictionary.ContainsKey(logID))
                 {

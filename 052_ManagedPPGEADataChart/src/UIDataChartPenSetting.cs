@@ -214,25 +214,25 @@ namespace ManagedPPG_EADataChart
 
       switch (graphStyle)
       {
-        case (int)Form_EADataChart.GraphStyleEnum.LeftY:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_Left:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_L_Left, null);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.RightY:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_Right:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_R_Right, null);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.LeftRight:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_LeftRight:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_LR_Left, Properties.Resources.DataChart_GraphArea_LR_Right);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.LeftLine:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_LeftLeft:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_LL_Left, Properties.Resources.DataChart_GraphArea_LL_Right);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.TopBottom:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_TopBottom:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_TB_Top, Properties.Resources.DataChart_GraphArea_TB_Bottom);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.RightLine:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_RightRight:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_RR_Left, Properties.Resources.DataChart_GraphArea_RR_Right);
           break;
-        case (int)Form_EADataChart.GraphStyleEnum.TopBottomRight:
+        case (int)Form_EADataChart.GraphStyleEnum.LineBar_TopBottomRight:
           UpdateAreaImage(Properties.Resources.DataChart_GraphArea_TBR_Top, Properties.Resources.DataChart_GraphArea_TBR_Bottom);
           break;
         default:
@@ -736,8 +736,8 @@ namespace ManagedPPG_EADataChart
 
             DataChartPenStruct.ColorPaletteTargetEnum target
                                  = (e.ColumnIndex == Column_LineColor.Index)
-                                   ? DataChartPenStruct.ColorPaletteTargetEnum.PenLine
-                                   : DataChartPenStruct.ColorPaletteTargetEnum.PenPoint;
+                                   ? DataChartPenStruct.ColorPaletteTargetEnum.PenColor
+                                   : DataChartPenStruct.ColorPaletteTargetEnum.PointColor;
 
             pen.ShowColorPalette(_manageLIB, target, ptPalette, dataGridView_Pen);
           }
