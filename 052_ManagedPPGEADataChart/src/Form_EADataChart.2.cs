@@ -205,6 +205,11 @@ namespace ManagedPPG_EADataChart
             OnSourceModeChanged();
         }
 
+        private void button_SelectChartStyle_Click(object sender, EventArgs e)
+        {
+            ShowChartStyleDialog();
+        }
+
         protected void ShowChartStyleDialog()
         {
             using (Form_SelectChartStyle frm = new Form_SelectChartStyle())

@@ -282,6 +282,13 @@ namespace ManagedPPG_EADataChart
                 return typeof(TimeRangePresetStruct);
             }
         }
+        public override Type FormattedValueType
+        {
+            get
+            {
+                return typeof(TimeRangePresetStruct);
+            }
+        }
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);

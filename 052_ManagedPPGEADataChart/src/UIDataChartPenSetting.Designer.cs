@@ -380,6 +380,7 @@ namespace ManagedPPG_EADataChart
       this.uiPenPatternSelectButton.Size = new System.Drawing.Size(107, 54);
       this.uiPenPatternSelectButton.TabIndex = 0;
       this.uiPenPatternSelectButton.SelectedPatternChanged += new System.EventHandler(this.uiPenPatternSelectButton_SelectedPatternChanged);
+      this.uiPenPatternSelectButton.Click += new System.EventHandler(this.button_PenPattern_Click);
       // 
       // UIDataChartPenSetting
       // 
