@@ -2136,8 +2136,8 @@ namespace Manage_EventManager
         private void listView_Action_Layout(object sender, LayoutEventArgs e)
         {
             // wBar 0 is SB_HORZ; the horizontal scroll bar is hidden again after every layout
-            // pass.
-            ShowScrollBar(this.listView_Action.Handle, 0, 0);
+            // pass. Mono has no user32 ShowScrollBar: there the bar is left as the list draws it.
+            try { ShowScrollBar(this.listView_Action.Handle, 0, 0); } catch (TypeLoadException) { }
         }
 
         private void button_Help_Click(object sender, EventArgs e)
