@@ -38,6 +38,7 @@ namespace ManagedPPG_EADataChart
             // 
             // label_Off
             // 
+            this.label_Off.AutoSize = true;
             this.label_Off.Location = new System.Drawing.Point(12, 18);
             this.label_Off.Name = "label_Off";
             this.label_Off.Size = new System.Drawing.Size(100, 13);
@@ -51,6 +52,7 @@ namespace ManagedPPG_EADataChart
             // 
             // label_On
             // 
+            this.label_On.AutoSize = true;
             this.label_On.Location = new System.Drawing.Point(12, 48);
             this.label_On.Name = "label_On";
             this.label_On.Size = new System.Drawing.Size(100, 13);

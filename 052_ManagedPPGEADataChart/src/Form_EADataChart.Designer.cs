@@ -437,6 +437,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label37
             // 
+            this.label37.AutoSize = true;
             this.label37.Location = new System.Drawing.Point(8, 22);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(80, 13);
@@ -471,6 +472,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label83
             // 
+            this.label83.AutoSize = true;
             this.label83.Location = new System.Drawing.Point(8, 24);
             this.label83.Name = "label83";
             this.label83.Size = new System.Drawing.Size(86, 13);
@@ -491,6 +493,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_GraphStructure
             // 
+            this.label_GraphStructure.AutoSize = true;
             this.label_GraphStructure.Location = new System.Drawing.Point(8, 52);
             this.label_GraphStructure.Name = "label_GraphStructure";
             this.label_GraphStructure.Size = new System.Drawing.Size(86, 13);
@@ -544,6 +547,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label47
             // 
+            this.label47.AutoSize = true;
             this.label47.Location = new System.Drawing.Point(8, 24);
             this.label47.Name = "label47";
             this.label47.Size = new System.Drawing.Size(86, 13);
@@ -580,6 +584,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DataLog_UsePreset
             // 
+            this.checkBox_DataLog_UsePreset.AutoSize = true;
             this.checkBox_DataLog_UsePreset.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_DataLog_UsePreset.Location = new System.Drawing.Point(8, 0);
             this.checkBox_DataLog_UsePreset.Name = "checkBox_DataLog_UsePreset";
@@ -597,6 +602,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DataLog_PresetTag
             // 
+            this.checkBox_DataLog_PresetTag.AutoSize = true;
             this.checkBox_DataLog_PresetTag.Location = new System.Drawing.Point(12, 52);
             this.checkBox_DataLog_PresetTag.Name = "checkBox_DataLog_PresetTag";
             this.checkBox_DataLog_PresetTag.Size = new System.Drawing.Size(100, 17);
@@ -612,6 +618,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_1
             // 
+            this.label_ModeTmpLabel_1.AutoSize = true;
             this.label_ModeTmpLabel_1.Location = new System.Drawing.Point(340, 24);
             this.label_ModeTmpLabel_1.Name = "label_ModeTmpLabel_1";
             this.label_ModeTmpLabel_1.Size = new System.Drawing.Size(10, 13);
@@ -629,6 +636,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label11
             // 
+            this.label11.AutoSize = true;
             this.label11.Location = new System.Drawing.Point(8, 24);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(300, 13);
@@ -649,6 +657,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_TimeTrigger_UsePreset
             // 
+            this.checkBox_TimeTrigger_UsePreset.AutoSize = true;
             this.checkBox_TimeTrigger_UsePreset.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_TimeTrigger_UsePreset.Location = new System.Drawing.Point(8, 0);
             this.checkBox_TimeTrigger_UsePreset.Name = "checkBox_TimeTrigger_UsePreset";
@@ -666,6 +675,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label12
             // 
+            this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(180, 27);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(200, 13);
@@ -673,6 +683,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_TimeTriger_PresetTag
             // 
+            this.checkBox_TimeTriger_PresetTag.AutoSize = true;
             this.checkBox_TimeTriger_PresetTag.Location = new System.Drawing.Point(12, 52);
             this.checkBox_TimeTriger_PresetTag.Name = "checkBox_TimeTriger_PresetTag";
             this.checkBox_TimeTriger_PresetTag.Size = new System.Drawing.Size(100, 17);
@@ -699,6 +710,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label8
             // 
+            this.label8.AutoSize = true;
             this.label8.Location = new System.Drawing.Point(8, 24);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(86, 13);
@@ -741,12 +753,13 @@ namespace ManagedPPG_EADataChart {
             this.groupBox_ObjectColor.Controls.Add(this.groupBox6);
             this.groupBox_ObjectColor.Location = new System.Drawing.Point(166, 350);
             this.groupBox_ObjectColor.Name = "groupBox_ObjectColor";
-            this.groupBox_ObjectColor.Size = new System.Drawing.Size(540, 300);
+            this.groupBox_ObjectColor.Size = new System.Drawing.Size(540, 340);
             this.groupBox_ObjectColor.TabStop = false;
             this.groupBox_ObjectColor.Text = "Object";
             // 
             // label_ObjectColor
             // 
+            this.label_ObjectColor.AutoSize = true;
             this.label_ObjectColor.Location = new System.Drawing.Point(8, 24);
             this.label_ObjectColor.Name = "label_ObjectColor";
             this.label_ObjectColor.Size = new System.Drawing.Size(60, 13);
@@ -764,12 +777,13 @@ namespace ManagedPPG_EADataChart {
             this.groupBox6.Controls.Add(this.uiBitmapControl_Background);
             this.groupBox6.Location = new System.Drawing.Point(8, 50);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(320, 240);
+            this.groupBox6.Size = new System.Drawing.Size(360, 280);
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "";
             // 
             // checkBox_ObjectBackImage
             // 
+            this.checkBox_ObjectBackImage.AutoSize = true;
             this.checkBox_ObjectBackImage.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_ObjectBackImage.Location = new System.Drawing.Point(8, 0);
             this.checkBox_ObjectBackImage.Name = "checkBox_ObjectBackImage";
@@ -780,7 +794,7 @@ namespace ManagedPPG_EADataChart {
             // 
             this.uiBitmapControl_Background.Location = new System.Drawing.Point(8, 20);
             this.uiBitmapControl_Background.Name = "uiBitmapControl_Background";
-            this.uiBitmapControl_Background.Size = new System.Drawing.Size(152, 210);
+            this.uiBitmapControl_Background.Size = new System.Drawing.Size(340, 250);
             // 
             // groupBox_TestMode
             // 
@@ -797,6 +811,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_TestMode_DataLog
             // 
+            this.radioButton_TestMode_DataLog.AutoSize = true;
             this.radioButton_TestMode_DataLog.Location = new System.Drawing.Point(8, 20);
             this.radioButton_TestMode_DataLog.Name = "radioButton_TestMode_DataLog";
             this.radioButton_TestMode_DataLog.Size = new System.Drawing.Size(140, 17);
@@ -805,6 +820,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_TestMode_1D
             // 
+            this.radioButton_TestMode_1D.AutoSize = true;
             this.radioButton_TestMode_1D.Location = new System.Drawing.Point(8, 40);
             this.radioButton_TestMode_1D.Name = "radioButton_TestMode_1D";
             this.radioButton_TestMode_1D.Size = new System.Drawing.Size(140, 17);
@@ -813,6 +829,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_TestMode_2D
             // 
+            this.radioButton_TestMode_2D.AutoSize = true;
             this.radioButton_TestMode_2D.Location = new System.Drawing.Point(8, 60);
             this.radioButton_TestMode_2D.Name = "radioButton_TestMode_2D";
             this.radioButton_TestMode_2D.Size = new System.Drawing.Size(140, 17);
@@ -821,6 +838,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label65
             // 
+            this.label65.AutoSize = true;
             this.label65.Location = new System.Drawing.Point(8, 84);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(40, 13);
@@ -841,6 +859,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_2
             // 
+            this.label_ModeTmpLabel_2.AutoSize = true;
             this.label_ModeTmpLabel_2.Location = new System.Drawing.Point(0, 660);
             this.label_ModeTmpLabel_2.Name = "label_ModeTmpLabel_2";
             this.label_ModeTmpLabel_2.Size = new System.Drawing.Size(10, 13);
@@ -848,6 +867,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_3
             // 
+            this.label_ModeTmpLabel_3.AutoSize = true;
             this.label_ModeTmpLabel_3.Location = new System.Drawing.Point(12, 660);
             this.label_ModeTmpLabel_3.Name = "label_ModeTmpLabel_3";
             this.label_ModeTmpLabel_3.Size = new System.Drawing.Size(10, 13);
@@ -855,6 +875,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_4
             // 
+            this.label_ModeTmpLabel_4.AutoSize = true;
             this.label_ModeTmpLabel_4.Location = new System.Drawing.Point(24, 660);
             this.label_ModeTmpLabel_4.Name = "label_ModeTmpLabel_4";
             this.label_ModeTmpLabel_4.Size = new System.Drawing.Size(10, 13);
@@ -862,6 +883,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_5
             // 
+            this.label_ModeTmpLabel_5.AutoSize = true;
             this.label_ModeTmpLabel_5.Location = new System.Drawing.Point(36, 660);
             this.label_ModeTmpLabel_5.Name = "label_ModeTmpLabel_5";
             this.label_ModeTmpLabel_5.Size = new System.Drawing.Size(10, 13);
@@ -869,6 +891,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_6
             // 
+            this.label_ModeTmpLabel_6.AutoSize = true;
             this.label_ModeTmpLabel_6.Location = new System.Drawing.Point(48, 660);
             this.label_ModeTmpLabel_6.Name = "label_ModeTmpLabel_6";
             this.label_ModeTmpLabel_6.Size = new System.Drawing.Size(10, 13);
@@ -876,6 +899,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_7
             // 
+            this.label_ModeTmpLabel_7.AutoSize = true;
             this.label_ModeTmpLabel_7.Location = new System.Drawing.Point(60, 660);
             this.label_ModeTmpLabel_7.Name = "label_ModeTmpLabel_7";
             this.label_ModeTmpLabel_7.Size = new System.Drawing.Size(10, 13);
@@ -883,6 +907,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_8
             // 
+            this.label_ModeTmpLabel_8.AutoSize = true;
             this.label_ModeTmpLabel_8.Location = new System.Drawing.Point(72, 660);
             this.label_ModeTmpLabel_8.Name = "label_ModeTmpLabel_8";
             this.label_ModeTmpLabel_8.Size = new System.Drawing.Size(10, 13);
@@ -890,6 +915,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_9
             // 
+            this.label_ModeTmpLabel_9.AutoSize = true;
             this.label_ModeTmpLabel_9.Location = new System.Drawing.Point(84, 660);
             this.label_ModeTmpLabel_9.Name = "label_ModeTmpLabel_9";
             this.label_ModeTmpLabel_9.Size = new System.Drawing.Size(10, 13);
@@ -897,6 +923,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_ModeTmpLabel_10
             // 
+            this.label_ModeTmpLabel_10.AutoSize = true;
             this.label_ModeTmpLabel_10.Location = new System.Drawing.Point(96, 660);
             this.label_ModeTmpLabel_10.Name = "label_ModeTmpLabel_10";
             this.label_ModeTmpLabel_10.Size = new System.Drawing.Size(10, 13);
@@ -940,6 +967,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_SampleRate_Time
             // 
+            this.radioButton_SampleRate_Time.AutoSize = true;
             this.radioButton_SampleRate_Time.Location = new System.Drawing.Point(8, 22);
             this.radioButton_SampleRate_Time.Name = "radioButton_SampleRate_Time";
             this.radioButton_SampleRate_Time.Size = new System.Drawing.Size(70, 17);
@@ -982,6 +1010,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_SampleRate_Trigger
             // 
+            this.radioButton_SampleRate_Trigger.AutoSize = true;
             this.radioButton_SampleRate_Trigger.Location = new System.Drawing.Point(8, 50);
             this.radioButton_SampleRate_Trigger.Name = "radioButton_SampleRate_Trigger";
             this.radioButton_SampleRate_Trigger.Size = new System.Drawing.Size(70, 17);
@@ -996,6 +1025,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_TriggerStateIs
             // 
+            this.label_TriggerStateIs.AutoSize = true;
             this.label_TriggerStateIs.Location = new System.Drawing.Point(90, 80);
             this.label_TriggerStateIs.Name = "label_TriggerStateIs";
             this.label_TriggerStateIs.Size = new System.Drawing.Size(100, 13);
@@ -1030,6 +1060,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_TotalStoredSamples
             // 
+            this.label_TotalStoredSamples.AutoSize = true;
             this.label_TotalStoredSamples.Location = new System.Drawing.Point(8, 24);
             this.label_TotalStoredSamples.Name = "label_TotalStoredSamples";
             this.label_TotalStoredSamples.Size = new System.Drawing.Size(150, 13);
@@ -1058,6 +1089,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label9
             // 
+            this.label9.AutoSize = true;
             this.label9.Location = new System.Drawing.Point(8, 52);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(150, 13);
@@ -1086,6 +1118,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label7
             // 
+            this.label7.AutoSize = true;
             this.label7.Location = new System.Drawing.Point(8, 80);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(150, 13);
@@ -1147,6 +1180,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_XAxisLabel
             // 
+            this.checkBox_XAxisLabel.AutoSize = true;
             this.checkBox_XAxisLabel.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_XAxisLabel.Location = new System.Drawing.Point(8, 0);
             this.checkBox_XAxisLabel.Name = "checkBox_XAxisLabel";
@@ -1155,6 +1189,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label1
             // 
+            this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(8, 24);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(40, 13);
@@ -1168,6 +1203,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_XAxisTextColor
             // 
+            this.label_XAxisTextColor.AutoSize = true;
             this.label_XAxisTextColor.Location = new System.Drawing.Point(310, 24);
             this.label_XAxisTextColor.Name = "label_XAxisTextColor";
             this.label_XAxisTextColor.Size = new System.Drawing.Size(40, 13);
@@ -1181,6 +1217,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label2
             // 
+            this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(8, 52);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(40, 13);
@@ -1225,6 +1262,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_XAxisDivision
             // 
+            this.checkBox_XAxisDivision.AutoSize = true;
             this.checkBox_XAxisDivision.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_XAxisDivision.Location = new System.Drawing.Point(8, 0);
             this.checkBox_XAxisDivision.Name = "checkBox_XAxisDivision";
@@ -1233,6 +1271,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label3
             // 
+            this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(8, 26);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(50, 13);
@@ -1248,6 +1287,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XDiv_Major_Auto
             // 
+            this.radioButton_XDiv_Major_Auto.AutoSize = true;
             this.radioButton_XDiv_Major_Auto.Location = new System.Drawing.Point(0, 3);
             this.radioButton_XDiv_Major_Auto.Name = "radioButton_XDiv_Major_Auto";
             this.radioButton_XDiv_Major_Auto.Size = new System.Drawing.Size(60, 17);
@@ -1256,6 +1296,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XDiv_Major_Manual
             // 
+            this.radioButton_XDiv_Major_Manual.AutoSize = true;
             this.radioButton_XDiv_Major_Manual.Location = new System.Drawing.Point(70, 3);
             this.radioButton_XDiv_Major_Manual.Name = "radioButton_XDiv_Major_Manual";
             this.radioButton_XDiv_Major_Manual.Size = new System.Drawing.Size(70, 17);
@@ -1285,6 +1326,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label4
             // 
+            this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(8, 54);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(50, 13);
@@ -1300,6 +1342,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XDiv_Minor_Auto
             // 
+            this.radioButton_XDiv_Minor_Auto.AutoSize = true;
             this.radioButton_XDiv_Minor_Auto.Location = new System.Drawing.Point(0, 3);
             this.radioButton_XDiv_Minor_Auto.Name = "radioButton_XDiv_Minor_Auto";
             this.radioButton_XDiv_Minor_Auto.Size = new System.Drawing.Size(60, 17);
@@ -1308,6 +1351,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XDiv_Minor_Manual
             // 
+            this.radioButton_XDiv_Minor_Manual.AutoSize = true;
             this.radioButton_XDiv_Minor_Manual.Location = new System.Drawing.Point(70, 3);
             this.radioButton_XDiv_Minor_Manual.Name = "radioButton_XDiv_Minor_Manual";
             this.radioButton_XDiv_Minor_Manual.Size = new System.Drawing.Size(70, 17);
@@ -1337,6 +1381,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label10
             // 
+            this.label10.AutoSize = true;
             this.label10.Location = new System.Drawing.Point(300, 26);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(40, 13);
@@ -1365,6 +1410,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_XDiv_TickNumbers
             // 
+            this.checkBox_XDiv_TickNumbers.AutoSize = true;
             this.checkBox_XDiv_TickNumbers.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_XDiv_TickNumbers.Location = new System.Drawing.Point(8, 0);
             this.checkBox_XDiv_TickNumbers.Name = "checkBox_XDiv_TickNumbers";
@@ -1388,6 +1434,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label13
             // 
+            this.label13.AutoSize = true;
             this.label13.Location = new System.Drawing.Point(100, 26);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(40, 13);
@@ -1428,6 +1475,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XTick_Time
             // 
+            this.radioButton_XTick_Time.AutoSize = true;
             this.radioButton_XTick_Time.Location = new System.Drawing.Point(8, 20);
             this.radioButton_XTick_Time.Name = "radioButton_XTick_Time";
             this.radioButton_XTick_Time.Size = new System.Drawing.Size(60, 17);
@@ -1436,6 +1484,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XTick_Date
             // 
+            this.radioButton_XTick_Date.AutoSize = true;
             this.radioButton_XTick_Date.Location = new System.Drawing.Point(8, 42);
             this.radioButton_XTick_Date.Name = "radioButton_XTick_Date";
             this.radioButton_XTick_Date.Size = new System.Drawing.Size(60, 17);
@@ -1444,6 +1493,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // radioButton_XTick_DateTime
             // 
+            this.radioButton_XTick_DateTime.AutoSize = true;
             this.radioButton_XTick_DateTime.Location = new System.Drawing.Point(8, 64);
             this.radioButton_XTick_DateTime.Name = "radioButton_XTick_DateTime";
             this.radioButton_XTick_DateTime.Size = new System.Drawing.Size(100, 17);
@@ -1452,6 +1502,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_XTick_Time
             // 
+            this.label_XTick_Time.AutoSize = true;
             this.label_XTick_Time.Location = new System.Drawing.Point(130, 22);
             this.label_XTick_Time.Name = "label_XTick_Time";
             this.label_XTick_Time.Size = new System.Drawing.Size(80, 13);
@@ -1471,6 +1522,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label_XTick_Date
             // 
+            this.label_XTick_Date.AutoSize = true;
             this.label_XTick_Date.Location = new System.Drawing.Point(130, 50);
             this.label_XTick_Date.Name = "label_XTick_Date";
             this.label_XTick_Date.Size = new System.Drawing.Size(80, 13);
@@ -1524,6 +1576,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label32
             // 
+            this.label32.AutoSize = true;
             this.label32.Location = new System.Drawing.Point(6, 10);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(80, 13);
@@ -1555,6 +1608,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayScrollButton
             // 
+            this.checkBox_DisplayScrollButton.AutoSize = true;
             this.checkBox_DisplayScrollButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_DisplayScrollButton.Name = "checkBox_DisplayScrollButton";
             this.checkBox_DisplayScrollButton.Size = new System.Drawing.Size(160, 17);
@@ -1579,6 +1633,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseScrollButtonTag
             // 
+            this.checkBox_UseScrollButtonTag.AutoSize = true;
             this.checkBox_UseScrollButtonTag.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_UseScrollButtonTag.Location = new System.Drawing.Point(8, 0);
             this.checkBox_UseScrollButtonTag.Name = "checkBox_UseScrollButtonTag";
@@ -1587,6 +1642,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label27
             // 
+            this.label27.AutoSize = true;
             this.label27.Location = new System.Drawing.Point(8, 24);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(40, 13);
@@ -1600,6 +1656,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label28
             // 
+            this.label28.AutoSize = true;
             this.label28.Location = new System.Drawing.Point(164, 24);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(40, 13);
@@ -1613,6 +1670,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label29
             // 
+            this.label29.AutoSize = true;
             this.label29.Location = new System.Drawing.Point(8, 54);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(40, 13);
@@ -1626,6 +1684,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label30
             // 
+            this.label30.AutoSize = true;
             this.label30.Location = new System.Drawing.Point(164, 54);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(40, 13);
@@ -1639,6 +1698,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_Scroll
             // 
+            this.checkBox_ButtonCustom_Scroll.AutoSize = true;
             this.checkBox_ButtonCustom_Scroll.Location = new System.Drawing.Point(180, 20);
             this.checkBox_ButtonCustom_Scroll.Name = "checkBox_ButtonCustom_Scroll";
             this.checkBox_ButtonCustom_Scroll.Size = new System.Drawing.Size(100, 17);
@@ -1662,6 +1722,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label43
             // 
+            this.label43.AutoSize = true;
             this.label43.Location = new System.Drawing.Point(8, 20);
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(30, 13);
@@ -1675,6 +1736,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label44
             // 
+            this.label44.AutoSize = true;
             this.label44.Location = new System.Drawing.Point(80, 20);
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(30, 13);
@@ -1688,6 +1750,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label45
             // 
+            this.label45.AutoSize = true;
             this.label45.Location = new System.Drawing.Point(152, 20);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(30, 13);
@@ -1701,6 +1764,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label46
             // 
+            this.label46.AutoSize = true;
             this.label46.Location = new System.Drawing.Point(224, 20);
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(30, 13);
@@ -1733,6 +1797,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayZoomButton
             // 
+            this.checkBox_DisplayZoomButton.AutoSize = true;
             this.checkBox_DisplayZoomButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_DisplayZoomButton.Name = "checkBox_DisplayZoomButton";
             this.checkBox_DisplayZoomButton.Size = new System.Drawing.Size(160, 17);
@@ -1740,6 +1805,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseZoomInTag
             // 
+            this.checkBox_UseZoomInTag.AutoSize = true;
             this.checkBox_UseZoomInTag.Location = new System.Drawing.Point(8, 44);
             this.checkBox_UseZoomInTag.Name = "checkBox_UseZoomInTag";
             this.checkBox_UseZoomInTag.Size = new System.Drawing.Size(80, 17);
@@ -1747,6 +1813,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label17
             // 
+            this.label17.AutoSize = true;
             this.label17.Location = new System.Drawing.Point(8, 70);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(50, 13);
@@ -1760,6 +1827,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label18
             // 
+            this.label18.AutoSize = true;
             this.label18.Location = new System.Drawing.Point(8, 98);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(60, 13);
@@ -1773,6 +1841,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_Zoom
             // 
+            this.checkBox_ButtonCustom_Zoom.AutoSize = true;
             this.checkBox_ButtonCustom_Zoom.Location = new System.Drawing.Point(180, 20);
             this.checkBox_ButtonCustom_Zoom.Name = "checkBox_ButtonCustom_Zoom";
             this.checkBox_ButtonCustom_Zoom.Size = new System.Drawing.Size(100, 17);
@@ -1792,6 +1861,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label53
             // 
+            this.label53.AutoSize = true;
             this.label53.Location = new System.Drawing.Point(4, 20);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(24, 13);
@@ -1805,6 +1875,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label54
             // 
+            this.label54.AutoSize = true;
             this.label54.Location = new System.Drawing.Point(64, 20);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(28, 13);
@@ -1818,6 +1889,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayRangeZoomButton
             // 
+            this.checkBox_DisplayRangeZoomButton.AutoSize = true;
             this.checkBox_DisplayRangeZoomButton.Location = new System.Drawing.Point(8, 124);
             this.checkBox_DisplayRangeZoomButton.Name = "checkBox_DisplayRangeZoomButton";
             this.checkBox_DisplayRangeZoomButton.Size = new System.Drawing.Size(160, 17);
@@ -1825,6 +1897,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_Range
             // 
+            this.checkBox_ButtonCustom_Range.AutoSize = true;
             this.checkBox_ButtonCustom_Range.Location = new System.Drawing.Point(180, 124);
             this.checkBox_ButtonCustom_Range.Name = "checkBox_ButtonCustom_Range";
             this.checkBox_ButtonCustom_Range.Size = new System.Drawing.Size(80, 17);
@@ -1860,6 +1933,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayRefreshButton
             // 
+            this.checkBox_DisplayRefreshButton.AutoSize = true;
             this.checkBox_DisplayRefreshButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_DisplayRefreshButton.Name = "checkBox_DisplayRefreshButton";
             this.checkBox_DisplayRefreshButton.Size = new System.Drawing.Size(160, 17);
@@ -1867,6 +1941,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseRefreshTag
             // 
+            this.checkBox_UseRefreshTag.AutoSize = true;
             this.checkBox_UseRefreshTag.Location = new System.Drawing.Point(8, 46);
             this.checkBox_UseRefreshTag.Name = "checkBox_UseRefreshTag";
             this.checkBox_UseRefreshTag.Size = new System.Drawing.Size(80, 17);
@@ -1880,6 +1955,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_Refresh
             // 
+            this.checkBox_ButtonCustom_Refresh.AutoSize = true;
             this.checkBox_ButtonCustom_Refresh.Location = new System.Drawing.Point(8, 74);
             this.checkBox_ButtonCustom_Refresh.Name = "checkBox_ButtonCustom_Refresh";
             this.checkBox_ButtonCustom_Refresh.Size = new System.Drawing.Size(100, 17);
@@ -1915,6 +1991,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayStartStopButton
             // 
+            this.checkBox_DisplayStartStopButton.AutoSize = true;
             this.checkBox_DisplayStartStopButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_DisplayStartStopButton.Name = "checkBox_DisplayStartStopButton";
             this.checkBox_DisplayStartStopButton.Size = new System.Drawing.Size(160, 17);
@@ -1922,6 +1999,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseStartStopTag
             // 
+            this.checkBox_UseStartStopTag.AutoSize = true;
             this.checkBox_UseStartStopTag.Location = new System.Drawing.Point(8, 46);
             this.checkBox_UseStartStopTag.Name = "checkBox_UseStartStopTag";
             this.checkBox_UseStartStopTag.Size = new System.Drawing.Size(80, 17);
@@ -1936,6 +2014,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_StartStop
             // 
+            this.checkBox_ButtonCustom_StartStop.AutoSize = true;
             this.checkBox_ButtonCustom_StartStop.Location = new System.Drawing.Point(8, 74);
             this.checkBox_ButtonCustom_StartStop.Name = "checkBox_ButtonCustom_StartStop";
             this.checkBox_ButtonCustom_StartStop.Size = new System.Drawing.Size(100, 17);
@@ -1955,6 +2034,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label31
             // 
+            this.label31.AutoSize = true;
             this.label31.Location = new System.Drawing.Point(4, 20);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(30, 13);
@@ -1968,6 +2048,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label36
             // 
+            this.label36.AutoSize = true;
             this.label36.Location = new System.Drawing.Point(4, 44);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(30, 13);
@@ -1994,6 +2075,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayClearButton
             // 
+            this.checkBox_DisplayClearButton.AutoSize = true;
             this.checkBox_DisplayClearButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_DisplayClearButton.Name = "checkBox_DisplayClearButton";
             this.checkBox_DisplayClearButton.Size = new System.Drawing.Size(160, 17);
@@ -2001,6 +2083,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseClearTag
             // 
+            this.checkBox_UseClearTag.AutoSize = true;
             this.checkBox_UseClearTag.Location = new System.Drawing.Point(8, 46);
             this.checkBox_UseClearTag.Name = "checkBox_UseClearTag";
             this.checkBox_UseClearTag.Size = new System.Drawing.Size(80, 17);
@@ -2014,6 +2097,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ButtonCustom_Clear
             // 
+            this.checkBox_ButtonCustom_Clear.AutoSize = true;
             this.checkBox_ButtonCustom_Clear.Location = new System.Drawing.Point(8, 74);
             this.checkBox_ButtonCustom_Clear.Name = "checkBox_ButtonCustom_Clear";
             this.checkBox_ButtonCustom_Clear.Size = new System.Drawing.Size(100, 17);
@@ -2054,6 +2138,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_CurrentValue
             // 
+            this.checkBox_CurrentValue.AutoSize = true;
             this.checkBox_CurrentValue.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_CurrentValue.Location = new System.Drawing.Point(8, 0);
             this.checkBox_CurrentValue.Name = "checkBox_CurrentValue";
@@ -2062,6 +2147,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label35
             // 
+            this.label35.AutoSize = true;
             this.label35.Location = new System.Drawing.Point(8, 24);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(60, 13);
@@ -2075,6 +2161,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label33
             // 
+            this.label33.AutoSize = true;
             this.label33.Location = new System.Drawing.Point(120, 24);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(60, 13);
@@ -2088,6 +2175,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label16
             // 
+            this.label16.AutoSize = true;
             this.label16.Location = new System.Drawing.Point(230, 24);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(50, 13);
@@ -2101,6 +2189,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label34
             // 
+            this.label34.AutoSize = true;
             this.label34.Location = new System.Drawing.Point(8, 56);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(60, 13);
@@ -2133,6 +2222,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_DisplayLegends
             // 
+            this.checkBox_DisplayLegends.AutoSize = true;
             this.checkBox_DisplayLegends.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_DisplayLegends.Location = new System.Drawing.Point(8, 0);
             this.checkBox_DisplayLegends.Name = "checkBox_DisplayLegends";
@@ -2154,6 +2244,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label42
             // 
+            this.label42.AutoSize = true;
             this.label42.Location = new System.Drawing.Point(8, 24);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(60, 13);
@@ -2182,6 +2273,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label41
             // 
+            this.label41.AutoSize = true;
             this.label41.Location = new System.Drawing.Point(8, 52);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(60, 13);
@@ -2215,6 +2307,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label38
             // 
+            this.label38.AutoSize = true;
             this.label38.Location = new System.Drawing.Point(8, 24);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(40, 13);
@@ -2228,6 +2321,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label39
             // 
+            this.label39.AutoSize = true;
             this.label39.Location = new System.Drawing.Point(100, 24);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(40, 13);
@@ -2241,6 +2335,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label40
             // 
+            this.label40.AutoSize = true;
             this.label40.Location = new System.Drawing.Point(190, 24);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(50, 13);
@@ -2267,6 +2362,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowListButton
             // 
+            this.checkBox_ShowListButton.AutoSize = true;
             this.checkBox_ShowListButton.Location = new System.Drawing.Point(8, 20);
             this.checkBox_ShowListButton.Name = "checkBox_ShowListButton";
             this.checkBox_ShowListButton.Size = new System.Drawing.Size(150, 17);
@@ -2275,6 +2371,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowListValue
             // 
+            this.checkBox_ShowListValue.AutoSize = true;
             this.checkBox_ShowListValue.Location = new System.Drawing.Point(8, 42);
             this.checkBox_ShowListValue.Name = "checkBox_ShowListValue";
             this.checkBox_ShowListValue.Size = new System.Drawing.Size(150, 17);
@@ -2283,6 +2380,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowListLegends
             // 
+            this.checkBox_ShowListLegends.AutoSize = true;
             this.checkBox_ShowListLegends.Location = new System.Drawing.Point(8, 64);
             this.checkBox_ShowListLegends.Name = "checkBox_ShowListLegends";
             this.checkBox_ShowListLegends.Size = new System.Drawing.Size(150, 17);
@@ -2291,6 +2389,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowListPenSample
             // 
+            this.checkBox_ShowListPenSample.AutoSize = true;
             this.checkBox_ShowListPenSample.Location = new System.Drawing.Point(8, 86);
             this.checkBox_ShowListPenSample.Name = "checkBox_ShowListPenSample";
             this.checkBox_ShowListPenSample.Size = new System.Drawing.Size(150, 17);
@@ -2299,6 +2398,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowListGraphArea
             // 
+            this.checkBox_ShowListGraphArea.AutoSize = true;
             this.checkBox_ShowListGraphArea.Location = new System.Drawing.Point(8, 108);
             this.checkBox_ShowListGraphArea.Name = "checkBox_ShowListGraphArea";
             this.checkBox_ShowListGraphArea.Size = new System.Drawing.Size(150, 17);
@@ -2318,6 +2418,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowPIN_Date
             // 
+            this.checkBox_ShowPIN_Date.AutoSize = true;
             this.checkBox_ShowPIN_Date.Location = new System.Drawing.Point(8, 20);
             this.checkBox_ShowPIN_Date.Name = "checkBox_ShowPIN_Date";
             this.checkBox_ShowPIN_Date.Size = new System.Drawing.Size(150, 17);
@@ -2326,6 +2427,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowPIN_Legends
             // 
+            this.checkBox_ShowPIN_Legends.AutoSize = true;
             this.checkBox_ShowPIN_Legends.Location = new System.Drawing.Point(8, 42);
             this.checkBox_ShowPIN_Legends.Name = "checkBox_ShowPIN_Legends";
             this.checkBox_ShowPIN_Legends.Size = new System.Drawing.Size(150, 17);
@@ -2334,6 +2436,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_ShowPIN_Value
             // 
+            this.checkBox_ShowPIN_Value.AutoSize = true;
             this.checkBox_ShowPIN_Value.Location = new System.Drawing.Point(8, 64);
             this.checkBox_ShowPIN_Value.Name = "checkBox_ShowPIN_Value";
             this.checkBox_ShowPIN_Value.Size = new System.Drawing.Size(150, 17);
@@ -2357,6 +2460,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseDataViewHeader
             // 
+            this.checkBox_UseDataViewHeader.AutoSize = true;
             this.checkBox_UseDataViewHeader.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_UseDataViewHeader.Location = new System.Drawing.Point(8, 0);
             this.checkBox_UseDataViewHeader.Name = "checkBox_UseDataViewHeader";
@@ -2365,6 +2469,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label23
             // 
+            this.label23.AutoSize = true;
             this.label23.Location = new System.Drawing.Point(8, 26);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(40, 13);
@@ -2378,6 +2483,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label22
             // 
+            this.label22.AutoSize = true;
             this.label22.Location = new System.Drawing.Point(100, 26);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(40, 13);
@@ -2391,6 +2497,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label21
             // 
+            this.label21.AutoSize = true;
             this.label21.Location = new System.Drawing.Point(190, 26);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(50, 13);
@@ -2419,6 +2526,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseStatisticsMode
             // 
+            this.checkBox_UseStatisticsMode.AutoSize = true;
             this.checkBox_UseStatisticsMode.BackColor = System.Drawing.SystemColors.Control;
             this.checkBox_UseStatisticsMode.Location = new System.Drawing.Point(8, 0);
             this.checkBox_UseStatisticsMode.Name = "checkBox_UseStatisticsMode";
@@ -2427,6 +2535,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label26
             // 
+            this.label26.AutoSize = true;
             this.label26.Location = new System.Drawing.Point(8, 26);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(40, 13);
@@ -2440,6 +2549,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label25
             // 
+            this.label25.AutoSize = true;
             this.label25.Location = new System.Drawing.Point(100, 26);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(60, 13);
@@ -2453,6 +2563,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // label24
             // 
+            this.label24.AutoSize = true;
             this.label24.Location = new System.Drawing.Point(210, 26);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(40, 13);
@@ -2466,6 +2577,7 @@ namespace ManagedPPG_EADataChart {
             // 
             // checkBox_UseGraphShowHideOption
             // 
+            this.checkBox_UseGraphShowHideOption.AutoSize = true;
             this.checkBox_UseGraphShowHideOption.Location = new System.Drawing.Point(12, 516);
             this.checkBox_UseGraphShowHideOption.Name = "checkBox_UseGraphShowHideOption";
             this.checkBox_UseGraphShowHideOption.Size = new System.Drawing.Size(250, 17);

@@ -42,6 +42,7 @@ namespace ManagedPPG_EADataChart
             // 
             // label_DataSource
             // 
+            this.label_DataSource.AutoSize = true;
             this.label_DataSource.Location = new System.Drawing.Point(12, 16);
             this.label_DataSource.Name = "label_DataSource";
             this.label_DataSource.Size = new System.Drawing.Size(90, 13);
@@ -62,6 +63,7 @@ namespace ManagedPPG_EADataChart
             // 
             // label_DataLog
             // 
+            this.label_DataLog.AutoSize = true;
             this.label_DataLog.Location = new System.Drawing.Point(12, 44);
             this.label_DataLog.Name = "label_DataLog";
             this.label_DataLog.Size = new System.Drawing.Size(90, 13);
@@ -77,6 +79,7 @@ namespace ManagedPPG_EADataChart
             // 
             // label_GraphStyle
             // 
+            this.label_GraphStyle.AutoSize = true;
             this.label_GraphStyle.Location = new System.Drawing.Point(12, 72);
             this.label_GraphStyle.Name = "label_GraphStyle";
             this.label_GraphStyle.Size = new System.Drawing.Size(90, 13);

@@ -28,16 +28,13 @@ namespace ManagedPPG_EADataChart
             this.button_Arrow = new Button();
             this.contextMenu_Pattern = new ContextMenuStrip();
             this.SuspendLayout();
-            this.button_Face.Dock = DockStyle.Fill;
             this.button_Face.Name = "button_Face";
             this.button_Face.Text = "Pen Pattern...";
             this.button_Face.TextImageRelation = TextImageRelation.ImageAboveText;
             this.button_Face.UseVisualStyleBackColor = true;
             this.button_Face.Click += new EventHandler(this.button_Face_Click);
-            this.button_Arrow.Dock = DockStyle.Right;
             this.button_Arrow.Name = "button_Arrow";
             this.button_Arrow.Image = Properties.Resources.Arrow9x6_down;
-            this.button_Arrow.Width = 16;
             this.button_Arrow.UseVisualStyleBackColor = true;
             this.button_Arrow.Click += new EventHandler(this.button_Arrow_Click);
             this.Controls.Add(this.button_Face);
@@ -46,6 +43,15 @@ namespace ManagedPPG_EADataChart
             this.Size = new Size(107, 54);
             this.ResumeLayout(false);
             this.Disposed += new EventHandler(this.UIPenPatternSelectButton_Disposed);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            // The arrow takes 16 pixels at the right, the face the rest.
+            int arrowWidth = Math.Min(16, ClientSize.Width);
+            button_Face.SetBounds(0, 0, ClientSize.Width - arrowWidth, ClientSize.Height);
+            button_Arrow.SetBounds(ClientSize.Width - arrowWidth, 0, arrowWidth, ClientSize.Height);
         }
 
         private void UIPenPatternSelectButton_Disposed(object sender, EventArgs e)

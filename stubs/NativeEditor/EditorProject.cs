@@ -117,6 +117,11 @@ namespace NativeEditor
         {
             string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EA_.sql");
             JetStandIn.JetEngine.CreateDatabase(DatabasePath, File.ReadAllText(schema, Encoding.UTF8));
+            // The project's data logs (the Log Manager's EA_LogManager.mdb), from NAME.logs.sql beside
+            // the project file when there is one.
+            string logs = Path.ChangeExtension(FilePath, ".logs.sql");
+            if (File.Exists(logs))
+                JetStandIn.JetEngine.CreateDatabase(Path.Combine(TempPath, "EA_LogManager.mdb"), File.ReadAllText(logs, Encoding.UTF8));
         }
 
         private void Read(string[] lines)
