@@ -224,6 +224,15 @@ namespace ManagedPPG_EADataChart
                     this.SourceMode = frm.SourceMode;
                     this.GraphStyle = frm.GraphStyle;
                     this.LogID = frm.LogID;
+                    // SaveChartStyle saves what the combos show, so they take the chosen source,
+                    // type and structure first, and the log list the chosen log.
+                    int structure = Array.IndexOf(new GraphStyleEnum[] { GraphStyleEnum.LineBar_Left, GraphStyleEnum.LineBar_Right,
+                        GraphStyleEnum.LineBar_LeftRight, GraphStyleEnum.LineBar_LeftLeft, GraphStyleEnum.LineBar_RightRight,
+                        GraphStyleEnum.LineBar_TopBottom, GraphStyleEnum.LineBar_TopBottomRight }, (GraphStyleEnum)frm.GraphStyle);
+                    this.comboBox_GraphType.SelectedIndex = (frm.GraphStyle == (ushort)GraphStyleEnum.Pie) ? 1 : (frm.GraphStyle == (ushort)GraphStyleEnum.Spider) ? 2 : 0;
+                    if (structure >= 0) this.comboBox_GraphStructure.SelectedIndex = structure;
+                    this.comboBox_DataSource.SelectedIndex = (int)frm.SourceMode;
+                    this.LoadDataLog();
                     // The style is saved before the radio buttons are set, because checking a
                     // radio button changes the data source combo and runs OnSourceModeChanged
                     // again.
