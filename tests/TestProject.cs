@@ -23,7 +23,6 @@ namespace Tests
             Directory.CreateDirectory(Folder);
             FilePath = Path.Combine(Folder, "Sample.hmiproj");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.hmiproj"), FilePath);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"), Path.ChangeExtension(FilePath, ".logs.sql"));
             EditorProject.Open(FilePath);
         }
 
