@@ -87,7 +87,7 @@ namespace Tests
                     TestProject.Find<UIPenPatternSelectButton>(f, "uiPenPatternSelectButton").Controls.OfType<Button>().First().PerformClick();
                     tabs.SelectedIndex = 0;
 
-                    // Time-range preset: the fifth (empty) row becomes 2 days.
+                    // Time-range preset: the fifth row (1 day) becomes 2 days.
                     TestProject.Find<CheckBox>(f, "checkBox_DataLog_UsePreset").Checked = true;
                     OnDialog<Form_TimeRangePreset>(d =>
                     {

@@ -329,7 +329,7 @@ namespace ManagedPPG_EADataChart {
             this.tabControl_PPG.Controls.Add(this.tabPage_PPG_Axis);
             this.tabControl_PPG.Controls.Add(this.tabPage_PPG_GraphArea);
             this.tabControl_PPG.Controls.Add(this.tabPage_PPG_Button);
-            this.tabControl_PPG.Size = new System.Drawing.Size(720, 760);
+            this.tabControl_PPG.Size = new System.Drawing.Size(830, 760);
             this.tabControl_PPG.Controls.SetChildIndex(this.tabPage_PPG_Button, 0);
             this.tabControl_PPG.Controls.SetChildIndex(this.tabPage_PPG_GraphArea, 0);
             this.tabControl_PPG.Controls.SetChildIndex(this.tabPage_PPG_Axis, 0);
@@ -356,7 +356,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_General.Controls.Add(this.label_ModeTmpLabel_8);
             this.tabPage_PPG_General.Controls.Add(this.label_ModeTmpLabel_9);
             this.tabPage_PPG_General.Controls.Add(this.label_ModeTmpLabel_10);
-            this.tabPage_PPG_General.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_General.Size = new System.Drawing.Size(822, 734);
             // 
             // tabPage_PPG_Option
             // 
@@ -365,7 +365,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_Option.Controls.Add(this.groupBox5);
             this.tabPage_PPG_Option.Controls.Add(this.groupBox1);
             this.tabPage_PPG_Option.Controls.Add(this.checkBox_UseGraphShowHideOption);
-            this.tabPage_PPG_Option.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_Option.Size = new System.Drawing.Size(822, 734);
             // 
             // tabPage_PPG_Pen
             // 
@@ -373,7 +373,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_Pen.Controls.Add(this.uiDataChartPenSetting);
             this.tabPage_PPG_Pen.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Pen.Name = "tabPage_PPG_Pen";
-            this.tabPage_PPG_Pen.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_Pen.Size = new System.Drawing.Size(822, 734);
             this.tabPage_PPG_Pen.Text = "Pen";
             this.tabPage_PPG_Pen.UseVisualStyleBackColor = false;
             // 
@@ -383,7 +383,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_XAxis.Controls.Add(this.groupBox_XAxis);
             this.tabPage_PPG_XAxis.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_XAxis.Name = "tabPage_PPG_XAxis";
-            this.tabPage_PPG_XAxis.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_XAxis.Size = new System.Drawing.Size(822, 734);
             this.tabPage_PPG_XAxis.Text = "X Axis";
             this.tabPage_PPG_XAxis.UseVisualStyleBackColor = false;
             // 
@@ -394,7 +394,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_Axis.Controls.Add(this.uiyAxisSetting2);
             this.tabPage_PPG_Axis.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Axis.Name = "tabPage_PPG_Axis";
-            this.tabPage_PPG_Axis.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_Axis.Size = new System.Drawing.Size(822, 734);
             this.tabPage_PPG_Axis.Text = "Y Axis";
             this.tabPage_PPG_Axis.UseVisualStyleBackColor = false;
             // 
@@ -405,7 +405,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_GraphArea.Controls.Add(this.uiGraphAreaSetting2);
             this.tabPage_PPG_GraphArea.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_GraphArea.Name = "tabPage_PPG_GraphArea";
-            this.tabPage_PPG_GraphArea.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_GraphArea.Size = new System.Drawing.Size(822, 734);
             this.tabPage_PPG_GraphArea.Text = "Graph Area";
             this.tabPage_PPG_GraphArea.UseVisualStyleBackColor = false;
             // 
@@ -421,7 +421,7 @@ namespace ManagedPPG_EADataChart {
             this.tabPage_PPG_Button.Controls.Add(this.groupBox_Clear);
             this.tabPage_PPG_Button.Location = new System.Drawing.Point(4, 22);
             this.tabPage_PPG_Button.Name = "tabPage_PPG_Button";
-            this.tabPage_PPG_Button.Size = new System.Drawing.Size(712, 734);
+            this.tabPage_PPG_Button.Size = new System.Drawing.Size(822, 734);
             this.tabPage_PPG_Button.Text = "Button";
             this.tabPage_PPG_Button.UseVisualStyleBackColor = false;
             // 
@@ -936,7 +936,7 @@ namespace ManagedPPG_EADataChart {
             | System.Windows.Forms.AnchorStyles.Right)));
             this.uiDataChartPenSetting.Location = new System.Drawing.Point(0, 0);
             this.uiDataChartPenSetting.Name = "uiDataChartPenSetting";
-            this.uiDataChartPenSetting.Size = new System.Drawing.Size(708, 730);
+            this.uiDataChartPenSetting.Size = new System.Drawing.Size(818, 730);
             // 
             // groupBox_XAxis
             // 
@@ -1554,7 +1554,7 @@ namespace ManagedPPG_EADataChart {
             // 
             this.uiyAxisSetting2.GroupName = "Secondary Y Axis";
             this.uiyAxisSetting2.Index = 1;
-            this.uiyAxisSetting2.Location = new System.Drawing.Point(346, 0);
+            this.uiyAxisSetting2.Location = new System.Drawing.Point(400, 0);
             this.uiyAxisSetting2.Name = "uiyAxisSetting2";
             this.uiyAxisSetting2.Size = new System.Drawing.Size(340, 633);
             // 
@@ -1570,7 +1570,7 @@ namespace ManagedPPG_EADataChart {
             // 
             this.uiGraphAreaSetting2.GroupName = "Secondary Graph Area";
             this.uiGraphAreaSetting2.Index = 1;
-            this.uiGraphAreaSetting2.Location = new System.Drawing.Point(274, 0);
+            this.uiGraphAreaSetting2.Location = new System.Drawing.Point(320, 0);
             this.uiGraphAreaSetting2.Name = "uiGraphAreaSetting2";
             this.uiGraphAreaSetting2.Size = new System.Drawing.Size(268, 327);
             // 
@@ -2599,20 +2599,20 @@ namespace ManagedPPG_EADataChart {
             // 
             // button_OK
             // 
-            this.button_OK.Location = new System.Drawing.Point(599, 770);
+            this.button_OK.Location = new System.Drawing.Point(709, 770);
             // 
             // button_Cancel
             // 
-            this.button_Cancel.Location = new System.Drawing.Point(689, 770);
+            this.button_Cancel.Location = new System.Drawing.Point(799, 770);
             // 
             // button_Help
             // 
-            this.button_Help.Location = new System.Drawing.Point(770, 770);
+            this.button_Help.Location = new System.Drawing.Point(880, 770);
             // 
             // Form_EADataChart
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(850, 800);
+            this.ClientSize = new System.Drawing.Size(960, 800);
             this.Name = "Form_EADataChart";
             this.Text = "Data Chart";
             this.Load += new System.EventHandler(this.Form_EADataChart_Load);
