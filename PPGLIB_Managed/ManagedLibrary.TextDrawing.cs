@@ -4,52 +4,10 @@ using System.Drawing;
 namespace PPGLIB_Managed
 {
     /// <summary>
-    /// Text drawing for print and grid cells: the string format of a content alignment, and text
-    /// with some character ranges in another colour.
+    /// Text drawing for print: text with some character ranges in another colour.
     /// </summary>
     public partial class ManagedLibrary
     {
-        /// <summary>
-        /// A new string format (for the caller to dispose) that places text as alignment does.
-        /// </summary>
-        public static StringFormat GetStringFormatFromAlignment(ContentAlignment alignment)
-        {
-            StringFormat format = new StringFormat();
-            switch (alignment)
-            {
-                case ContentAlignment.TopCenter:
-                case ContentAlignment.MiddleCenter:
-                case ContentAlignment.BottomCenter:
-                    format.Alignment = StringAlignment.Center;
-                    break;
-                case ContentAlignment.TopRight:
-                case ContentAlignment.MiddleRight:
-                case ContentAlignment.BottomRight:
-                    format.Alignment = StringAlignment.Far;
-                    break;
-                default:
-                    format.Alignment = StringAlignment.Near;
-                    break;
-            }
-            switch (alignment)
-            {
-                case ContentAlignment.MiddleLeft:
-                case ContentAlignment.MiddleCenter:
-                case ContentAlignment.MiddleRight:
-                    format.LineAlignment = StringAlignment.Center;
-                    break;
-                case ContentAlignment.BottomLeft:
-                case ContentAlignment.BottomCenter:
-                case ContentAlignment.BottomRight:
-                    format.LineAlignment = StringAlignment.Far;
-                    break;
-                default:
-                    format.LineAlignment = StringAlignment.Near;
-                    break;
-            }
-            return format;
-        }
-
         /// <summary>
         /// Draws text in rect with brush, and the character ranges of each args entry with that
         /// entry's brush (a later entry wins where ranges overlap).
