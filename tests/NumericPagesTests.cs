@@ -89,7 +89,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "040 is out of the build: its image list resources (ImageStream) are missing")]
+        [Fact]
         public void PIDTrendGraphSavesOutputMin()
         {
             using (new TestProject())
@@ -99,7 +99,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "053 is out of the build: its image list resources (ImageStream) are missing")]
+        [Fact]
         public void GraphSavesScaleMax()
         {
             using (new TestProject())
