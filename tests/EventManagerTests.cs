@@ -48,5 +48,57 @@ namespace Tests
                 Assert.Equal(new[] { "Alarms shown", "Tank high" }, names);
             }
         }
+
+        [Fact]
+        public void EventManagerAddsATagEventWithAnActionAndOkSavesIt()
+        {
+            using (new TestProject())
+            {
+                int listed = -1;
+                int result;
+                using (var form = new Form_EventManager2())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        // The add dialog is modal: it is filled in once it is on screen.
+                        var timer = new Timer { Interval = 200 };
+                        timer.Tick += (s, e) =>
+                        {
+                            var add = Application.OpenForms.OfType<Form_EventAddEdit>().FirstOrDefault(d => d.Visible);
+                            if (add == null)
+                                return;
+                            timer.Dispose();
+                            try
+                            {
+                                TestProject.Find<TextBox>(add, "textBox_EventName").Text = "Tank high";
+                                var trigger = TestProject.Find<UIEventTrigger_Tag>(TestProject.Find<UIEventTrigger_TagCombination>(add, "uiEventTrigger_TagCombination"), "uiEventTrigger_TagA");
+                                TestProject.Find<UITagControl>(trigger, "uiTagControl_Trigger").SetTagID(2);
+                                var alarm = add.Controls.Find("uiEmbeddedTextBox_Text", true).Single(c => c.Parent is UIEventAction_Alarm);
+                                alarm.Text = "Speed high";
+                                TestProject.Find<Button>(add, "button_Add").PerformClick();
+                            }
+                            catch (System.Exception ex)
+                            {
+                                TestProject.Failure = ex;
+                            }
+                            TestProject.Find<Button>(add, "button_Close").PerformClick();
+                        };
+                        timer.Start();
+                        TestProject.Find<Button>(f, "button_Add").PerformClick();
+                        listed = TestProject.Find<DataGridView>(f, "dataGridView_Event").Rows.Count;
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                    result = form.ShowEventManager();
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(1, listed);
+                Assert.Equal(1, result);
+                EventInfo saved = EventManage.LoadEventDictonary(new ManagedLibrary().ConnectionString).Values.Single();
+                Assert.Equal("Tank high", saved.EventName);
+                Assert.Equal(2, Assert.IsType<EventConditionInfo_Tag>(saved.ConditionInfo).TagID);
+                Assert.StartsWith("Speed high", saved.GetAlarmAction().Text);
+            }
+        }
     }
 }
