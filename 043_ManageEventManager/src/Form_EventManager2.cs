@@ -51,7 +51,10 @@ namespace Manage_EventManager
                     Size size = new Size(0, _RowHeightBase);
                     size = ManagedLibrary.SetDPISizeOffset(size, this.Handle);
 
-                    _RowHeight = size.Height;
+                    // Cell text is drawn only where its whole line fits (border and margin take 4
+                    // pixels). Under Mono the grid font (MS UI Gothic, 12 pixels) falls back to a
+                    // taller one, so the row grows with it.
+                    _RowHeight = Math.Max(size.Height, dataGridView_Event.DefaultCellStyle.Font.Height + 5);
                 }
                 return _RowHeight;
             }
