@@ -77,13 +77,6 @@ namespace Manage_EventManager
                 nSetPoint = GetAutoCompletePoint(bBackSpace);
             }
 
-            // Caps the popup at ten rows of ItemHeight + 2; with ItemHeight 12 that is (12 + 2) *
-            // 10 = 140 pixels, and shorter lists shrink to PreferredHeight.
-            int nTextHegiht = (listBox_AutoComplete.ItemHeight + 2) * 10;
-            this.Height = (nTextHegiht < listBox_AutoComplete.PreferredHeight) ? nTextHegiht : listBox_AutoComplete.PreferredHeight;
-            // Two extra pixels are added after the cap.
-            this.Height += 2;
-
             this.Location = (Point)nSetPoint;
 
             if (this.Visible == false)
@@ -91,6 +84,16 @@ namespace Manage_EventManager
                 Form ownerForm = ParentTextBox != null ? ParentTextBox.ParentForm : null;
                 this.Show(ownerForm);
             }
+
+            // Caps the popup at ten rows of ItemHeight + 2; with ItemHeight 12 that is (12 + 2) *
+            // 10 = 140 pixels, and shorter lists shrink to PreferredHeight. The list gets that
+            // height below the form's frame, measured once shown: under Mono the shown form keeps
+            // a caption, and a list squeezed under it to less than a row throws on the next
+            // selection.
+            int nTextHegiht = (listBox_AutoComplete.ItemHeight + 2) * 10;
+            this.Height = ((nTextHegiht < listBox_AutoComplete.PreferredHeight) ? nTextHegiht : listBox_AutoComplete.PreferredHeight) + (this.Height - this.ClientSize.Height);
+            // Two extra pixels are added after the cap.
+            this.Height += 2;
 
             this.BringToFront();
 
