@@ -40,6 +40,10 @@ namespace Manage_EventManager
             // one.
             CurrentConditionInfo =   ( conditionInfo != null )  ? (EventConditionInfo_Tag)conditionInfo.Clone() : new EventConditionInfo_Tag();
             
+            // The limits go in first: loading the tag clamps them into its type's range, and a box
+            // still blank can't be read.
+            uiNumericTextBox_Min.SetValue(CurrentConditionInfo.LimitMin, this.GetFormatStyle());
+            uiNumericTextBox_Max.SetValue(CurrentConditionInfo.LimitMax, this.GetFormatStyle());
             uiTagControl_Trigger.Clear();
             uiTagControl_Trigger.LoadProperty(_manageLIB, CurrentConditionInfo.TagID);
 
@@ -61,9 +65,6 @@ namespace Manage_EventManager
                 ValueCondition = comIndex;
             else
                 ValueCondition = 0;
-
-            uiNumericTextBox_Min.SetValue(CurrentConditionInfo.LimitMin, this.GetFormatStyle());
-            uiNumericTextBox_Max.SetValue(CurrentConditionInfo.LimitMax, this.GetFormatStyle());
 
             if ( CurrentConditionInfo.AlarmState )
                 radioButton_Bit_ON.Checked = true;
