@@ -188,23 +188,13 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// The record of screen screenNumber: number, title, description and background screen
-        /// (empty texts for a screen the project doesn't have).
+        /// The record of screen screenNumber, read from the editor's screen record: number, title,
+        /// description and background screen (empty texts for a screen the project doesn't have).
         /// </summary>
-        public SCREENINFO_DETAIL EZH_GetScreenInfo(int screenNumber)
+        public unsafe SCREENINFO_DETAIL EZH_GetScreenInfo(int screenNumber)
         {
-            SCREENINFO_DETAIL detail = new SCREENINFO_DETAIL();
-            detail.ScreenNumber = (short)screenNumber;
-            detail.strTitle = "";
-            detail.strDescription = "";
-            EditorScreen screen;
-            if (Project.Screens.TryGetValue(screenNumber, out screen))
-            {
-                detail.strTitle = screen.Title;
-                detail.strDescription = screen.Description;
-                detail.BackgroundScreenNumber = (short)Project.GetBackgroundScreen(screenNumber);
-            }
-            return detail;
+            using (NativeRecord screen = Project.GetScreenRecord(screenNumber))
+                return new SCREENINFO_DETAIL((ATL.tagSCRINFO*)screen.Pointer);
         }
 
         /// <summary>

@@ -31,11 +31,16 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// The project has changes of this kind not saved yet (the editor's save prompt reads it;
-        /// the stand-in saves when the dialog's caller, EditorHost, does).
+        /// Marks the project as having changes of this kind not saved yet (value true), or not
+        /// (false). The editor keeps the flags until the project is saved; EditorHost saves after a
+        /// dialog that left the project modified.
         /// </summary>
         public void SetModifiedFlag(ModifiedFlags flag, bool value)
         {
+            if (value)
+                Project.ModifiedFlags.Add((int)flag);
+            else
+                Project.ModifiedFlags.Remove((int)flag);
         }
         #endregion
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
+using ATL;
 using NativeEditor;
 using RENRONIA;
 
@@ -200,13 +201,23 @@ namespace PPGLIB_Managed
 
         /// <summary>
         /// Stores row index of the Setup Language dialog; the name renames the project's language
-        /// of that index.
+        /// of that index, and a name given to a row past them adds it to the project's languages
+        /// (with the rows before it, so that the row stays the language's index).
         /// </summary>
         public void Update_SetupLanguageData(int index, string name, int sysLanguage, string font)
         {
             string prefix = LanguageSettingsPrefix(index);
             if (index >= 0 && index < Project.Languages.Count)
                 Project.Languages[index] = name ?? "";
+            else if (index >= 0 && !string.IsNullOrEmpty(name))
+            {
+                while (Project.Languages.Count <= index)
+                {
+                    string rowName = LanguageSettingsPrefix(Project.Languages.Count) + "Name";
+                    Project.Languages.Add((Project.Languages.Count == index) ? name : (Project.GetSetting(rowName) ?? ""));
+                    Project.RemoveSettings(rowName);
+                }
+            }
             else
                 Project.SetSetting(prefix + "Name", name);
             Project.SetSetting(prefix + "SystemLanguage", sysLanguage.ToString(CultureInfo.InvariantCulture));
@@ -279,9 +290,11 @@ namespace PPGLIB_Managed
             SaveSettingsRecord(attr, "Net.DNS[" + index.ToString(CultureInfo.InvariantCulture) + "].");
         }
 
-        public M_Net_FTP GetPanelNetworkAttribute_FTP()
+        /// <summary>The panel's FTP server, read from the editor's record.</summary>
+        public unsafe M_Net_FTP GetPanelNetworkAttribute_FTP()
         {
-            return LoadSettingsRecord<M_Net_FTP>("Net.FTP.");
+            using (NativeRecord ftp = Project.GetFTPRecord())
+                return new M_Net_FTP((tagNET_FTP*)ftp.Pointer);
         }
 
         public void SetPanelNetworkAttribute_FTP(M_Net_FTP attr)
@@ -289,9 +302,12 @@ namespace PPGLIB_Managed
             SaveSettingsRecord(attr, "Net.FTP.");
         }
 
-        public M_Net_Mail GetPanelNetworkAttribute_Mail()
+        /// <summary>The panel's mail settings, read from the editor's mail and project records.</summary>
+        public unsafe M_Net_Mail GetPanelNetworkAttribute_Mail()
         {
-            return LoadSettingsRecord<M_Net_Mail>("Net.Mail.");
+            using (NativeRecord mail = Project.GetMailRecord())
+            using (NativeRecord project = Project.GetProjectRecord())
+                return new M_Net_Mail((tagNET_MAIL*)mail.Pointer, (ProjectRecord*)project.Pointer);
         }
 
         public void SetPanelNetworkAttribute_Mail(M_Net_Mail attr)
@@ -299,13 +315,12 @@ namespace PPGLIB_Managed
             SaveSettingsRecord(attr, "Net.Mail.");
         }
 
-        /// <summary>The panel's Web server, with its eight logons; port 80 until one is set.</summary>
-        public M_Net_Web GetPanelNetworkAttribute_Web()
+        /// <summary>The panel's Web server, with its eight logons, read from the editor's web and project records.</summary>
+        public unsafe M_Net_Web GetPanelNetworkAttribute_Web()
         {
-            M_Net_Web attr = new M_Net_Web();
-            attr.nNET_WEB_PortNo = 80;
-            LoadSettingsFields(attr, "Net.Web.");
-            return attr;
+            using (NativeRecord web = Project.GetWebRecord())
+            using (NativeRecord project = Project.GetProjectRecord())
+                return new M_Net_Web((tagNET_WEB*)web.Pointer, (ProjectRecord*)project.Pointer);
         }
 
         public void SetPanelNetworkAttribute_Web(M_Net_Web attr)
@@ -313,13 +328,11 @@ namespace PPGLIB_Managed
             SaveSettingsRecord(attr, "Net.Web.");
         }
 
-        /// <summary>The panel's Remote Access, with its three logons; port 5900 until one is set.</summary>
-        public M_Net_Remote GetPanelNetworkAttribute_Remote()
+        /// <summary>The panel's Remote Access, with its three logons, read from the editor's record.</summary>
+        public unsafe M_Net_Remote GetPanelNetworkAttribute_Remote()
         {
-            M_Net_Remote attr = new M_Net_Remote();
-            attr.nPortNo = 5900;
-            LoadSettingsFields(attr, "Net.Remote.");
-            return attr;
+            using (NativeRecord remote = Project.GetRemoteRecord())
+                return new M_Net_Remote((tagNET_REMOTE*)remote.Pointer);
         }
 
         public void SetPanelNetworkAttribute_Remote(M_Net_Remote attr)

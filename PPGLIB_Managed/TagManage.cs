@@ -282,8 +282,8 @@ namespace PPGLIB_Managed
 
         /// <summary>
         /// Writes a tag into the session (a new one when its ID is not there). A PLC tag gets its
-        /// PLC address and attribute from the protocol table, an internal tag no address and
-        /// read/write. isNew and updateCB are the callers' (the stand-in writes either way).
+        /// PLC address and attribute from the protocol table (from its memory type, address and
+        /// bit; one with no memory type keeps its own), an internal tag no address and read/write. isNew and updateCB are the callers' (the stand-in writes either way).
         /// </summary>
         public bool WriteTag(TAGINFO tagInfo, bool isNew = false, bool updateCB = true)
         {
@@ -295,10 +295,15 @@ namespace PPGLIB_Managed
             {
                 if (tag.Protocol != 0)
                 {
-                    string plcAddress, ioType;
-                    PLCProtocol_CLI.Find(tag.Protocol).MakeAddress(tag.MemoryType, tag.Address, tag.Bit, out plcAddress, out ioType);
-                    tag.PLCAddress = plcAddress;
-                    tag.IOType = ioType;
+                    // A PLC tag that names no memory type (the project or a tag file gave its PLC
+                    // address whole) keeps the address and attribute it has.
+                    if (tag.MemoryType.Length > 0)
+                    {
+                        string plcAddress, ioType;
+                        PLCProtocol_CLI.Find(tag.Protocol).MakeAddress(tag.MemoryType, tag.Address, tag.Bit, out plcAddress, out ioType);
+                        tag.PLCAddress = plcAddress;
+                        tag.IOType = ioType;
+                    }
                 }
                 else
                 {

@@ -65,6 +65,47 @@ namespace Tests
             }
         }
 
+        private static IEnumerable<Control> AllControls(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
+        [Fact]
+        public void TagsExportedFromTheEditorImportWhole()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tags-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                using (new TestProject())
+                {
+                    TestProject.OpenEntry<Form_ExportTag>("ExportTag", f =>
+                    {
+                        TestProject.Find<TextBox>(f, "textBox_FileName").Text = path;
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                }
+                using (var project = new TestProject())
+                {
+                    // The editor's import asks for the file at once: its name goes into the file
+                    // dialog, then OK imports it.
+                    TestProject.OpenEntry<Form>("ImportTag", fileDialog =>
+                    {
+                        Form import = fileDialog.Owner;
+                        AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        ((Button)fileDialog.AcceptButton).PerformClick();
+                        import.BeginInvoke(new Action(() => TestProject.Find<Button>(import, "button_OK").PerformClick()));
+                    }, f => f.Owner is Form_ImportTag);
+                    EditorTag input = project.Reopen().FindTag("Input X1");
+                    Assert.Equal(new object[] { (short)3, (short)1, "PLC1", (short)5, "X1", "R" },
+                        new object[] { input.ID, input.DeviceID, input.DeviceName, input.Protocol, input.PLCAddress, input.IOType });
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         [Fact]
         public void ExportedMessagesImportIntoAFreshProject()
         {

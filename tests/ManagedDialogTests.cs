@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using ManagedDialog;
 using PPGLIB_Managed;
@@ -81,16 +82,44 @@ namespace Tests
                     {
                         TestProject.Find<CheckBox>(f, "checkBox_General_SavePanelName").Checked = true;
                         TestProject.Find<TextBox>(f, "textBox_General_PanelName").Text = "Line1";
-                        // A new project's Web logon and mail logon are on: they need an account.
-                        TestProject.Find<TextBox>(f, "textBox_Web_Account").Text = "admin";
-                        TestProject.Find<TextBox>(f, "textBox_Web_Password").Text = "1234";
-                        TestProject.Find<TextBox>(f, "textBox_Email_Account").Text = "panel";
-                        TestProject.Find<TextBox>(f, "textBox_Email_Password").Text = "1234";
                     });
                 }
                 M_Net_General general = new ManagedLibrary().GetPanelNetworkAttribute_General();
                 Assert.Equal(1, general.bUse);
                 Assert.Equal("Line1", general.strPanelName);
+            }
+        }
+
+        [Fact]
+        public void ProjectOptionOkFromTheEditorIsInTheProjectFile()
+        {
+            using (var project = new TestProject())
+            {
+                TestProject.OpenEntry<Form_ProjectOption>("ProjectOption", f =>
+                {
+                    TestProject.Find<CheckBox>(f, "checkBox_AutoSave").Checked = true;
+                    TestProject.Find<ComboBox>(f, "comboBox_AutoSaveTime").SelectedItem = "15";
+                    TestProject.Find<Button>(f, "button_OK").PerformClick();
+                });
+                project.Reopen();
+                M_ATTR_Option option = new ManagedLibrary().GetOptionAttribute();
+                Assert.Equal(new byte[] { 1, 15 }, new[] { option.bAutoSave, option.nAutoSaveInterval });
+            }
+        }
+
+        [Fact]
+        public void LanguageSetUpIsOneOfTheProjectsLanguages()
+        {
+            using (var project = new TestProject())
+            {
+                TestProject.OpenEntry<Form_SetupLanguage>("SetupLanguage", f =>
+                {
+                    TestProject.Find<TextBox>(f, "textBox_Language4").Text = "Italiano";
+                    TestProject.Find<Button>(f, "button_OK").PerformClick();
+                });
+                project.Reopen();
+                Assert.Equal(new[] { "English", "Deutsch", "Français", "Italiano" },
+                    new ManagedLibrary().ArrayLangInfo.Select(l => l.Name));
             }
         }
 

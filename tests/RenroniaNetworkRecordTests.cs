@@ -1,5 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using ManagedDialog;
+using NativeEditor;
 using ATL;
 using RENRONIA;
 using Xunit;
@@ -26,6 +29,38 @@ namespace Tests
             }
             *(char*)(block + at + text.Length * 2) = '\0';
             ((NativeWideString*)(block + field))->Offset = at - field;
+        }
+
+        [Fact]
+        public void TouchPanelNetworkShowsTheEditorsRecords()
+        {
+            using (var project = new TestProject())
+            {
+                EditorProject.Current.SetSetting("Net.FTP.bUse", "1");
+                EditorProject.Current.SetSetting("Net.FTP.bAnonymous", "1");
+                EditorProject.Current.SetSetting("Net.FTP.nPortNo", "2121");
+                EditorProject.Current.SetSetting("Net.Mail.strMailServer", "smtp.plant.local\tpop.plant.local");
+                EditorProject.Current.SetSetting("Net.Mail.bLogonInfo", "1");
+                EditorProject.Current.SetSetting("Net.Mail.bSmtpAuth", "1");
+                EditorProject.Current.SetSetting("Net.Mail.strAccount", "line3");
+                EditorProject.Current.SetSetting("Net.Mail.strPassword", "s3cret");
+                EditorProject.Current.SetSetting("Net.Mail.nNET_SMTP_PortNo", "587");
+                object[] shown = null;
+                // The Web tab has no record: the editor's empty one, which asks for no account on OK.
+                TestProject.OpenEntry<Form_TouchPanelNetwork>("TouchPanelNetwork", f =>
+                {
+                    shown = new object[]
+                    {
+                        TestProject.Find<CheckBox>(f, "checkBox_FTP_Execute").Checked, (int)TestProject.Find<NumericUpDown>(f, "numericUpDown_FTP_Port").Value,
+                        TestProject.Find<TextBox>(f, "textBox_Email_SMTPServer").Text, TestProject.Find<TextBox>(f, "textBox_Email_POP3Server").Text,
+                        TestProject.Find<RadioButton>(f, "radioButton_EMail_SMTP_Auth").Checked, (int)TestProject.Find<NumericUpDown>(f, "numericUpDown_Email_SMTPPort").Value,
+                        TestProject.Find<CheckBox>(f, "checkBox_Web_Execute").Checked, (int)TestProject.Find<NumericUpDown>(f, "numericUpDown_Web_Port").Value,
+                    };
+                    TestProject.Find<Button>(f, "button_OK").PerformClick();
+                });
+                Assert.Equal(new object[] { true, 2121, "smtp.plant.local", "pop.plant.local", true, 587, false, 80 }, shown);
+                Assert.Equal("0", project.Reopen().GetSetting("Net.Web.bUse"));
+            }
         }
 
         [Fact]

@@ -102,6 +102,54 @@ namespace Tests
             }));
         }
 
+        /// <summary>
+        /// Opens a dialog through EditorHost's entry name, as the editor does, runs action on the
+        /// dialog of type T (the first that which accepts) once it is shown, and rethrows what went
+        /// wrong in it.
+        /// </summary>
+        public static void OpenEntry<T>(string name, Action<T> action, Func<T, bool> which = null) where T : Form
+        {
+            var poll = new Timer { Interval = 50 };
+            var watchdog = new Timer { Interval = 20000 };
+            // A dialog that doesn't open, or stays open (an error box it raised, say), is closed
+            // after a while, as a failure.
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                Failure = Failure ?? new TimeoutException(typeof(T).Name + " did not open or stayed open.");
+                foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    open.Close();
+            };
+            poll.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                if (form == null)
+                    return;
+                poll.Stop();
+                try
+                {
+                    action(form);
+                }
+                catch (Exception ex)
+                {
+                    Failure = ex;
+                    form.Close();
+                }
+            };
+            watchdog.Start();
+            poll.Start();
+            try
+            {
+                EditorHost.Program.Dialogs()[name](IntPtr.Zero);
+            }
+            finally
+            {
+                poll.Dispose();
+                watchdog.Dispose();
+            }
+            ThrowFailure();
+        }
+
         /// <summary>What went wrong inside a WhenShown action; rethrown by ThrowFailure.</summary>
         [ThreadStatic]
         public static Exception Failure;

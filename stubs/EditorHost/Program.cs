@@ -24,6 +24,16 @@ namespace EditorHost
         }
 
         /// <summary>
+        /// Saves the project after a dialog that closed with OK (result 1) or left it modified, as
+        /// the editor keeps its file in step with what the dialogs stored.
+        /// </summary>
+        private static void SaveAfter(int result)
+        {
+            if (result == 1 || EditorProject.Current.Modified)
+                EditorProject.Current.Save();
+        }
+
+        /// <summary>
         /// The editor's dialogs by name, each opened on the current project with the owner window.
         /// </summary>
         public static SortedDictionary<string, Action<IntPtr>> Dialogs()
@@ -40,19 +50,19 @@ namespace EditorHost
             foreach (string command in new[] { "ImportTag", "ExportTag", "ImportMessage", "ExportMessage", "ImportAddress", "ExportAddress", "ImportAlarm", "ExportAlarm" })
             {
                 string argument = command.StartsWith("Import") ? command + "_D" : command;
-                dialogs[command] = hWnd => RunImportExport(hWnd, argument);
+                dialogs[command] = hWnd => { RunImportExport(hWnd, argument); SaveAfter(0); };
             }
             // The project dialogs of 047.
             dialogs["AddressBook"] = hWnd => { using (var f = new ManagedDialog.Form_AddressBook()) f.ShowAddressBook(); };
             dialogs["AdjustClock"] = hWnd => { using (var f = new ManagedDialog.Form_AdjustClock()) f.ShowPLCPanel(hWnd, EditorProject.Current.Name, DateTime.Now.ToString("HH:mm:ss"), DateTime.Now.ToString("yyyy/MM/dd")); };
-            dialogs["ClockSource"] = hWnd => { using (var f = new ManagedDialog.Form_ClockSource()) f.ShowClockSource(hWnd); };
-            dialogs["ConfigurePassword"] = hWnd => { using (var f = new ManagedDialog.Form_ConfigurePassword()) f.ShowConfigurePassword(hWnd); };
+            dialogs["ClockSource"] = hWnd => { using (var f = new ManagedDialog.Form_ClockSource()) SaveAfter(f.ShowClockSource(hWnd)); };
+            dialogs["ConfigurePassword"] = hWnd => { using (var f = new ManagedDialog.Form_ConfigurePassword()) SaveAfter(f.ShowConfigurePassword(hWnd)); };
             dialogs["RecipeDatabase"] = hWnd => { using (var f = new ManagedDialog.Form_RecipeDatabase()) f.ShowRecipeDatabase(hWnd, false); };
-            dialogs["PLCPanel"] = hWnd => { using (var f = new ManagedDialog.Form_PLCPanel()) f.ShowPLCPanel(hWnd); };
-            dialogs["ProjectOption"] = hWnd => { using (var f = new ManagedDialog.Form_ProjectOption()) f.ShowProjectOption(hWnd); };
-            dialogs["SetupLanguage"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage()) f.ShowSetupLanguage(hWnd); };
-            dialogs["SetupLanguage2"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage2()) f.ShowSetupLanguage(hWnd); };
-            dialogs["TouchPanelNetwork"] = hWnd => { using (var f = new ManagedDialog.Form_TouchPanelNetwork()) f.ShowTouchPanelNetwork(hWnd); };
+            dialogs["PLCPanel"] = hWnd => { using (var f = new ManagedDialog.Form_PLCPanel()) SaveAfter(f.ShowPLCPanel(hWnd)); };
+            dialogs["ProjectOption"] = hWnd => { using (var f = new ManagedDialog.Form_ProjectOption()) SaveAfter(f.ShowProjectOption(hWnd)); };
+            dialogs["SetupLanguage"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage()) SaveAfter(f.ShowSetupLanguage(hWnd)); };
+            dialogs["SetupLanguage2"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage2()) SaveAfter(f.ShowSetupLanguage(hWnd)); };
+            dialogs["TouchPanelNetwork"] = hWnd => { using (var f = new ManagedDialog.Form_TouchPanelNetwork()) SaveAfter(f.ShowTouchPanelNetwork(hWnd)); };
             dialogs["EventManager"] = hWnd =>
             {
                 using (var form = new Manage_EventManager.Form_EventManager2())

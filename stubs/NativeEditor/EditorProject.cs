@@ -68,6 +68,18 @@ namespace NativeEditor
         public readonly List<EditorFont> Fonts = new List<EditorFont>();
         public readonly SortedDictionary<uint, EditorObject> Objects = new SortedDictionary<uint, EditorObject>();
 
+        /// <summary>
+        /// What the dialogs changed that the file doesn't hold yet, by kind (ManagedLibrary.SetModifiedFlag);
+        /// Save clears them.
+        /// </summary>
+        public readonly HashSet<int> ModifiedFlags = new HashSet<int>();
+
+        /// <summary>The project has changes that are not in its file yet.</summary>
+        public bool Modified
+        {
+            get { return ModifiedFlags.Count > 0; }
+        }
+
         /// <summary>The object whose properties are being read and written (0 = none).</summary>
         public uint CurrentID;
 
@@ -245,6 +257,7 @@ namespace NativeEditor
                     sb.AppendLine("P" + p.Key.ToString(CultureInfo.InvariantCulture) + "=" + JoinList(p.Value));
             }
             File.WriteAllText(FilePath, sb.ToString(), Encoding.UTF8);
+            ModifiedFlags.Clear();
         }
 
         #region property values of the current object

@@ -16,7 +16,7 @@ namespace Manage_ImportExport
         internal static readonly string[] Columns =
         {
             "TagID", "TagName", "DataType", "DataCount", "Retentive", "ArrayStart", "ArrayEnd",
-            "DeviceID", "DeviceName", "Protocol", "MemoryType", "Address", "Bit", "Flag",
+            "DeviceID", "DeviceName", "Protocol", "MemoryType", "Address", "Bit", "Flag", "PLCAddress", "IOType",
         };
 
         public Form_ExportTag()
@@ -47,7 +47,7 @@ namespace Manage_ImportExport
                 tag.TagID.ToString(c), tag.TagName, tag.DataType.ToString(c), tag.DataCount.ToString(c),
                 tag.Retentive.ToString(c), tag.ArrayStart.ToString(c), tag.ArrayEnd.ToString(c),
                 tag.DeviceID.ToString(c), tag.DeviceName, tag.Protocol.ToString(c), tag.MemoryType, tag.Address,
-                tag.Bit.ToString(c), tag.Flag.ToString(c),
+                tag.Bit.ToString(c), tag.Flag.ToString(c), tag.PLCAddress, tag.IOType,
             };
         }
     }

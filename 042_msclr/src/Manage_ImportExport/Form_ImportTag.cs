@@ -6,8 +6,9 @@ namespace Manage_ImportExport
 {
     /// <summary>
     /// Imports tags from a CSV file written by Form_ExportTag. A tag whose name the project has
-    /// already is overwritten (it keeps its ID); a new one takes its TagID from the file when that
-    /// ID is free, else a new ID. The tags go into the project only when the whole file was read.
+    /// already takes the file's values (it keeps its ID, and what the file has no column for); a
+    /// new one takes its TagID from the file when that ID is free, else a new ID. The tags go into
+    /// the project only when the whole file was read.
     /// </summary>
     public class Form_ImportTag : Form_ImportExportFile
     {
@@ -32,8 +33,8 @@ namespace Manage_ImportExport
                 foreach (Dictionary<string, string> row in rows)
                 {
                     line++;
-                    TAGINFO tag = ToTag(row, line);
-                    TAGINFO existing = FindByName(tagManage, tag.TagName);
+                    TAGINFO existing = FindByName(tagManage, CsvFile.ToText(row, "TagName").Trim());
+                    TAGINFO tag = ToTag(row, line, existing ?? new TAGINFO());
                     if (existing != null)
                     {
                         tag.TagID = existing.TagID;
@@ -63,28 +64,36 @@ namespace Manage_ImportExport
             return null;
         }
 
-        private static TAGINFO ToTag(Dictionary<string, string> row, int line)
+        /// <summary>A copy of baseTag with the values of the row; a column the file lacks keeps baseTag's.</summary>
+        private static TAGINFO ToTag(Dictionary<string, string> row, int line, TAGINFO baseTag)
         {
-            var tag = new TAGINFO();
+            var tag = new TAGINFO(baseTag);
             tag.TagName = CsvFile.ToText(row, "TagName").Trim();
             if (tag.TagName.Length == 0)
                 throw new FormatException("Line " + line + ": no tag name.");
             tag.TagID = (short)CsvFile.ToNumber(row, "TagID", 0);
-            tag.DataType = (byte)CsvFile.ToNumber(row, "DataType", 0);
+            tag.DataType = (byte)CsvFile.ToNumber(row, "DataType", tag.DataType);
             if (tag.DataType > (byte)TagDataType.AsciiString)
                 throw new FormatException("Line " + line + ": data type " + tag.DataType + " is unknown.");
-            tag.DataCount = (short)CsvFile.ToNumber(row, "DataCount", 1);
-            tag.Retentive = (byte)CsvFile.ToNumber(row, "Retentive", 0);
-            tag.ArrayStart = (int)CsvFile.ToNumber(row, "ArrayStart", 0);
-            tag.ArrayEnd = (int)CsvFile.ToNumber(row, "ArrayEnd", 0);
-            tag.DeviceID = (short)CsvFile.ToNumber(row, "DeviceID", 0);
-            tag.DeviceName = CsvFile.ToText(row, "DeviceName");
-            tag.Protocol = (short)CsvFile.ToNumber(row, "Protocol", 0);
-            tag.MemoryType = CsvFile.ToText(row, "MemoryType");
-            tag.Address = CsvFile.ToText(row, "Address");
-            tag.Bit = (byte)CsvFile.ToNumber(row, "Bit", 0xFF);
-            tag.Flag = (byte)CsvFile.ToNumber(row, "Flag", 0xFF);
+            tag.DataCount = (short)CsvFile.ToNumber(row, "DataCount", tag.DataCount);
+            tag.Retentive = (byte)CsvFile.ToNumber(row, "Retentive", tag.Retentive);
+            tag.ArrayStart = (int)CsvFile.ToNumber(row, "ArrayStart", tag.ArrayStart);
+            tag.ArrayEnd = (int)CsvFile.ToNumber(row, "ArrayEnd", tag.ArrayEnd);
+            tag.DeviceID = (short)CsvFile.ToNumber(row, "DeviceID", tag.DeviceID);
+            tag.DeviceName = ToText(row, "DeviceName", tag.DeviceName);
+            tag.Protocol = (short)CsvFile.ToNumber(row, "Protocol", tag.Protocol);
+            tag.MemoryType = ToText(row, "MemoryType", tag.MemoryType);
+            tag.Address = ToText(row, "Address", tag.Address);
+            tag.Bit = (byte)CsvFile.ToNumber(row, "Bit", tag.Bit);
+            tag.Flag = (byte)CsvFile.ToNumber(row, "Flag", tag.Flag);
+            tag.PLCAddress = ToText(row, "PLCAddress", tag.PLCAddress);
+            tag.IOType = ToText(row, "IOType", tag.IOType);
             return tag;
+        }
+
+        private static string ToText(Dictionary<string, string> row, string name, string defaultValue)
+        {
+            return row.ContainsKey(name) ? CsvFile.ToText(row, name) : defaultValue;
         }
     }
 }
