@@ -93,7 +93,15 @@ namespace Tests
                         Form import = fileDialog.Owner;
                         AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                         ((Button)fileDialog.AcceptButton).PerformClick();
-                        import.BeginInvoke(new Action(() => TestProject.Find<Button>(import, "button_OK").PerformClick()));
+                        var ok = new Timer { Interval = 50 };
+                        ok.Tick += (s, e) =>
+                        {
+                            if (fileDialog.Visible)
+                                return;
+                            ok.Dispose();
+                            TestProject.Find<Button>(import, "button_OK").PerformClick();
+                        };
+                        ok.Start();
                     }, f => f.Owner is Form_ImportTag);
                     EditorTag input = project.Reopen().FindTag("Input X1");
                     Assert.Equal(new object[] { (short)3, (short)1, "PLC1", (short)5, "X1", "R" },
