@@ -54,11 +54,11 @@ namespace EditorHost
                 dialogs[command] = hWnd => { RunImportExport(hWnd, argument); SaveAfter(0); };
             }
             // The project dialogs of 047.
-            dialogs["AddressBook"] = hWnd => { using (var f = new ManagedDialog.Form_AddressBook()) f.ShowAddressBook(); };
+            dialogs["AddressBook"] = hWnd => { using (var f = new ManagedDialog.Form_AddressBook()) SaveAfter(f.ShowAddressBook()); };
             dialogs["AdjustClock"] = hWnd => { using (var f = new ManagedDialog.Form_AdjustClock()) f.ShowPLCPanel(hWnd, EditorProject.Current.Name, DateTime.Now.ToString("HH:mm:ss"), DateTime.Now.ToString("yyyy/MM/dd")); };
             dialogs["ClockSource"] = hWnd => { using (var f = new ManagedDialog.Form_ClockSource()) SaveAfter(f.ShowClockSource(hWnd)); };
             dialogs["ConfigurePassword"] = hWnd => { using (var f = new ManagedDialog.Form_ConfigurePassword()) SaveAfter(f.ShowConfigurePassword(hWnd)); };
-            dialogs["RecipeDatabase"] = hWnd => { using (var f = new ManagedDialog.Form_RecipeDatabase()) f.ShowRecipeDatabase(hWnd, false); };
+            dialogs["RecipeDatabase"] = hWnd => { using (var f = new ManagedDialog.Form_RecipeDatabase()) f.ShowRecipeDatabase(hWnd, false); SaveAfter(0); };
             dialogs["PLCPanel"] = hWnd => { using (var f = new ManagedDialog.Form_PLCPanel()) SaveAfter(f.ShowPLCPanel(hWnd)); };
             dialogs["ProjectOption"] = hWnd => { using (var f = new ManagedDialog.Form_ProjectOption()) SaveAfter(f.ShowProjectOption(hWnd)); };
             dialogs["SetupLanguage"] = hWnd => { using (var f = new ManagedDialog.Form_SetupLanguage()) SaveAfter(f.ShowSetupLanguage(hWnd)); };
@@ -67,7 +67,7 @@ namespace EditorHost
             dialogs["EventManager"] = hWnd =>
             {
                 using (var form = new Manage_EventManager.Form_EventManager2())
-                    form.ShowEventManager();
+                    SaveAfter(form.ShowEventManager());
             };
             dialogs["MessageDatabase"] = hWnd =>
             {
@@ -75,7 +75,7 @@ namespace EditorHost
                     form.ShowMessageDatabase(hWnd, new Manage_MessageDatabase.MessageDBInfo());
             };
             // The Log Manager of 044 and its cross reference (a modeless window).
-            dialogs["LogManager"] = hWnd => { using (var f = new Manage_LogManager.Form_LogManager()) f.ShowLogManager(hWnd); };
+            dialogs["LogManager"] = hWnd => { using (var f = new Manage_LogManager.Form_LogManager()) SaveAfter(f.ShowLogManager(hWnd)); };
             dialogs["LogCrossReference"] = hWnd => Manage_LogManager.Form_LogCrossReference.GetInstance().ShowLogCrossReference(hWnd);
             // The project report of 045, with its preview.
             dialogs["Print"] = hWnd => { using (var f = new Manage_Print.Form_Print()) f.ShowPrint(hWnd); };
