@@ -377,6 +377,9 @@ namespace PPGLIB_Managed
                 _dropDownHost.AutoSize = false;
                 _dropDownHost.Margin = Padding.Empty;
                 _dropDownHost.Padding = Padding.Empty;
+                // Top left: Mono centres the panel on the host's size when Arrange resizes it, and
+                // does not move it when the hidden host is sized after.
+                _dropDownHost.ControlAlign = ContentAlignment.TopLeft;
 
                 _dropDown = new ToolStripDropDown();
                 _dropDown.Padding = Padding.Empty;

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using PPGLIB_Managed;
 using Xunit;
@@ -6,8 +7,8 @@ namespace Tests
 {
     /// <summary>
     /// Jobs: the object pages of 013 Bitmap Button, 014 Key Button, 016 Change Screen, 019 Line,
-    /// 022 Rectangle and 050 Block Arrow. Each opens its page on the sample object through the
-    /// page entry, edits one setting, presses OK and finds it in the object.
+    /// 022 Rectangle and 050 Block Arrow, and the colour palette of 010 Circle. Each opens its page on
+    /// the sample object through the page entry, edits one setting, presses OK and finds it in the object.
     /// </summary>
     public class ShapeAndKeyPagesTests
     {
@@ -74,6 +75,26 @@ namespace Tests
             {
                 var lib = TestProject.EditPage("Rectangle", 7006, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_LineWidth").Value = 3);
                 Assert.Equal(3, lib.EZH_GetPropLong(9912));
+            }
+        }
+
+        [Fact]
+        public void CirclePaletteChoosesColourOfFirstRow()
+        {
+            // A click on the palette opens its drop-down; a click on colour 1 (first row, second
+            // cell, at 4 + 11 + 5, 4 + 5 in the drop-down) chooses it.
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("Circle", 5001, f =>
+                {
+                    var palette = TestProject.Find<UIColorPalette>(f, "uiColorPalette_LineColor");
+                    MethodInfo onMouse = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    onMouse.Invoke(palette, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    Control panel = TestProject.Find<Control>(palette, "_dropDownPanel");
+                    onMouse = typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
+                    onMouse.Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20 - panel.Left, 9 - panel.Top, 0) });
+                });
+                Assert.Equal(1, lib.EZH_GetPropLong(12502));
             }
         }
 
