@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,12 +18,12 @@ namespace Tests
     public class LogManagerTests
     {
         /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
-        private static void WhenOpen<T>(Action<T> action) where T : Form
+        private static void WhenOpen<T>(Action<T> action, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null)
                     return;
                 timer.Dispose();
@@ -102,6 +103,71 @@ namespace Tests
                 Assert.Equal(new short[] { 2 }, log.LoggingTags.Select(t => t.TagID));
                 Assert.Equal("MOTOR SPEED", log.LoggingTags[0].Legend);
                 Assert.Equal((short)1, Assert.IsType<LoggingTrigger_Tag>(log.LogTrigger).TagID);
+            }
+        }
+
+        /// <summary>The sample project with its data logs (Sample.logs.sql beside it), opened again.</summary>
+        private static TestProject WithDataLogs()
+        {
+            var project = new TestProject();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"), Path.ChangeExtension(project.FilePath, ".logs.sql"));
+            project.Reopen();
+            return project;
+        }
+
+        private static IEnumerable<Control> AllControls(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
+        /// <summary>Presses the Log Manager's button and answers the file dialog it opens with path.</summary>
+        private static void ClickWithFile(Form logManager, string button, string path)
+        {
+            WhenOpen<Form>(fileDialog =>
+            {
+                AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)fileDialog.AcceptButton).PerformClick();
+            }, f => f.Owner == logManager);
+            TestProject.Find<Button>(logManager, button).PerformClick();
+        }
+
+        [Fact]
+        public void ExportedLogsImportWithTheirTagsAndTriggerUnderFreshIdsNamesAndIndexes()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "logs-" + Guid.NewGuid().ToString("N") + ".mdb");
+            try
+            {
+                using (WithDataLogs())
+                    TestProject.OpenEntry<Form_LogManager>("LogManager", f =>
+                    {
+                        ClickWithFile(f, "button_Export", path);
+                        TestProject.Find<Button>(f, "button_Cancel").PerformClick();
+                    });
+                using (var project = WithDataLogs())
+                {
+                    string listed = null;
+                    TestProject.OpenEntry<Form_LogManager>("LogManager", f =>
+                    {
+                        ClickWithFile(f, "button_Import", path);
+                        ListView list = TestProject.Find<ListView>(f, "listView_Log");
+                        listed = string.Join(",", Enumerable.Range(0, 2).Select(i => list.Items[i].SubItems[1].Text + "|" + list.Items[i].SubItems[3].Text));
+                        TestProject.Find<Button>(f, "button_OK").PerformClick();
+                    });
+                    Assert.Equal("Process|2,Log02|2", listed);
+                    project.Reopen();
+                    Dictionary<int, DataLoggingStruct> logs = LoadLogs();
+                    Assert.Equal(new[] { 1, 2 }, logs.Keys.OrderBy(k => k));
+                    DataLoggingStruct log = logs[2];
+                    Assert.Equal("Log02", log.Name);
+                    Assert.Equal(new object[] { (short)2, "MOTOR SPEED", 3 }, new object[] { log.LoggingTags[0].TagID, log.LoggingTags[0].Legend, log.LoggingTags[0].Index });
+                    Assert.Equal(new object[] { (short)1, "LAMP1", 4 }, new object[] { log.LoggingTags[1].TagID, log.LoggingTags[1].Legend, log.LoggingTags[1].Index });
+                    Assert.Equal(60, Assert.IsType<LoggingTrigger_TimeInterval>(log.LogTrigger).Value);
+                    Assert.Equal(new[] { 1, 2 }, logs[1].LoggingTags.Select(t => t.Index));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
 

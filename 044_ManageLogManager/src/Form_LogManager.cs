@@ -589,12 +589,43 @@ namespace Manage_LogManager
             }
         }
 
+        /// <summary>Export、Importのファイルの種類</summary>
+        private const string LogFileFilter = "Log database (*.mdb)|*.mdb|All files (*.*)|*.*";
+
         private void button_Import_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = LogFileFilter;
+                dialog.DefaultExt = "mdb";
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                // The file's logs are added as Paste adds copies, and the list shows them.
+                if (!_logManage.Import(dialog.FileName))
+                {
+                    _manageLIB.ErrorMessageBox_OK("Cannot import logging settings.");
+                }
+                LoadLogList();
+            }
         }
 
         private void button_Export_Click(object sender, EventArgs e)
         {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = LogFileFilter;
+                dialog.DefaultExt = "mdb";
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                if (!_logManage.Export(dialog.FileName))
+                {
+                    _manageLIB.ErrorMessageBox_OK("Cannot export logging settings.");
+                }
+            }
         }
 
         private void ribbonLikeButton_CrossReference_Click(object sender, EventArgs e)

@@ -400,9 +400,10 @@ namespace Manage_LogManager
 		/// notice. Because Save rewrites whole tables, the next Save then removes it from the file
 		/// as well.
 		/// </summary>
-		protected bool Load()
+		protected bool Load(string connectionString = null)
 		{
-			using (OleDbConnection dbConnection = new OleDbConnection(LogConnectionString))
+			// Another log database (an exported one, for Import) is read through connectionString.
+			using (OleDbConnection dbConnection = new OleDbConnection(connectionString ?? LogConnectionString))
 			{
 				try
 				{
@@ -664,9 +665,10 @@ namespace Manage_LogManager
 		/// Commit ends the using block with the transaction not committed, so it is rolled back. A
 		/// row whose insert fails is skipped, and the commit still goes ahead without that row.
 		/// </summary>
-		public bool Save()
+		public bool Save(string connectionString = null)
 		{
-			using (OleDbConnection dbConnection = new OleDbConnection(LogConnectionString))
+			// Another log database (for Export) is written through connectionString.
+			using (OleDbConnection dbConnection = new OleDbConnection(connectionString ?? LogConnectionString))
 			{
 				try
 				{
@@ -883,6 +885,35 @@ namespace Manage_LogManager
 				}
 			}
 			return true;
+		}
+
+
+
+		/// <summary>
+		/// Writes every log into a new log database at filePath, made as CreateMDB makes the
+		/// project's own; a file already there is replaced. IsModify stays as it was.
+		/// </summary>
+		public bool Export(string filePath)
+		{
+			bool isModify = IsModify;
+			File.Delete(filePath);
+			bool result = CreateMDB(filePath, GetConnectionString(filePath)) && Save(GetConnectionString(filePath));
+			IsModify = isModify;
+			return result;
+		}
+
+		/// <summary>
+		/// Adds the logs of a log database that Export wrote, as PasteExec adds copies: under fresh
+		/// LogIDs, names and tag indexes.
+		/// </summary>
+		public bool Import(string filePath)
+		{
+			using (LogManage importManage = new LogManage())
+			{
+				if (!importManage.Load(GetConnectionString(filePath))) return false;
+
+				return PasteExec(importManage.LogDataDictionary.Values.OrderBy(log => log.LogID).ToArray());
+			}
 		}
 
 
