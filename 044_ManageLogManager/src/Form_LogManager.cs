@@ -603,10 +603,7 @@ namespace Manage_LogManager
                     return;
                 }
                 // The file's logs are added as Paste adds copies, and the list shows them.
-                if (!_logManage.Import(dialog.FileName))
-                {
-                    _manageLIB.ErrorMessageBox_OK("Cannot import logging settings.");
-                }
+                _logManage.Import(dialog.FileName);
                 LoadLogList();
             }
         }
@@ -621,10 +618,7 @@ namespace Manage_LogManager
                 {
                     return;
                 }
-                if (!_logManage.Export(dialog.FileName))
-                {
-                    _manageLIB.ErrorMessageBox_OK("Cannot export logging settings.");
-                }
+                _logManage.Export(dialog.FileName);
             }
         }
 
