@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Manage_TagDatabase;
+using ManagedPPG_EAImageSwitch;
 using NativeEditor;
 using PPGLIB_Managed;
 using Xunit;
@@ -12,7 +13,8 @@ namespace Tests
     /// <summary>
     /// Jobs: a page's tag picker (the Tag Database in select mode, as the editor opens it for
     /// EditorHost), and the Image Switch page (054) as the editor opens it: its type from the
-    /// object, its image-switch sets from the folder beside the program.
+    /// object, its image-switch sets from the folder beside the program; both Image Switch pages
+    /// reopen as saved.
     /// </summary>
     public class TagPickerAndImageSwitchTests
     {
@@ -76,6 +78,65 @@ namespace Tests
                     TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true);
                 Assert.Equal((1 << 16) | 1, lib.EZH_GetPropLong(18440));
                 Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Switch", "1_Sample", "blank.png"), lib.EZH_GetPropString(24978));
+            }
+        }
+
+        [Fact]
+        public void GraphicalImageSwitchReopensWithItsTypeTagAndImage()
+        {
+            using (var project = new TestProject())
+            {
+                int image = -1;
+                TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page =>
+                {
+                    TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true;
+                    image = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_ImageSwitch").SelectedValue.Data;
+                    TestProject.Find<UITagControl>(page, "uiTagControl_Button").SetTagID(3);
+                    TestProject.Find<Button>(page, "button_OK").PerformClick();
+                });
+                project.Reopen();
+                bool graphical = false;
+                UIImageSelector.SelectorItem shown = null;
+                int tag = -1;
+                TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page =>
+                {
+                    graphical = TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked;
+                    shown = TestProject.Find<UIImageSelector>(page, "uiImageSelector_ImageSwitch").SelectedValue;
+                    UITagControl tagControl = TestProject.Find<UITagControl>(page, "uiTagControl_Button");
+                    tag = tagControl.TagID;
+                    tagControl.SetTagID(4); // a tag picked after the reopen
+                    TestProject.Find<Button>(page, "button_OK").PerformClick();
+                });
+                Assert.True(graphical);
+                Assert.Equal<object>(image, shown?.Data);
+                Assert.Equal(3, tag);
+                project.Reopen();
+                var lib = new ManagedLibrary();
+                lib.SetID(10101);
+                Assert.Equal(4, lib.EZH_GetPropLong(12391));
+            }
+        }
+
+        [Fact]
+        public void ImageSwitch2KeepsItsStyleAcrossAReopenAndAnUntouchedOK()
+        {
+            using (var project = new TestProject())
+            {
+                var lib = new ManagedLibrary();
+                lib.SetID(10102);
+                lib.EZH_SetPropLong(9844, 1); // a button saved with Style 2
+                EditorProject.Current.Save();
+                project.Reopen();
+                int shown = -1;
+                TestProject.OpenEntry<Form_EAImageSwitch2>("ImageSwitch2", page =>
+                {
+                    shown = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_Button").SelectedValue.Data;
+                    TestProject.Find<Button>(page, "button_OK").PerformClick();
+                });
+                Assert.Equal(1, shown);
+                project.Reopen();
+                lib.SetID(10102);
+                Assert.Equal(1, lib.EZH_GetPropLong(9844));
             }
         }
     }

@@ -286,6 +286,9 @@ namespace ManagedPPG_EAImageSwitch
                 case ButtonObjType.eBitmapButton:
                     this.radioButton_ObjectType_Bitmap.Checked = true;
                     break;
+                case ButtonObjType.eGraphical:
+                    this.radioButton_ObjectType_ImageSwitch.Checked = true;
+                    break;
                 case ButtonObjType.ePushButton:
                 case ButtonObjType.eIndicatorButton:
                 default:
@@ -304,7 +307,7 @@ namespace ManagedPPG_EAImageSwitch
 
             this.LoadProperty_Obj();
 
-            if (this.ButtonType == ButtonObjType.eIndicatorButton || this.ButtonType == ButtonObjType.eBitmapButton)
+            if (this.ButtonType == ButtonObjType.eIndicatorButton || this.ButtonType == ButtonObjType.eBitmapButton || this.ButtonType == ButtonObjType.eGraphical)
             {
                 // The IsLoad_* flags make each group of controls load from the library only once.
                 // A later type switch reuses what the user has already edited.
@@ -321,9 +324,8 @@ namespace ManagedPPG_EAImageSwitch
             }
             int value = _manageLIB.EZH_GetPropLong(9844);
             this.LoadObjectStyle(value);
-            // Index 0 is selected only if some loaded group produced that index. Otherwise nothing
-            // is selected.
-            this.LoadImageSwitch(0);
+            // The saved image is selected; none is while none was saved (a negative value).
+            this.LoadImageSwitch(_manageLIB.EZH_GetPropLong(18440));
 
             //サウンド
             this.uiSoundOption.LoadProperty(this._manageLIB);

@@ -454,12 +454,13 @@ namespace ManagedPPG_EAImageSwitch
                 uiColorPalette_OFF_BitmapBackColor.LoadProperty((ushort)12513, (ushort)13006, this._manageLIB);
                 this.IsLoad_Bitmap = true;
             }
-            // Switching kinds resets the style to the first entry of that kind's selector.
-            if (this.ButtonType == ButtonObjType.eButton) {
+            // Switching kinds resets the style to the first entry of that kind's selector; the
+            // radio ticked while loading (before LoadComplete) keeps the stored style.
+            if (LoadComplete && this.ButtonType == ButtonObjType.eButton) {
                 uiImageSelector_Button.SelectTop();
                 this._manageLIB.EZH_SetPropLong((ushort)9844, (int)uiImageSelector_Button.SelectedValue.Data);
             }
-            else if (this.ButtonType == ButtonObjType.eSwitch) {
+            else if (LoadComplete && this.ButtonType == ButtonObjType.eSwitch) {
                 uiImageSelector_Switch.SelectTop();
                 this._manageLIB.EZH_SetPropLong((ushort)9844, (int)uiImageSelector_Switch.SelectedValue.Data);
             }
