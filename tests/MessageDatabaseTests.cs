@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Manage_MessageDatabase;
 using PPGLIB_Managed;
@@ -58,6 +59,22 @@ namespace Tests
                     return;
                 timer.Dispose();
                 action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box (Mono's MessageBoxForm) and hands back its text.</summary>
+        private static void WhenMessageBox(Action<string> seen)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                seen((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.Close();
             };
             timer.Start();
         }
@@ -120,6 +137,42 @@ namespace Tests
                 TestProject.ThrowFailure();
                 Assert.True(ok);
                 Assert.Equal(1u << 2, form.Index);
+            }
+        }
+
+        [Fact]
+        public void PasteMessageRefusesANumberOutOfRangeOrNoneAndStaysOpenForAGoodOne()
+        {
+            using (new TestProject())
+            {
+                var numbers = new Queue<string>(new[] { "40000", "", "12" });
+                var shown = new List<string>();
+                var next = new Timer { Interval = 200 };
+                try
+                {
+                    TestProject.OpenEntry<ManagedPPG_EAMultiStateIndicator.Form_PasteMessage>("PasteMessage", f =>
+                    {
+                        // One number at each turn of the dialog's loop, while it stays open.
+                        next.Tick += (s, e) =>
+                        {
+                            next.Stop();
+                            if (!f.Visible)
+                                return;
+                            TestProject.Find<UINumericTextBox>(f, "uiNumericTextBox_MessageNumber").Text = numbers.Dequeue();
+                            WhenMessageBox(shown.Add);
+                            TestProject.Find<Button>(f, "button_OK").PerformClick();
+                            if (numbers.Count > 0)
+                                next.Start();
+                        };
+                        next.Start();
+                    });
+                }
+                finally
+                {
+                    next.Dispose();
+                }
+
+                Assert.Equal(new[] { "PPG Error 146", "PPG Error 146", "Paste from number 12, not overwriting messages already there." }, shown);
             }
         }
     }

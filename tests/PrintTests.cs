@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Manage_Print;
@@ -26,6 +27,9 @@ namespace Tests
             {
                 int pages = -1;
                 var images = new List<bool>();
+                bool drawn = false;
+                double pageShape = 0, sheetShape = -1;
+                Color corner = Color.Empty;
                 using (var form = new Form_Print())
                 {
                     TestProject.WhenShown(form, f =>
@@ -40,13 +44,23 @@ namespace Tests
                         poll.Tick += (s, e) =>
                         {
                             var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
-                            if (preview == null || !preview.ManagePrint.IsDrawCompleted)
+                            // The preview puts its page up once more when the last is drawn: it is read a tick later.
+                            if (preview == null || !drawn)
+                            {
+                                drawn = preview != null && preview.ManagePrint.IsDrawCompleted;
                                 return;
+                            }
                             poll.Dispose();
                             pages = preview.PageMax;
                             for (int i = 0; i < pages; i++)
                                 using (var image = preview.ManagePrint.LoadPageImage(i))
                                     images.Add(image != null);
+                            // The page shown, scaled, inside the preview's 5-pixel border.
+                            var sheet = (Bitmap)TestProject.Find<PictureBox>(preview, "pictureBox_Preview").Image;
+                            using (var page = preview.ManagePrint.LoadPageImage(preview.Page - 1))
+                                pageShape = page.Width / (double)page.Height;
+                            sheetShape = (sheet.Width - 10) / (double)(sheet.Height - 10);
+                            corner = sheet.GetPixel(8, 8);
                             preview.Close();
                         };
                         poll.Start();
@@ -60,22 +74,26 @@ namespace Tests
                 // The tag database takes one page, screen 1 with the settings of its objects more.
                 Assert.True(pages >= 3, pages + " pages");
                 Assert.Equal(Enumerable.Repeat(true, pages), images);
+                // The preview holds the whole page: the page's shape, from its blank corner just inside the border.
+                Assert.Equal(pageShape, sheetShape, 0.01);
+                Assert.Equal(Color.White.ToArgb(), corner.ToArgb());
             }
         }
 
         [Fact]
-        public void ChaptersSortTagsByAddressOnlyWhenAskedAndListObjectsOnlyWithDetail()
+        public void ChaptersSortTagsByNameOrAddressAndListObjectsOnlyWithDetail()
         {
             using (new TestProject())
             {
-                // PLC1 tags whose order by ID and name is not their order by address.
+                // PLC1 tags whose orders by ID, by name and by address differ.
                 EditorTag input = EditorProject.Current.Tags[3];
-                foreach (var t in new[] { new { ID = (short)6, Name = "Input X2", Address = "X10" }, new { ID = (short)7, Name = "Input X3", Address = "X2" } })
+                foreach (var t in new[] { new { ID = (short)6, Name = "Input X2", Address = "X10" }, new { ID = (short)7, Name = "Input X3", Address = "X2" },
+                    new { ID = (short)8, Name = "Input X0", Address = "X5" } })
                     EditorProject.Current.Tags[t.ID] = new EditorTag { ID = t.ID, Name = t.Name, DeviceID = input.DeviceID, DeviceName = input.DeviceName, Protocol = input.Protocol, PLCAddress = t.Address, IOType = "R" };
                 var library = new ManagedLibrary();
                 Func<bool, string[]> plcTags = byAddress => Texts(new PrintChapter_TagDatabase(library, byAddress)).Where(t => t.StartsWith("Input")).ToArray();
-                Assert.Equal(new[] { "Input X1", "Input X2", "Input X3" }, plcTags(false));
-                Assert.Equal(new[] { "Input X1", "Input X3", "Input X2" }, plcTags(true));
+                Assert.Equal(new[] { "Input X0", "Input X1", "Input X2", "Input X3" }, plcTags(false));
+                Assert.Equal(new[] { "Input X1", "Input X3", "Input X0", "Input X2" }, plcTags(true));
 
                 var screens = new Dictionary<int, SCREENINFO>();
                 library.GetScreenList(ref screens, false, true);

@@ -73,7 +73,6 @@ namespace ManagedPPG_EAMultiStateIndicator
             // 
             // button_OK
             // 
-            this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_OK.Location = new System.Drawing.Point(59, 157);
             this.button_OK.Name = "button_OK";
             this.button_OK.Size = new System.Drawing.Size(75, 23);
@@ -319,6 +318,7 @@ namespace ManagedPPG_EAMultiStateIndicator
             // Bit mode needs no check, since the drop-down list only offers valid entries.
             if (this.IsBitMode == true)
             {
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;
             }
 
@@ -336,16 +336,17 @@ namespace ManagedPPG_EAMultiStateIndicator
             }
 
             // A blank box, a value that cannot be read, or one outside the range of the selected
-            // tag type keeps the dialog open, because DialogResult is reset to None after the
-            // error box.
+            // tag type keeps the dialog open: DialogResult is set to OK only once the value passes
+            // (Mono closes a modal form as soon as it is set, so the OK button sets none).
             if ((this.uiNumericTextBox_MessageNumber.IsBlankText == true) ||
                  (isBlankFlag == true) ||
                  (nowValue < this._manageLIB.TagMinValue(this.SelectedTagDataType)) ||
                  (nowValue > this._manageLIB.TagMaxValue(this.SelectedTagDataType)))
             {
                 this._manageLIB.ErrorMessageBox_OK((short)146);
-                this.DialogResult = System.Windows.Forms.DialogResult.None;
+                return;
             }
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void SetBitNoItems()

@@ -351,7 +351,9 @@ namespace Manage_Print
             {
                 Rectangle src = new Rectangle(0, 0, _currentImage.Width, _currentImage.Height);
 
-                Rectangle pageBounds = Document.DefaultPageSettings.Bounds;
+                // The page image is the whole page (PageBounds), as .NET's DefaultPageSettings.Bounds
+                // is; Mono's Bounds is only the area inside the margins.
+                Rectangle pageBounds = src;
 
                 double ratio = GetZoomRatio(pageBounds);
 

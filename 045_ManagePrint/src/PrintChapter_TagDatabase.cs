@@ -50,9 +50,8 @@ namespace Manage_Print
                         break;
                     }
 
-                    // Tags are sorted by address only when sortAddress is set. Otherwise they keep
-                    // the order the library returns.
-                    List<TAGINFO> taglist = tagList.GetTagList(deviceInfo.DeviceID, true, sortAddress ? TagManage.GetTag_SortOrder.Address : TagManage.GetTag_SortOrder.NoOrder);
+                    // Tags are sorted by address when sortAddress is set, and by name otherwise.
+                    List<TAGINFO> taglist = tagList.GetTagList(deviceInfo.DeviceID, true, sortAddress ? TagManage.GetTag_SortOrder.Address : TagManage.GetTag_SortOrder.Name);
                     tagInfoListDict.Add(deviceInfo, taglist);
 
                     if (deviceInfo.IsInternal)
