@@ -55,6 +55,7 @@ namespace PPGLIB_Managed
             comboBox_TagSelect.Name = "comboBox_TagSelect";
             comboBox_TagSelect.TabIndex = 0;
             comboBox_TagSelect.TextChanged += comboBox_TagSelect_TextChanged;
+            comboBox_TagSelect.SelectedIndexChanged += comboBox_TagSelect_TextChanged;
             comboBox_TagSelect.DropDown += comboBox_TagSelect_DropDown;
 
             button_CallTagDB.Name = "button_CallTagDB";
@@ -326,7 +327,9 @@ namespace PPGLIB_Managed
         }
 
         /// <summary>
-        /// A name picked or typed: the tag of that name in the drop-down, or none.
+        /// A name picked or typed: the tag of that name in the drop-down, or none. A pick is taken from
+        /// SelectedIndexChanged too: Mono's combo box keeps the last listed name as its text when it is
+        /// blanked (SetComboText's reset), so picking that name again raises no TextChanged.
         /// </summary>
         private void comboBox_TagSelect_TextChanged(object sender, EventArgs e)
         {

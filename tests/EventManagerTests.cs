@@ -100,5 +100,93 @@ namespace Tests
                 Assert.StartsWith("Speed high", saved.GetAlarmAction().Text);
             }
         }
+
+        /// <summary>
+        /// Opens the Event Manager through EditorHost's entry, presses Add, fills the add dialog with
+        /// each fill in turn, pressing its Add after each, closes it, presses OK and returns the events
+        /// saved.
+        /// </summary>
+        private static List<EventInfo> AddEvents(params System.Action<Form_EventAddEdit>[] fills)
+        {
+            TestProject.OpenEntry<Form_EventManager2>("EventManager", f =>
+            {
+                // The add dialog is modal: it is filled in once it is on screen.
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var add = Application.OpenForms.OfType<Form_EventAddEdit>().FirstOrDefault(d => d.Visible);
+                    if (add == null)
+                        return;
+                    timer.Dispose();
+                    try
+                    {
+                        foreach (var fill in fills)
+                        {
+                            fill(add);
+                            TestProject.Find<Button>(add, "button_Add").PerformClick();
+                        }
+                    }
+                    catch (System.Exception ex)
+                    {
+                        TestProject.Failure = ex;
+                    }
+                    TestProject.Find<Button>(add, "button_Close").PerformClick();
+                };
+                timer.Start();
+                TestProject.Find<Button>(f, "button_Add").PerformClick();
+                TestProject.Find<Button>(f, "button_OK").PerformClick();
+            });
+            return EventManage.LoadEventDictonary(new ManagedLibrary().ConnectionString).Values.OrderBy(e => e.AlarmID).ToList();
+        }
+
+        [Fact]
+        public void EventManagerAddsTwoEventsOnTheTagPickedFromTheList()
+        {
+            using (new TestProject())
+            {
+                System.Action<Form_EventAddEdit> pickLamp = add =>
+                {
+                    var trigger = TestProject.Find<UIEventTrigger_Tag>(TestProject.Find<UIEventTrigger_TagCombination>(add, "uiEventTrigger_TagCombination"), "uiEventTrigger_TagA");
+                    var tag = TestProject.Find<UITagControl>(trigger, "uiTagControl_Trigger");
+                    var list = TestProject.Find<ComboBox>(tag, "comboBox_TagSelect");
+                    list.SelectedIndex = list.FindStringExact("Lamp1");
+                    // The tag shown is the tag taken (else Add refuses the event with an error box).
+                    Assert.Equal(1, tag.TagID);
+                    add.Controls.Find("uiEmbeddedTextBox_Text", true).Single(c => c.Parent is UIEventAction_Alarm).Text = "Lamp on";
+                };
+                var saved = AddEvents(pickLamp, pickLamp);
+
+                Assert.Equal(new[] { 1, 1 }, saved.Select(e => (int)Assert.IsType<EventConditionInfo_Tag>(e.ConditionInfo).TagID));
+            }
+        }
+
+        [Fact]
+        public void EventManagerSavesARepeatTimeTypedIntoTheTimeTrigger()
+        {
+            using (new TestProject())
+            {
+                var saved = AddEvents(add =>
+                {
+                    TestProject.Find<ComboBox>(add, "comboBox_TriggerType").SelectedIndex = 1;
+                    // Every day, repeated, is the default.
+                    var trigger = TestProject.Find<UIEventTrigger_Time>(add, "uiEventTrigger_Time");
+                    TestProject.Find<NumericUpDown>(trigger, "numericUpDown_Hour").Controls.OfType<TextBox>().Single().Text = "2";
+                    // A time event takes no alarm: it gets a Backlight action from the Add Action dialog.
+                    var pick = new Timer { Interval = 200 };
+                    pick.Tick += (s, e) =>
+                    {
+                        var actions = Application.OpenForms.OfType<Form_EventAddAction2>().FirstOrDefault(d => d.Visible);
+                        if (actions == null)
+                            return;
+                        pick.Dispose();
+                        TestProject.Find<Button>(actions, "button_Backlight").PerformClick();
+                    };
+                    pick.Start();
+                    TestProject.Find<Button>(add, "button_AddAction").PerformClick();
+                }).Single();
+
+                Assert.Equal(2, Assert.IsType<EventConditionInfo_Time>(saved.ConditionInfo).EveryHour);
+            }
+        }
     }
 }

@@ -34,6 +34,25 @@ namespace Manage_EventManager
         /// </summary>
         private Control _ErrorControl = null;
 
+        /// <summary>
+        /// A NumericUpDown whose Text setter ends with ChangingText false, as .NET's does. Mono's leaves
+        /// it set when the text stays as it was (a new box holds "0" and is loaded with 0; a typed value
+        /// is written back as typed), and then takes the next text typed for its own change: neither
+        /// reading Value nor leaving the box commits it.
+        /// </summary>
+        private class TypedNumericUpDown : NumericUpDown
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    base.Text = value;
+                    this.ChangingText = false;
+                }
+            }
+        }
+
         #endregion
 
         #region Constructor
@@ -83,7 +102,7 @@ namespace Manage_EventManager
             this.Controls.Add(this.checkBox_Repeat);
 
             this.label_Every = new Label() { Text = "Repeat After Every", Location = new Point(24, 100), AutoSize = true };
-            this.numericUpDown_Hour = new NumericUpDown()
+            this.numericUpDown_Hour = new TypedNumericUpDown()
             {
                 Name = "numericUpDown_Hour",
                 Location = new Point(140, 96),
@@ -93,7 +112,7 @@ namespace Manage_EventManager
             };
             this.numericUpDown_Hour.ValueChanged += new EventHandler(this.control_Changed);
             this.label_Hour = new Label() { Text = "Hour", Location = new Point(194, 100), AutoSize = true };
-            this.numericUpDown_Min = new NumericUpDown()
+            this.numericUpDown_Min = new TypedNumericUpDown()
             {
                 Name = "numericUpDown_Min",
                 Location = new Point(232, 96),
