@@ -17,46 +17,6 @@ namespace Tests
     /// </summary>
     public class LogManagerTests
     {
-        /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
-        private static void WhenOpen<T>(Action<T> action, Func<T, bool> which = null) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
-                if (form == null)
-                    return;
-                timer.Dispose();
-                try
-                {
-                    action(form);
-                }
-                catch (Exception ex)
-                {
-                    TestProject.Failure = ex;
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>Closes the next message box and hands back its text (Mono's MessageBoxForm).</summary>
-        private static void WhenMessageBox(Action<string> seen)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                seen(text != null ? (string)text.GetValue(box) : box.Text);
-                box.Close();
-            };
-            timer.Start();
-        }
-
         private static Dictionary<int, DataLoggingStruct> LoadLogs()
         {
             using (var logManage = new LogManage())
@@ -77,7 +37,7 @@ namespace Tests
                 {
                     TestProject.WhenShown(form, f =>
                     {
-                        WhenOpen<Form_LogAddEdit>(addEdit =>
+                        TestProject.WhenOpen<Form_LogAddEdit>(addEdit =>
                         {
                             TestProject.Find<TextBox>(addEdit, "textBox_Name").Text = "Speed log";
                             TestProject.Find<UITagControl_OnList>(addEdit, "uiTagControl_OnList_Tag").SetTagID(2);
@@ -123,7 +83,7 @@ namespace Tests
         /// <summary>Presses the Log Manager's button and answers the file dialog it opens with path.</summary>
         private static void ClickWithFile(Form logManager, string button, string path)
         {
-            WhenOpen<Form>(fileDialog =>
+            TestProject.WhenOpen<Form>(fileDialog =>
             {
                 AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)fileDialog.AcceptButton).PerformClick();
@@ -220,7 +180,7 @@ namespace Tests
                             TestProject.Find<Button>(f, "button_AddTag").PerformClick();
                         }
                         TestProject.Find<RadioButton>(f, tagTrigger ? "radioButton_TriggerTag" : "radioButton_TriggerDate").Checked = true;
-                        WhenMessageBox(text => shown = text);
+                        TestProject.WhenMessageBox(text => shown = text);
                         TestProject.Find<Button>(f, "button_OK").PerformClick();
                         stayedOpen = f.Visible;
                         f.Close();

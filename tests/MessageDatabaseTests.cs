@@ -48,37 +48,6 @@ namespace Tests
             }
         }
 
-        /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
-        private static void WhenOpen<T>(Action<T> action) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                action(form);
-            };
-            timer.Start();
-        }
-
-        /// <summary>Closes the next message box (Mono's MessageBoxForm) and hands back its text.</summary>
-        private static void WhenMessageBox(Action<string> seen)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-                if (box == null)
-                    return;
-                timer.Dispose();
-                seen((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                box.Close();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void AddedMessageAndChangedIdStandInTheDatabase()
         {
@@ -95,14 +64,14 @@ namespace Tests
                     TestProject.WhenShown(form, f =>
                     {
                         // Message 1 is selected: move it by +10.
-                        WhenOpen<Form_MessageDB_ChangeID>(change =>
+                        TestProject.WhenOpen<Form_MessageDB_ChangeID>(change =>
                         {
                             TestProject.Find<NumericUpDown>(change, "numericUpDown_Value").Value = 10;
                             TestProject.Find<Button>(change, "button_OK").PerformClick();
                         });
                         TestProject.Find<Button>(f, "button_ChangeID").PerformClick();
 
-                        WhenOpen<Form_MessageAddEdit>(addEdit =>
+                        TestProject.WhenOpen<Form_MessageAddEdit>(addEdit =>
                         {
                             TestProject.Find<UIEmbeddedTextBox>(addEdit, "uiEmbeddedTextBox_Message").Text = "Added";
                             TestProject.Find<Button>(addEdit, "button_Add").PerformClick();
@@ -159,7 +128,7 @@ namespace Tests
                             if (!f.Visible)
                                 return;
                             TestProject.Find<UINumericTextBox>(f, "uiNumericTextBox_MessageNumber").Text = numbers.Dequeue();
-                            WhenMessageBox(shown.Add);
+                            TestProject.WhenMessageBox(shown.Add);
                             TestProject.Find<Button>(f, "button_OK").PerformClick();
                             if (numbers.Count > 0)
                                 next.Start();

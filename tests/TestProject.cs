@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NativeEditor;
 using Xunit;
@@ -148,6 +149,46 @@ namespace Tests
                 watchdog.Dispose();
             }
             ThrowFailure();
+        }
+
+        /// <summary>Runs the action on the first open form of type T (a modal dialog opened by a button).</summary>
+        public static void WhenOpen<T>(Action<T> action, Func<T, bool> which = null) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                if (form == null)
+                    return;
+                timer.Dispose();
+                try
+                {
+                    action(form);
+                }
+                catch (Exception ex)
+                {
+                    Failure = ex;
+                    form.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box and hands back its text (Mono's MessageBoxForm).</summary>
+        public static void WhenMessageBox(Action<string> seen)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null)
+                    return;
+                timer.Dispose();
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen(text != null ? (string)text.GetValue(box) : box.Text);
+                box.Close();
+            };
+            timer.Start();
         }
 
         /// <summary>What went wrong inside a WhenShown action; rethrown by ThrowFailure.</summary>
