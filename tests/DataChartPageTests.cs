@@ -18,22 +18,10 @@ namespace Tests
     {
         private const uint DataChart = 5201;
 
-        /// <summary>
-        /// The sample project with its data logs (Sample.logs.sql beside it), opened again so that
-        /// the editor makes the Log Manager's database from them.
-        /// </summary>
-        private static TestProject WithDataLogs()
-        {
-            var project = new TestProject();
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"), Path.ChangeExtension(project.FilePath, ".logs.sql"));
-            project.Reopen();
-            return project;
-        }
-
         [Fact]
         public void DataChartSavesPenAndTimeRange()
         {
-            using (WithDataLogs())
+            using (TestProject.WithDataLogs())
             {
                 var lib = TestProject.EditPage("DataChart", DataChart, f =>
                 {
@@ -64,7 +52,7 @@ namespace Tests
         [Fact]
         public void SettingDialogsReachThePage()
         {
-            using (WithDataLogs())
+            using (TestProject.WithDataLogs())
             {
                 var lib = TestProject.EditPage("DataChart", DataChart, f =>
                 {

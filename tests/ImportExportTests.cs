@@ -65,11 +65,6 @@ namespace Tests
             }
         }
 
-        private static IEnumerable<Control> AllControls(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
-        }
-
         [Fact]
         public void TagsExportedFromTheEditorImportWhole()
         {
@@ -91,8 +86,7 @@ namespace Tests
                     TestProject.OpenEntry<Form>("ImportTag", fileDialog =>
                     {
                         Form import = fileDialog.Owner;
-                        AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                        ((Button)fileDialog.AcceptButton).PerformClick();
+                        TestProject.AnswerFileDialog(fileDialog, path);
                         var ok = new Timer { Interval = 50 };
                         ok.Tick += (s, e) =>
                         {

@@ -66,27 +66,12 @@ namespace Tests
             }
         }
 
-        /// <summary>The sample project with its data logs (Sample.logs.sql beside it), opened again.</summary>
-        private static TestProject WithDataLogs()
-        {
-            var project = new TestProject();
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"), Path.ChangeExtension(project.FilePath, ".logs.sql"));
-            project.Reopen();
-            return project;
-        }
-
-        private static IEnumerable<Control> AllControls(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
-        }
-
         /// <summary>Presses the Log Manager's button and answers the file dialog it opens with path.</summary>
         private static void ClickWithFile(Form logManager, string button, string path)
         {
             TestProject.WhenOpen<Form>(fileDialog =>
             {
-                AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((Button)fileDialog.AcceptButton).PerformClick();
+                TestProject.AnswerFileDialog(fileDialog, path);
             }, f => f.Owner == logManager);
             TestProject.Find<Button>(logManager, button).PerformClick();
         }
@@ -97,13 +82,13 @@ namespace Tests
             string path = Path.Combine(Path.GetTempPath(), "logs-" + Guid.NewGuid().ToString("N") + ".mdb");
             try
             {
-                using (WithDataLogs())
+                using (TestProject.WithDataLogs())
                     TestProject.OpenEntry<Form_LogManager>("LogManager", f =>
                     {
                         ClickWithFile(f, "button_Export", path);
                         TestProject.Find<Button>(f, "button_Cancel").PerformClick();
                     });
-                using (var project = WithDataLogs())
+                using (var project = TestProject.WithDataLogs())
                 {
                     string listed = null;
                     TestProject.OpenEntry<Form_LogManager>("LogManager", f =>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -25,6 +26,30 @@ namespace Tests
             FilePath = Path.Combine(Folder, "Sample.hmiproj");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.hmiproj"), FilePath);
             EditorProject.Open(FilePath);
+        }
+
+        /// <summary>
+        /// The sample project with its data logs (Sample.logs.sql beside it), opened again so that
+        /// the editor makes the Log Manager's database from them.
+        /// </summary>
+        public static TestProject WithDataLogs()
+        {
+            var project = new TestProject();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"), Path.ChangeExtension(project.FilePath, ".logs.sql"));
+            project.Reopen();
+            return project;
+        }
+
+        /// <summary>Answers an open file dialog (Mono's) with path: its name box, then its OK.</summary>
+        public static void AnswerFileDialog(Form fileDialog, string path)
+        {
+            AllControls(fileDialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)fileDialog.AcceptButton).PerformClick();
+        }
+
+        private static IEnumerable<Control> AllControls(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
 
         /// <summary>Opens the project file again, as a new editor session would.</summary>
