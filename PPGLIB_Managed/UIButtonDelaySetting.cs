@@ -27,7 +27,7 @@ namespace PPGLIB_Managed
         {
             checkBox_Delay = new CheckBox { Location = new Point(3, 2), Name = "checkBox_Delay", Size = new Size(200, 18), Text = "Delay" };
             label_DelayTime = new Label { Location = new Point(20, 25), Name = "label_DelayTime", Size = new Size(68, 14), Text = "Delay Time:" };
-            numericUpDown_DelayTime = new NumericUpDown { Location = new Point(90, 22), Name = "numericUpDown_DelayTime", Size = new Size(50, 20), Minimum = 1, Maximum = 10, Value = 1 };
+            numericUpDown_DelayTime = new TypedNumericUpDown { Location = new Point(90, 22), Name = "numericUpDown_DelayTime", Size = new Size(50, 20), Minimum = 1, Maximum = 10, Value = 1 };
             label_Sec = new Label { Location = new Point(144, 25), Name = "label_Sec", Size = new Size(60, 14), Text = "Sec" };
             checkBox_Delay.CheckedChanged += checkBox_Delay_CheckedChanged;
             numericUpDown_DelayTime.ValueChanged += numericUpDown_DelayTime_ValueChanged;

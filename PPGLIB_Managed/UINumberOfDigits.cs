@@ -38,8 +38,8 @@ namespace PPGLIB_Managed
 
         public UINumberOfDigits()
         {
-            numericUpDown_Total = new NumericUpDown();
-            numericUpDown_Fractional = new NumericUpDown();
+            numericUpDown_Total = new TypedNumericUpDown();
+            numericUpDown_Fractional = new TypedNumericUpDown();
             SuspendLayout();
 
             numericUpDown_Total.Name = "numericUpDown_Total";

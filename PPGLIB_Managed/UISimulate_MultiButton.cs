@@ -21,7 +21,7 @@ namespace PPGLIB_Managed
         public UISimulate_MultiButton()
         {
             label_Simulate = new Label { AutoSize = true, Text = "Simulate:" };
-            numericUpDown_Num = new NumericUpDown { Size = new Size(56, 20), Minimum = 1, Maximum = 2, Value = 1 };
+            numericUpDown_Num = new TypedNumericUpDown { Size = new Size(56, 20), Minimum = 1, Maximum = 2, Value = 1 };
             numericUpDown_Num.ValueChanged += numericUpDown_Num_ValueChanged;
             Controls.Add(label_Simulate);
             Controls.Add(numericUpDown_Num);

@@ -29,7 +29,7 @@ namespace PPGLIB_Managed
         public UISimulate_MultiState()
         {
             label_Simulate = new Label { AutoSize = true, Text = "Simulate:" };
-            numericUpDown_Value = new NumericUpDown { Size = new Size(62, 20), Minimum = 0, Maximum = 999 };
+            numericUpDown_Value = new TypedNumericUpDown { Size = new Size(62, 20), Minimum = 0, Maximum = 999 };
             comboBox_Bit = new ComboBox { Size = new Size(62, 21), DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
             numericUpDown_Value.ValueChanged += numericUpDown_Value_ValueChanged;
             comboBox_Bit.SelectedIndexChanged += comboBox_Bit_SelectedIndexChanged;

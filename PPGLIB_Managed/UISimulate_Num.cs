@@ -26,7 +26,7 @@ namespace PPGLIB_Managed
         public UISimulate_Num()
         {
             label_Simulate = new Label { AutoSize = true, Text = "Simulate:" };
-            numericUpDown_Value = new NumericUpDown { Size = new Size(62, 20) };
+            numericUpDown_Value = new TypedNumericUpDown { Size = new Size(62, 20) };
             numericUpDown_Value.ValueChanged += numericUpDown_Value_ValueChanged;
             Controls.Add(label_Simulate);
             Controls.Add(numericUpDown_Value);

@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AddedMessageAndChangedIdStandInTheDatabase()
+        public void AddedMessagesWithTypedRepeatTimesAndChangedIdStandInTheDatabase()
         {
             using (new TestProject())
             {
@@ -73,8 +73,15 @@ namespace Tests
 
                         TestProject.WhenOpen<Form_MessageAddEdit>(addEdit =>
                         {
-                            TestProject.Find<UIEmbeddedTextBox>(addEdit, "uiEmbeddedTextBox_Message").Text = "Added";
-                            TestProject.Find<Button>(addEdit, "button_Add").PerformClick();
+                            // Two messages in a row, each with its repeat times typed into the box.
+                            foreach (string times in new[] { "3", "5" })
+                            {
+                                TestProject.Find<UIEmbeddedTextBox>(addEdit, "uiEmbeddedTextBox_Message").Text = "Added " + times;
+                                TestProject.Find<CheckBox>(addEdit, "checkBox_Sound").Checked = true;
+                                TestProject.Find<RadioButton>(addEdit, "radioButton_Repeat_Times").Checked = true;
+                                TestProject.Find<NumericUpDown>(addEdit, "numericUpDown_Repeat_Times").Controls.OfType<TextBox>().Single().Text = times;
+                                TestProject.Find<Button>(addEdit, "button_Add").PerformClick();
+                            }
                             TestProject.Find<Button>(addEdit, "button_Close").PerformClick();
                         });
                         TestProject.Find<Button>(f, "button_Add").PerformClick();
@@ -85,9 +92,10 @@ namespace Tests
 
                 Assert.Equal(1, result);
                 var loaded = Manage_MessageDB.LoadMessageInfo(connection);
-                Assert.Equal(2, loaded.Count);
+                Assert.Equal(3, loaded.Count);
                 Assert.StartsWith("Existing\t", loaded[11].Text);
-                Assert.StartsWith("Added\t", loaded.Values.Single(m => m.ID != 11).Text);
+                Assert.Equal(new[] { "Added 3\t3", "Added 5\t5" },
+                    loaded.Values.Where(m => m.ID != 11).Select(m => m.Text.Split('\t')[0] + "\t" + m.SoundRepeat).OrderBy(t => t));
             }
         }
     

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using PPGLIB_Managed;
 using Xunit;
@@ -15,8 +16,10 @@ namespace Tests
         {
             using (new TestProject())
             {
-                var lib = TestProject.EditPage("StaticBitmap", 1201, f => TestProject.Find<NumericUpDown>(f, "numericUpDown_Angle").Value = 90);
-                Assert.Equal(90, lib.EZH_GetPropLong(0x36b9));
+                // The box shows the stored 0; one digit typed over it is the angle.
+                var lib = TestProject.EditPage("StaticBitmap", 1201, f =>
+                    TestProject.Find<NumericUpDown>(f, "numericUpDown_Angle").Controls.OfType<TextBox>().Single().Text = "5");
+                Assert.Equal(5, lib.EZH_GetPropLong(0x36b9));
             }
         }
 

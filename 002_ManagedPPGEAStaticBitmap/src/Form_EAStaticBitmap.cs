@@ -45,7 +45,7 @@ namespace ManagedPPG_EAStaticBitmap
 			this.groupBox_Image = new System.Windows.Forms.GroupBox();
 			this.uiBitmapControl_Image = new PPGLIB_Managed.UIBitmapControl();
 			this.label_Angle = new System.Windows.Forms.Label();
-			this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
 			this.label_Degree = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox_Preview)).BeginInit();
 			this.tabControl_PPG.SuspendLayout();

@@ -56,7 +56,7 @@ namespace ManagedPPG_EAMultiStateBitmap
             this.label_ImageSetting_BitNo = new System.Windows.Forms.Label();
             this.uiBitmapControl_MultiState = new PPGLIB_Managed.UIBitmapControl_MultiState();
             this.comboBox_BitNo = new System.Windows.Forms.ComboBox();
-            this.numericUpDown_ImageNo = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ImageNo = new PPGLIB_Managed.TypedNumericUpDown();
             this.button_Up = new System.Windows.Forms.Button();
             this.button_Down = new System.Windows.Forms.Button();
             this.button_Delete = new System.Windows.Forms.Button();

@@ -35,9 +35,9 @@ namespace ManagedPPG_EAAnimationBitmap
             this.label_Degree = new System.Windows.Forms.Label();
             this.groupBox_ImageProperty = new System.Windows.Forms.GroupBox();
             this.uiBitmapControl_MultiState = new MPPGClasses.UIBitmapControl_MultiState();
-            this.numericUpDown_ImageNo = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ImageNo = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_ImageSetting_ImageNo = new System.Windows.Forms.Label();
-            this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
             this.button_Up = new System.Windows.Forms.Button();
             this.label_Angle = new System.Windows.Forms.Label();
             this.button_Down = new System.Windows.Forms.Button();

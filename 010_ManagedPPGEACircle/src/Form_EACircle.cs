@@ -276,12 +276,12 @@ namespace ManagedPPG_EACircle
 			this.label_LineColor = new Label();
 			this.label_LineWidth = new Label();
 			this.uiColorPalette_LineColor = new UIColorPalette();
-			this.numericUpDown_LineWidth = new NumericUpDown();
+			this.numericUpDown_LineWidth = new TypedNumericUpDown();
 			this.groupBox_Note = new GroupBox();
 			this.textBox_Note = new TextBox();
 			this.label_Degree = new Label();
 			this.label_Angle = new Label();
-			this.numericUpDown_Angle = new NumericUpDown();
+			this.numericUpDown_Angle = new TypedNumericUpDown();
 			this.groupBox_Fill = new GroupBox();
 			this.label_FillColor = new Label();
 			this.label_FillColorWhenOFF = new Label();

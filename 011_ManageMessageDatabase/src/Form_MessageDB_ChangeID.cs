@@ -142,7 +142,7 @@ namespace Manage_MessageDatabase {
             this.comboBox_Sign = new System.Windows.Forms.ComboBox();
             this.button_OK = new System.Windows.Forms.Button();
             this.button_Cancel = new System.Windows.Forms.Button();
-            this.numericUpDown_Value = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Value = new PPGLIB_Managed.TypedNumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Value)).BeginInit();
             this.SuspendLayout();
             // 

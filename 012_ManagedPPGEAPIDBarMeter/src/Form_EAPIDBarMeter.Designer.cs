@@ -50,7 +50,7 @@ namespace ManagedPPG_EAPIDBarMeter
             this.label_PVSP_Fractional = new System.Windows.Forms.Label();
             this.label_PVSP_Total = new System.Windows.Forms.Label();
             this.uiNumberOfDigits_PV = new PPGLIB_Managed.UINumberOfDigits();
-            this.numericUpDown_NoOfDivisions = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_NoOfDivisions = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_NoOfDivisions = new System.Windows.Forms.Label();
             this.groupBox_PVSP_Range = new System.Windows.Forms.GroupBox();
             this.label_PVSP_Max = new System.Windows.Forms.Label();

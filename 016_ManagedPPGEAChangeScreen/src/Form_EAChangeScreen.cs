@@ -244,7 +244,7 @@ namespace ManagedPPG_EAChangeScreen
             this.label_Goto_ScreenName = new System.Windows.Forms.Label();
             this.comboBox_Goto_ScreenName = new System.Windows.Forms.ComboBox();
             this.label_Goto_Number = new System.Windows.Forms.Label();
-            this.numericUpDown_Goto_ScreenNumber = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Goto_ScreenNumber = new PPGLIB_Managed.TypedNumericUpDown();
             this.radioButton_Goto_OtherScreen = new System.Windows.Forms.RadioButton();
             this.radioButton_Goto_Previous = new System.Windows.Forms.RadioButton();
             this.radioButton_Goto_Forward = new System.Windows.Forms.RadioButton();

@@ -78,7 +78,7 @@ namespace ManagedPPG_EALine
             this.radioButton_LineStyle1 = new System.Windows.Forms.RadioButton();
             this.label_Degree = new System.Windows.Forms.Label();
             this.label_Angle = new System.Windows.Forms.Label();
-            this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_ObjectStyle = new System.Windows.Forms.GroupBox();
             this.label_ObjectStyle4 = new System.Windows.Forms.Label();
             this.label_ObjectStyle3 = new System.Windows.Forms.Label();
@@ -92,7 +92,7 @@ namespace ManagedPPG_EALine
             this.label_LineColor = new System.Windows.Forms.Label();
             this.label_LineWidth = new System.Windows.Forms.Label();
             this.uiColorPalette_LineColor = new PPGLIB_Managed.UIColorPalette();
-            this.numericUpDown_LineWidth = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_LineWidth = new PPGLIB_Managed.TypedNumericUpDown();
             this.checkBox_Advanced = new System.Windows.Forms.CheckBox();
             this.checkBox_FixHorV = new System.Windows.Forms.CheckBox();
             this.uiSimulate_ONOFF = new PPGLIB_Managed.UISimulate_ONOFF();

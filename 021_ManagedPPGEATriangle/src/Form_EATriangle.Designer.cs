@@ -37,7 +37,7 @@ namespace ManagedPPG_EATriangle
             this.label_LineColor = new System.Windows.Forms.Label();
             this.label_LineWidth = new System.Windows.Forms.Label();
             this.uiColorPalette_LineColor = new PPGLIB_Managed.UIColorPalette();
-            this.numericUpDown_LineWidth = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_LineWidth = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_Fill = new System.Windows.Forms.GroupBox();
             this.label_FillColor = new System.Windows.Forms.Label();
             this.label_FillColorWhenOFF = new System.Windows.Forms.Label();
@@ -56,7 +56,7 @@ namespace ManagedPPG_EATriangle
             this.textBox_Note = new System.Windows.Forms.TextBox();
             this.label_Degree = new System.Windows.Forms.Label();
             this.label_Angle = new System.Windows.Forms.Label();
-            this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
             this.checkBox_Advanced = new System.Windows.Forms.CheckBox();
             this.uiSimulate_ONOFF = new PPGLIB_Managed.UISimulate_ONOFF();
             this.checkBox_AntiAlias = new System.Windows.Forms.CheckBox();

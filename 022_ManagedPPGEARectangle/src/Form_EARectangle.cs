@@ -502,7 +502,7 @@ namespace ManagedPPG_EARectangle
 			this.label_LineColor = new System.Windows.Forms.Label();
 			this.label_LineWidth = new System.Windows.Forms.Label();
 			this.uiColorPalette_LineColor = new PPGLIB_Managed.UIColorPalette();
-			this.numericUpDown_LineWidth = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDown_LineWidth = new PPGLIB_Managed.TypedNumericUpDown();
 			this.groupBox_ObjectStyle = new System.Windows.Forms.GroupBox();
 			this.label_ObjectStyle5 = new System.Windows.Forms.Label();
 			this.label_ObjectStyle4 = new System.Windows.Forms.Label();
@@ -516,8 +516,8 @@ namespace ManagedPPG_EARectangle
 			this.radioButton_ObjectStyle1 = new System.Windows.Forms.RadioButton();
 			this.checkBox_Advanced = new System.Windows.Forms.CheckBox();
 			this.groupBox_NoOfSides = new System.Windows.Forms.GroupBox();
-			this.numericUpDown_NoOfSides = new System.Windows.Forms.NumericUpDown();
-			this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDown_NoOfSides = new PPGLIB_Managed.TypedNumericUpDown();
+			this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
 			this.label_Angle = new System.Windows.Forms.Label();
 			this.label_Degree = new System.Windows.Forms.Label();
 			this.uiSimulate_ONOFF = new PPGLIB_Managed.UISimulate_ONOFF();

@@ -321,8 +321,8 @@ namespace ManagedPPG_EACallRecipe
         this.uiColorPalette_BackColor1 = new PPGLIB_Managed.UIColorPalette();
         this.label_ColCount = new System.Windows.Forms.Label();
         this.label_RowCount = new System.Windows.Forms.Label();
-        this.numericUpDown_RecipeSheet_Col = new System.Windows.Forms.NumericUpDown();
-        this.numericUpDown_RecipeSheet_Row = new System.Windows.Forms.NumericUpDown();
+        this.numericUpDown_RecipeSheet_Col = new PPGLIB_Managed.TypedNumericUpDown();
+        this.numericUpDown_RecipeSheet_Row = new PPGLIB_Managed.TypedNumericUpDown();
         this.checkBox_NameColumnEditable = new System.Windows.Forms.CheckBox();
         this.checkBox_RowButtons = new System.Windows.Forms.CheckBox();
         this.checkBox_ReadPLCButton = new System.Windows.Forms.CheckBox();

@@ -601,7 +601,7 @@ namespace ManagedPPG_EAStepSwitch
             this.uiTagControl_SW3 = new PPGLIB_Managed.UITagControl();
             this.uiTagControl_SW2 = new PPGLIB_Managed.UITagControl();
             this.uiTagControl_SW1 = new PPGLIB_Managed.UITagControl();
-            this.numericUpDown_NumberOfSteps = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_NumberOfSteps = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_NumberOfSteps = new System.Windows.Forms.Label();
             this.uiSoundOption = new PPGLIB_Managed.UISoundOption();
             this.uiButtonDelaySetting = new PPGLIB_Managed.UIButtonDelaySetting();

@@ -72,8 +72,8 @@ namespace ManagedPPG_EAFrame
             this.groupBox_TableSetup = new System.Windows.Forms.GroupBox();
             this.label_Cols = new System.Windows.Forms.Label();
             this.label_Rows = new System.Windows.Forms.Label();
-            this.numericUpDown_Cols = new System.Windows.Forms.NumericUpDown();
-            this.numericUpDown_Rows = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Cols = new PPGLIB_Managed.TypedNumericUpDown();
+            this.numericUpDown_Rows = new PPGLIB_Managed.TypedNumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Preview)).BeginInit();
             this.tabControl_PPG.SuspendLayout();
             this.tabPage_PPG_General.SuspendLayout();

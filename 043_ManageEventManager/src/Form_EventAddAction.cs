@@ -53,7 +53,7 @@ namespace Manage_EventManager
             this.button_OK = new System.Windows.Forms.Button();
             this.button_Cancel = new System.Windows.Forms.Button();
             this.button_Help = new System.Windows.Forms.Button();
-            this.numericUpDown_SequenceNo = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_SequenceNo = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_SequenceNo = new System.Windows.Forms.Label();
             this.groupBox_Action.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_SequenceNo)).BeginInit();

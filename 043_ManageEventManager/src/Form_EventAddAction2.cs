@@ -254,7 +254,7 @@ namespace Manage_EventManager {
 			this.button_Alarm = new Button();
 			this.button_Cancel = new Button();
 			this.button_Help = new Button();
-			this.numericUpDown_SequenceNo = new NumericUpDown();
+			this.numericUpDown_SequenceNo = new TypedNumericUpDown();
 			this.label_SequenceNo = new Label();
 			this.groupBox_Action.SuspendLayout();
 			( (System.ComponentModel.ISupportInitialize)( this.numericUpDown_SequenceNo ) ).BeginInit();

@@ -74,7 +74,7 @@ namespace Manage_EventManager
             this.label_ScreenName = new System.Windows.Forms.Label();
             this.label_ScreenNo = new System.Windows.Forms.Label();
             this.comboBox_ScreenName = new System.Windows.Forms.ComboBox();
-            this.numericUpDown_ScreenNumber = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ScreenNumber = new PPGLIB_Managed.TypedNumericUpDown();
             this.radioButton_OtherScreen = new System.Windows.Forms.RadioButton();
             this.radioButton_CurrentScreen = new System.Windows.Forms.RadioButton();
             this.checkBox_TimeStamp = new System.Windows.Forms.CheckBox();

@@ -290,7 +290,7 @@ namespace Manage_EventManager
             this.radioButton_PowerUp = new System.Windows.Forms.RadioButton();
             this.label_ScreenName = new System.Windows.Forms.Label();
             this.label_ScreenNo = new System.Windows.Forms.Label();
-            this.numericUpDown_ScreenNumber = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ScreenNumber = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_ScreenName = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ScreenNumber)).BeginInit();
             this.SuspendLayout();

@@ -173,7 +173,7 @@ namespace Manage_EventManager
         {
             this.button_Sound_Browse = new System.Windows.Forms.Button();
             this.groupBox_Sound_Repeat = new System.Windows.Forms.GroupBox();
-            this.numericUpDown_Repeat_Times = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Repeat_Times = new PPGLIB_Managed.TypedNumericUpDown();
             this.radioButton_Repeat_Times = new System.Windows.Forms.RadioButton();
             this.radioButton_Repeat_Loop = new System.Windows.Forms.RadioButton();
             this.comboBox_Sound_Path = new System.Windows.Forms.ComboBox();

@@ -32,7 +32,7 @@ namespace Manage_EventManager
             this.radioButton_Closed = new System.Windows.Forms.RadioButton();
             this.radioButton_Opened = new System.Windows.Forms.RadioButton();
             this.comboBox_ScreenName = new System.Windows.Forms.ComboBox();
-            this.numericUpDown_ScreenNumber = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ScreenNumber = new PPGLIB_Managed.TypedNumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ScreenNumber)).BeginInit();
             this.SuspendLayout();
             // 

@@ -60,7 +60,7 @@ namespace Manage_Print
             this.button_Print = new System.Windows.Forms.Button();
             this.button_Help = new System.Windows.Forms.Button();
             this.button_Close = new System.Windows.Forms.Button();
-            this.numericUpDown_CurrentPage = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_CurrentPage = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_Slash = new System.Windows.Forms.Label();
             this.panel_Upper = new System.Windows.Forms.Panel();
             this.button_Page_Next = new System.Windows.Forms.Button();

@@ -20,7 +20,7 @@ namespace Manage_TagDatabase
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_TagAddEdit));
             this.groupBox_TagInformation = new System.Windows.Forms.GroupBox();
             this.checkBox_Retentive = new System.Windows.Forms.CheckBox();
-            this.numericUpDown_Characters = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Characters = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_TagDataType = new System.Windows.Forms.ComboBox();
             this.textBox_TagName = new System.Windows.Forms.TextBox();
             this.comboBox_Device = new System.Windows.Forms.ComboBox();

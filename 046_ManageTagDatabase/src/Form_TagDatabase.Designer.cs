@@ -43,7 +43,7 @@ namespace Manage_TagDatabase
             this.columnHeader_Attribute = new System.Windows.Forms.ColumnHeader();
             this.columnHeader_Use = new System.Windows.Forms.ColumnHeader();
             this.label_ShowTagCount = new System.Windows.Forms.Label();
-            this.numericUpDown_DirectEdit_Characters = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_DirectEdit_Characters = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_DirectEdit_Retentive = new System.Windows.Forms.ComboBox();
             this.textBox_DirectEdit_TagName = new System.Windows.Forms.TextBox();
             this.panel_Filter = new System.Windows.Forms.Panel();

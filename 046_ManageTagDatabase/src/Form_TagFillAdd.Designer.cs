@@ -27,7 +27,7 @@ namespace Manage_TagDatabase
             this.label_MemoryType = new System.Windows.Forms.Label();
             this.groupBox_TagInformation = new System.Windows.Forms.GroupBox();
             this.checkBox_Retentive = new System.Windows.Forms.CheckBox();
-            this.numericUpDown_Characters = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Characters = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_TagDataType = new System.Windows.Forms.ComboBox();
             this.comboBox_Device = new System.Windows.Forms.ComboBox();
             this.label_Characters = new System.Windows.Forms.Label();
@@ -38,14 +38,14 @@ namespace Manage_TagDatabase
             this.groupBox_FillLength = new System.Windows.Forms.GroupBox();
             this.label_FillRange = new System.Windows.Forms.Label();
             this.label_FillLength = new System.Windows.Forms.Label();
-            this.numericUpDown_FillLength = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_FillLength = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_TagName = new System.Windows.Forms.GroupBox();
-            this.numericUpDown_Digits = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Digits = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_Digits = new System.Windows.Forms.Label();
             this.groupBox_Sample = new System.Windows.Forms.GroupBox();
             this.textBox_Sample = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.numericUpDown_StartNo = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_StartNo = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_StartNo = new System.Windows.Forms.Label();
             this.label_TagName_SequentialNumber = new System.Windows.Forms.Label();
             this.button_Help = new System.Windows.Forms.Button();

@@ -46,7 +46,7 @@ namespace ManagedPPG_EABlockArrow
             this.radioButton_OutlineStyle1 = new System.Windows.Forms.RadioButton();
             this.label_Degree = new System.Windows.Forms.Label();
             this.label_Angle = new System.Windows.Forms.Label();
-            this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_ObjectStyle = new System.Windows.Forms.GroupBox();
             this.label_ObjectStyle13 = new System.Windows.Forms.Label();
             this.label_ObjectStyle12 = new System.Windows.Forms.Label();
@@ -78,7 +78,7 @@ namespace ManagedPPG_EABlockArrow
             this.label_LineColor = new System.Windows.Forms.Label();
             this.label_LineWidth = new System.Windows.Forms.Label();
             this.uiColorPalette_LineColor = new PPGLIB_Managed.UIColorPalette();
-            this.numericUpDown_LineWidth = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_LineWidth = new PPGLIB_Managed.TypedNumericUpDown();
             this.checkBox_Advanced = new System.Windows.Forms.CheckBox();
             this.uiSimulate_ONOFF = new PPGLIB_Managed.UISimulate_ONOFF();
             this.tabPage_PPG_Size.SuspendLayout();

@@ -31,7 +31,7 @@ namespace ManagedPPG_EACube
             this.checkBox_AntiAlias = new System.Windows.Forms.CheckBox();
             this.label_Degree = new System.Windows.Forms.Label();
             this.label_Angle = new System.Windows.Forms.Label();
-            this.numericUpDown_Angle = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Angle = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_ObjectStyle = new System.Windows.Forms.GroupBox();
             this.label_ObjectStyle4 = new System.Windows.Forms.Label();
             this.label_ObjectStyle3 = new System.Windows.Forms.Label();

@@ -60,7 +60,7 @@ namespace ManagedPPG_EADataChart {
             this.uiTagControl_TimeTrigger_Preset = new PPGLIB_Managed.UITagControl();
             this.groupBox_TagArray_Setting = new System.Windows.Forms.GroupBox();
             this.label8 = new System.Windows.Forms.Label();
-            this.numericUpDown_ArrayCount = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ArrayCount = new PPGLIB_Managed.TypedNumericUpDown();
             this.button_ArrayTextSetup = new System.Windows.Forms.Button();
             this.groupBox_ObjectColor = new System.Windows.Forms.GroupBox();
             this.label_ObjectColor = new System.Windows.Forms.Label();
@@ -87,7 +87,7 @@ namespace ManagedPPG_EADataChart {
             this.groupBox_XAxis = new System.Windows.Forms.GroupBox();
             this.groupBox_SampleRateSetup = new System.Windows.Forms.GroupBox();
             this.radioButton_SampleRate_Time = new System.Windows.Forms.RadioButton();
-            this.numericUpDown_SampleRateTime = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_SampleRateTime = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_SampleRate_Time = new System.Windows.Forms.ComboBox();
             this.radioButton_SampleRate_Trigger = new System.Windows.Forms.RadioButton();
             this.uiTagControl_SampleRateTrigger = new PPGLIB_Managed.UITagControl();
@@ -95,11 +95,11 @@ namespace ManagedPPG_EADataChart {
             this.comboBox_SampleRate_Trigger = new System.Windows.Forms.ComboBox();
             this.groupBox_StoredSamples = new System.Windows.Forms.GroupBox();
             this.label_TotalStoredSamples = new System.Windows.Forms.Label();
-            this.numericUpDown_TotalStoredSamples = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_TotalStoredSamples = new PPGLIB_Managed.TypedNumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
-            this.numericUpDown_SampledPerChart = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_SampledPerChart = new PPGLIB_Managed.TypedNumericUpDown();
             this.label7 = new System.Windows.Forms.Label();
-            this.numericUpDown_DefaultTimeRange = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_DefaultTimeRange = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_TimeRange_Unit = new System.Windows.Forms.ComboBox();
             this.groupBox_XAxisLabel = new System.Windows.Forms.GroupBox();
             this.checkBox_XAxisLabel = new System.Windows.Forms.CheckBox();
@@ -117,12 +117,12 @@ namespace ManagedPPG_EADataChart {
             this.panel1 = new System.Windows.Forms.Panel();
             this.radioButton_XDiv_Major_Auto = new System.Windows.Forms.RadioButton();
             this.radioButton_XDiv_Major_Manual = new System.Windows.Forms.RadioButton();
-            this.numericUpDown_XDiv_Major = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_XDiv_Major = new PPGLIB_Managed.TypedNumericUpDown();
             this.label4 = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.radioButton_XDiv_Minor_Auto = new System.Windows.Forms.RadioButton();
             this.radioButton_XDiv_Minor_Manual = new System.Windows.Forms.RadioButton();
-            this.numericUpDown_XDiv_Minor = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_XDiv_Minor = new PPGLIB_Managed.TypedNumericUpDown();
             this.label10 = new System.Windows.Forms.Label();
             this.uiColorPalette_XAxisDivision = new PPGLIB_Managed.UIColorPalette();
             this.groupBox_TickText = new System.Windows.Forms.GroupBox();
@@ -224,7 +224,7 @@ namespace ManagedPPG_EADataChart {
             this.checkBox_DisplayLegends = new System.Windows.Forms.CheckBox();
             this.groupBox27 = new System.Windows.Forms.GroupBox();
             this.label42 = new System.Windows.Forms.Label();
-            this.numericUpDown_ListDataRow = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ListDataRow = new PPGLIB_Managed.TypedNumericUpDown();
             this.label41 = new System.Windows.Forms.Label();
             this.uiFontDlgButton_LegendsList = new PPGLIB_Managed.UIFontDlgButton();
             this.uiFontSizeComboBox_LegendsList = new PPGLIB_Managed.UIFontSizeComboBox();

@@ -28,7 +28,7 @@ namespace ManagedPPG_EADataChart
         /// </summary>
         private void InitializeComponent()
         {
-            this.numericUpDown_Value = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Value = new PPGLIB_Managed.TypedNumericUpDown();
             this.comboBox_Unit = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Value)).BeginInit();
             this.SuspendLayout();

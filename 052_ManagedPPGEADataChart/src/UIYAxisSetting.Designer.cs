@@ -27,13 +27,13 @@ partial class UIYAxisSetting
 		this.checkBox_YAxisLabel = new System.Windows.Forms.CheckBox();
 		this.groupBox_YAxis_Division = new System.Windows.Forms.GroupBox();
 		this.comboBox_YAxis_MajorDivisionType = new System.Windows.Forms.ComboBox();
-		this.numericUpDown_YAxis_Divide = new System.Windows.Forms.NumericUpDown();
+		this.numericUpDown_YAxis_Divide = new PPGLIB_Managed.TypedNumericUpDown();
 		this.label51 = new System.Windows.Forms.Label();
 		this.label52 = new System.Windows.Forms.Label();
 		this.checkBox_YAxis_Division = new System.Windows.Forms.CheckBox();
 		this.groupBox_YDiv_TickNumbers = new System.Windows.Forms.GroupBox();
 		this.groupBox25 = new System.Windows.Forms.GroupBox();
-		this.numericUpDown_FractionalDigits = new System.Windows.Forms.NumericUpDown();
+		this.numericUpDown_FractionalDigits = new PPGLIB_Managed.TypedNumericUpDown();
 		this.label_FractionalDigits = new System.Windows.Forms.Label();
 		this.checkBox_UseSeparator = new System.Windows.Forms.CheckBox();
 		this.label48 = new System.Windows.Forms.Label();
@@ -44,7 +44,7 @@ partial class UIYAxisSetting
 		this.checkBox_YDiv_TickNumbers = new System.Windows.Forms.CheckBox();
 		this.uiColorPalette_YAxisDivision = new PPGLIB_Managed.UIColorPalette();
 		this.label_YAxisDivisionColor = new System.Windows.Forms.Label();
-		this.numericUpDown_MinorDivision = new System.Windows.Forms.NumericUpDown();
+		this.numericUpDown_MinorDivision = new PPGLIB_Managed.TypedNumericUpDown();
 		this.uiNumericTextBox_MajorDivision = new PPGLIB_Managed.UINumericTextBox();
 		this.uiTagControl_YAxisMajorDivision = new PPGLIB_Managed.UITagControl();
 		this.groupBox17 = new System.Windows.Forms.GroupBox();

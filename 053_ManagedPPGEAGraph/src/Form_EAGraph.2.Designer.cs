@@ -46,8 +46,8 @@ namespace ManagedPPG_EAGraph
             this.checkBox_YDiv_AxisGrid = new System.Windows.Forms.CheckBox();
             this.label_YDiv_Minor = new System.Windows.Forms.Label();
             this.label_YDiv_Major = new System.Windows.Forms.Label();
-            this.numericUpDown_YDiv_Minor = new System.Windows.Forms.NumericUpDown();
-            this.numericUpDown_YDiv_Major = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_YDiv_Minor = new PPGLIB_Managed.TypedNumericUpDown();
+            this.numericUpDown_YDiv_Major = new PPGLIB_Managed.TypedNumericUpDown();
             this.checkBox_YDivisions = new System.Windows.Forms.CheckBox();
             this.groupBox_XAxis = new System.Windows.Forms.GroupBox();
             this.groupBox_XAxisLabel = new System.Windows.Forms.GroupBox();

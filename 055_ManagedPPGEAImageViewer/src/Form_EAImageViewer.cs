@@ -362,7 +362,7 @@ namespace ManagedPPG_EAImageViewer
 			this.uiColorPalette_ObjectBackColor = new UIColorPalette();
 			this.groupBox_slide_back = new GroupBox();
 			this.checkBox_slideRate_back = new CheckBox();
-			this.numericUpDown_SlideRate_Back = new NumericUpDown();
+			this.numericUpDown_SlideRate_Back = new TypedNumericUpDown();
 			this.label_sec_back = new Label();
 			this.label_sliderate_back = new Label();
 			this.uiTagControl_slide_back = new UITagControl();
@@ -370,7 +370,7 @@ namespace ManagedPPG_EAImageViewer
 			this.groupBox_refresh = new GroupBox();
 			this.uiTagControl_refresh = new UITagControl();
 			this.label_refresh_sec = new Label();
-			this.numericUpDown_refresh_rate = new NumericUpDown();
+			this.numericUpDown_refresh_rate = new TypedNumericUpDown();
 			this.label_refesh_rate = new Label();
 			this.checkBox_refersh_rate = new CheckBox();
 			this.checkBox_refresh_tag = new CheckBox();
@@ -378,7 +378,7 @@ namespace ManagedPPG_EAImageViewer
 			this.checkBox_Controls = new CheckBox();
 			this.groupBox_slide_forward = new GroupBox();
 			this.checkBox_slideRate_forward = new CheckBox();
-			this.numericUpDown_SlideRate_Forward = new NumericUpDown();
+			this.numericUpDown_SlideRate_Forward = new TypedNumericUpDown();
 			this.label_sec_forward = new Label();
 			this.label_sliderate_forward = new Label();
 			this.uiTagControl_slide_forward = new UITagControl();

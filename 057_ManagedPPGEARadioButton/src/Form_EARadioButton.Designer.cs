@@ -165,7 +165,7 @@ namespace ManagedPPG_EARadioButton
             this.label_ObjectBackColor = new System.Windows.Forms.Label();
             this.uiColorPalette_ObjectBackColor = new PPGLIB_Managed.UIColorPalette();
             this.label_NumberOfButtons = new System.Windows.Forms.Label();
-            this.numericUpDown_NumberOfButtons = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_NumberOfButtons = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_TagAssignment = new System.Windows.Forms.GroupBox();
             this.radioButton_TagAssign_Discrete = new System.Windows.Forms.RadioButton();
             this.radioButton_TagAssign_Word = new System.Windows.Forms.RadioButton();

@@ -49,7 +49,7 @@ namespace ManagedPPG_EARecipe
             this.checkBox_UseReadEventTag = new System.Windows.Forms.CheckBox();
             this.groupBox_RecipeRecordNumber = new System.Windows.Forms.GroupBox();
             this.uiTagControl_RecordNumber = new PPGLIB_Managed.UITagControl();
-            this.numericUpDown_RecordNumber = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_RecordNumber = new PPGLIB_Managed.TypedNumericUpDown();
             this.radioButton_Record_Tag = new System.Windows.Forms.RadioButton();
             this.radioButton_Record_Static = new System.Windows.Forms.RadioButton();
             this.label_RecipeSheet = new System.Windows.Forms.Label();

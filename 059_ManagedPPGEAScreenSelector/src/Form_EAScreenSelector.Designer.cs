@@ -49,8 +49,8 @@ namespace ManagedPPG_EAScreenSelector
             this.groupBox_NumberButtonPer = new System.Windows.Forms.GroupBox();
             this.label_Row = new System.Windows.Forms.Label();
             this.label_Col = new System.Windows.Forms.Label();
-            this.numericUpDown_Row = new System.Windows.Forms.NumericUpDown();
-            this.numericUpDown_Col = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_Row = new PPGLIB_Managed.TypedNumericUpDown();
+            this.numericUpDown_Col = new PPGLIB_Managed.TypedNumericUpDown();
             this.groupBox_ButtonText = new System.Windows.Forms.GroupBox();
             this.radioButton_NumberAndName = new System.Windows.Forms.RadioButton();
             this.radioButton_Name = new System.Windows.Forms.RadioButton();

@@ -25,7 +25,7 @@ namespace ManagedPPG_EAThumbwheel
             this.checkBox_ObjectBack_Blink = new System.Windows.Forms.CheckBox();
             this.uiColorPalette_ObjectBack = new PPGLIB_Managed.UIColorPalette();
             this.comboBox_DataType = new System.Windows.Forms.ComboBox();
-            this.numericUpDown_NumberWheel = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_NumberWheel = new PPGLIB_Managed.TypedNumericUpDown();
             this.label_DataType = new System.Windows.Forms.Label();
             this.label_NumberWheel = new System.Windows.Forms.Label();
             this.groupBox_Option = new System.Windows.Forms.GroupBox();
