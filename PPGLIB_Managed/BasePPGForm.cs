@@ -634,6 +634,8 @@ namespace PPGLIB_Managed
             target.DropDownClosed += control_Changed;
             target.PreviewChanged += colorPalette_PreviewChanged;
             target.EffectPreview += colorPalette_EffectPreview;
+            // A palette bound after the page loaded (a type switch) shows the stored colour at once.
+            LoadNow(target, !_loadComplete);
         }
 
         private void colorPalette_PreviewChanged(object sender, EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Manage_TagDatabase;
 using ManagedPPG_EAImageSwitch;
@@ -52,19 +53,23 @@ namespace Tests
         }
 
         [Fact]
-        public void ImageSwitchOpensAsItsObjectsType()
+        public void ImageSwitchOpensAsItsObjectsTypeAndKeepsItsColoursOnATypeSwitch()
         {
             using (new TestProject())
             {
                 EditorProject.Current.Objects[10101].Attributes["ObjectType"] = "50011"; // a switch
                 bool isSwitch = false, isSwitchStyleShown = false;
-                TestProject.EditPage("ImageSwitch", 10101, page =>
+                var lib = TestProject.EditPage("ImageSwitch", 10101, page =>
                 {
                     isSwitch = TestProject.Find<RadioButton>(page, "radioButton_ObjectType_Switch").Checked;
                     isSwitchStyleShown = TestProject.Find<UIImageSelector>(page, "uiImageSelector_Switch").Visible;
+                    // Graphical binds its back colours only now, after the page loaded.
+                    TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true;
                 });
                 Assert.True(isSwitch);
                 Assert.True(isSwitchStyleShown);
+                Assert.Equal(2, lib.EZH_GetPropLong(12508));
+                Assert.Equal(4, lib.EZH_GetPropLong(12510));
             }
         }
 
@@ -87,21 +92,27 @@ namespace Tests
             using (var project = new TestProject())
             {
                 int image = -1;
+                bool indicatorTagUsable = false;
                 TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page =>
                 {
                     TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true;
                     image = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_ImageSwitch").SelectedValue.Data;
                     TestProject.Find<UITagControl>(page, "uiTagControl_Button").SetTagID(3);
+                    TestProject.Find<CheckBox>(page, "checkBox_Indicator").Checked = true;
+                    indicatorTagUsable = TestProject.Find<UITagControl>(page, "uiTagControl_Indicator").Enabled;
+                    TestProject.Find<UITagControl>(page, "uiTagControl_Indicator").SetTagID(5);
                     TestProject.Find<Button>(page, "button_OK").PerformClick();
                 });
                 project.Reopen();
-                bool graphical = false;
+                bool graphical = false, indicator = false;
                 UIImageSelector.SelectorItem shown = null;
-                int tag = -1;
+                int tag = -1, indicatorTag = -1;
                 TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page =>
                 {
                     graphical = TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked;
                     shown = TestProject.Find<UIImageSelector>(page, "uiImageSelector_ImageSwitch").SelectedValue;
+                    indicator = TestProject.Find<CheckBox>(page, "checkBox_Indicator").Checked;
+                    indicatorTag = TestProject.Find<UITagControl>(page, "uiTagControl_Indicator").TagID;
                     UITagControl tagControl = TestProject.Find<UITagControl>(page, "uiTagControl_Button");
                     tag = tagControl.TagID;
                     tagControl.SetTagID(4); // a tag picked after the reopen
@@ -110,33 +121,70 @@ namespace Tests
                 Assert.True(graphical);
                 Assert.Equal<object>(image, shown?.Data);
                 Assert.Equal(3, tag);
+                Assert.True(indicatorTagUsable);
+                Assert.True(indicator);
+                Assert.Equal(5, indicatorTag);
                 project.Reopen();
                 var lib = new ManagedLibrary();
                 lib.SetID(10101);
                 Assert.Equal(4, lib.EZH_GetPropLong(12391));
+                Assert.True(lib.EZH_GetPropBool(6130));
+                Assert.Equal(5, lib.EZH_GetPropLong(12390));
             }
         }
 
         [Fact]
-        public void ImageSwitch2KeepsItsStyleAcrossAReopenAndAnUntouchedOK()
+        public void BothImageSwitchPagesKeepTheStyleAcrossAReopenAndAnUntouchedOK()
+        {
+            using (var project = new TestProject())
+            {
+                var lib = new ManagedLibrary();
+                lib.SetID(10101);
+                lib.EZH_SetPropLong(9844, 1); // a push button saved with Style 2
+                lib.SetID(10102);
+                lib.EZH_SetPropLong(9844, 1); // a button saved with Style 2
+                EditorProject.Current.Save();
+                project.Reopen();
+                int shown = -1, shown2 = -1;
+                TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page =>
+                {
+                    shown = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_Button").SelectedValue.Data;
+                    TestProject.Find<Button>(page, "button_OK").PerformClick();
+                });
+                TestProject.OpenEntry<Form_EAImageSwitch2>("ImageSwitch2", page =>
+                {
+                    shown2 = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_Button").SelectedValue.Data;
+                    TestProject.Find<Button>(page, "button_OK").PerformClick();
+                });
+                Assert.Equal(1, shown);
+                Assert.Equal(1, shown2);
+                project.Reopen();
+                lib.SetID(10101);
+                Assert.Equal(1, lib.EZH_GetPropLong(9844));
+                lib.SetID(10102);
+                Assert.Equal(1, lib.EZH_GetPropLong(9844));
+            }
+        }
+
+        [Fact]
+        public void ImageSwitch2SavesEnhancedStyle1AsStyle0WithTheEnhancedFlag()
         {
             using (var project = new TestProject())
             {
                 var lib = new ManagedLibrary();
                 lib.SetID(10102);
-                lib.EZH_SetPropLong(9844, 1); // a button saved with Style 2
-                EditorProject.Current.Save();
-                project.Reopen();
-                int shown = -1;
+                lib.EZH_SetPropLong(18440, -2); // a switch
                 TestProject.OpenEntry<Form_EAImageSwitch2>("ImageSwitch2", page =>
                 {
-                    shown = (int)TestProject.Find<UIImageSelector>(page, "uiImageSelector_Button").SelectedValue.Data;
+                    // A click on the first picture, Enhanced Style 1.
+                    Control style1 = TestProject.Find<UIImageSelector>(page, "uiImageSelector_Switch").Controls.Cast<Control>().First(c => !(c is Label));
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(style1, new object[] { EventArgs.Empty });
                     TestProject.Find<Button>(page, "button_OK").PerformClick();
                 });
-                Assert.Equal(1, shown);
                 project.Reopen();
                 lib.SetID(10102);
-                Assert.Equal(1, lib.EZH_GetPropLong(9844));
+                Assert.Equal(0, lib.EZH_GetPropLong(9844));
+                Assert.True(lib.EZH_GetPropBool(4602));
             }
         }
     }

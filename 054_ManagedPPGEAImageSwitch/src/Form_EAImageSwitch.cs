@@ -274,7 +274,7 @@ namespace ManagedPPG_EAImageSwitch
             this.IsLoadProp = false;
             // Type-specific controls are set before the shared controls so that the radio events
             // fire while IsLoadProp is still false.
-            if (this.ButtonType == ButtonObjType.eIndicatorButton)
+            if (this.ButtonType == ButtonObjType.eIndicatorButton || (this.ButtonType == ButtonObjType.eGraphical && _manageLIB.EZH_GetPropBool(6130)))
             {
                 this.checkBox_Indicator.Checked = true;
             }
@@ -345,10 +345,10 @@ namespace ManagedPPG_EAImageSwitch
 
             SetUseIndicatorStatus(); 
 
-            // The flag is set before SetTypeVisible. SetTypeVisible only writes styles when
-            // base.LoadComplete is also true.
-            this.IsLoadProp = true;
+            // The flag is set after SetTypeVisible: SetTypeVisible writes styles only once it is
+            // set, for a type the user switched, so the stored style is kept here.
             this.SetTypeVisible();
+            this.IsLoadProp = true;
         }
 
         /// <summary>
@@ -952,8 +952,8 @@ namespace ManagedPPG_EAImageSwitch
         }
 
         /// <summary>
-        /// Shows the style area for the current type. Once loading is complete, it also writes a
-        /// default style to the library.
+        /// Shows the style area for the current type. For a type the user switched (after
+        /// LoadProperty), it also writes a default style to the library.
         /// </summary>
         private void SetTypeVisible()
         {
@@ -973,7 +973,7 @@ namespace ManagedPPG_EAImageSwitch
             this.uiColorPalette_ONBack.Enabled = !isSwitch;
             this.checkBox_ONBack_Blink.Enabled = !isSwitch;
 
-            if (_manageLIB != null && base.LoadComplete)
+            if (_manageLIB != null && this.IsLoadProp)
             {
                 // once marks the graphical case where no style was stored yet. SetImageSwitchStyle
                 // then applies the top item and draws the preview itself.
@@ -985,7 +985,7 @@ namespace ManagedPPG_EAImageSwitch
                 }
                 else if (this.ButtonType == ButtonObjType.eSwitch)
                 {
-                    this.uiImageSelector_ImageSwitch.SelectTop();
+                    this.uiImageSelector_Switch.SelectTop();
                     _manageLIB.EZH_SetPropLong(9844, (int)this.uiImageSelector_Switch.SelectedValue.Data);
                 }
                 else if (this.ButtonType == ButtonObjType.eBitmapButton)
@@ -1017,7 +1017,7 @@ namespace ManagedPPG_EAImageSwitch
 
         /// <summary>
         /// The indicator box changes the type only for button objects. With the graphical type
-        /// selected it does not change the object type.
+        /// selected it does not change the object type; the indicator tag follows the box either way.
         /// </summary>
         private void checkBox_Indicator_CheckedChanged(object sender, EventArgs e)
         {
@@ -1025,6 +1025,7 @@ namespace ManagedPPG_EAImageSwitch
             {
                 ChangeObjectType();
             }
+            this.SetUseIndicatorStatus();
         }
 
         /// <summary>

@@ -193,14 +193,14 @@ namespace ManagedPPG_EAImageSwitch
         }
 
         /// <summary>
-        /// Values above 983040 (0x000F0000) are the Enhanced switch styles. They are stored as the
+        /// Values from 983040 (0x000F0000) up are the Enhanced switch styles. They are stored as the
         /// low 16 bits plus the transparent flag; for example 0x000F0003 becomes style 3 with
         /// transparency on.
         /// </summary>
         private void SaveObjectStyle(int value)
         {
             bool isTransparent = false;
-            if (value > 983040) {
+            if (value >= 983040) {
                 value = value & 0xffff;
                 isTransparent = true;
             }
