@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Manage_Print;
 using NativeEditor;
@@ -77,6 +79,44 @@ namespace Tests
                 // The preview holds the whole page: the page's shape, from its blank corner just inside the border.
                 Assert.Equal(pageShape, sheetShape, 0.01);
                 Assert.Equal(Color.White.ToArgb(), corner.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void PreviewPutsItsPageUpAgainOnTheFormsThreadWhenTheLastIsDrawn()
+        {
+            using (new TestProject())
+            {
+                var offThread = new List<bool>();
+                using (var form = new Form_Print())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        foreach (string name in new[] { "checkBox_MessageDatabase", "checkBox_AddressBook", "checkBox_TagNameDatabase", "checkBox_Screen" })
+                            TestProject.Find<CheckBox>(f, name).Checked = false;
+                        var document = (PrintDocument)typeof(Form_Print).GetField("printDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        Form_PrintPreview2 preview = null;
+                        // The print starts on the preview's worker once the preview has its EndPrint handler:
+                        // from here every change of the page image is seen, and the preview is closed after it has put its page up again.
+                        document.BeginPrint += (s, e) =>
+                        {
+                            f.Invoke(new MethodInvoker(() =>
+                            {
+                                preview = Application.OpenForms.OfType<Form_PrintPreview2>().Single();
+                                var box = TestProject.Find<PictureBox>(preview, "pictureBox_Preview");
+                                box.Invalidated += (s2, e2) => offThread.Add(box.InvokeRequired);
+                            }));
+                            document.EndPrint += (s2, e2) => preview.BeginInvoke(new MethodInvoker(preview.Close));
+                        };
+                        TestProject.Find<Button>(f, "button_Preview").PerformClick();
+                        f.Close();
+                    });
+                    form.ShowPrint(IntPtr.Zero);
+                }
+                TestProject.ThrowFailure();
+
+                Assert.NotEmpty(offThread);
+                Assert.DoesNotContain(true, offThread);
             }
         }
 

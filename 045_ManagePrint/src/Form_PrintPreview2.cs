@@ -282,8 +282,9 @@ namespace Manage_Print
         {
             // Document.Print runs in backgroundWorker_Print, so this handler runs on the worker
             // thread after the last page. Assigning the page to itself reloads its image, which
-            // may not have been saved yet when it was first shown.
-            Page = Page;
+            // may not have been saved yet when it was first shown; it is done on the form's
+            // thread, which paints the page box and the preview image.
+            this.Invoke(new MethodInvoker(delegate() { Page = Page; }));
         }
 
         /// <summary>
@@ -321,9 +322,9 @@ namespace Manage_Print
                     result = (trackBar_Zoom.Value / 100d);
                 };
  
-                // SetImage can run on the print worker through Document_EndPrint, so the slider is
-                // read on the form's thread. Invoke waits until that has happened (and runs it at
-                // once on the form's thread, where Mono's EndInvoke would wait for ever).
+                // The slider is read on the form's thread. Invoke waits until that has happened
+                // (and runs it at once on the form's thread, where Mono's EndInvoke would wait for
+                // ever).
                 this.Invoke(action);
 
                 return result;
