@@ -96,8 +96,8 @@ namespace Tests
                             TestProject.Find<CheckBox>(f, name).Checked = false;
                         var document = (PrintDocument)typeof(Form_Print).GetField("printDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
                         Form_PrintPreview2 preview = null;
-                        // The print starts on the preview's worker once the preview has its EndPrint handler:
-                        // from here every change of the page image is seen, and the preview is closed after it has put its page up again.
+                        // The print starts on the preview's worker after the preview has attached its EndPrint handler: from
+                        // here every change of the page image is seen, and the preview closes once it has put its page up again.
                         document.BeginPrint += (s, e) =>
                         {
                             f.Invoke(new MethodInvoker(() =>
