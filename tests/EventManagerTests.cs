@@ -60,30 +60,14 @@ namespace Tests
                 {
                     TestProject.WhenShown(form, f =>
                     {
-                        // The add dialog is modal: it is filled in once it is on screen.
-                        var timer = new Timer { Interval = 200 };
-                        timer.Tick += (s, e) =>
+                        FillAddDialog(add =>
                         {
-                            var add = Application.OpenForms.OfType<Form_EventAddEdit>().FirstOrDefault(d => d.Visible);
-                            if (add == null)
-                                return;
-                            timer.Dispose();
-                            try
-                            {
-                                TestProject.Find<TextBox>(add, "textBox_EventName").Text = "Tank high";
-                                var trigger = TestProject.Find<UIEventTrigger_Tag>(TestProject.Find<UIEventTrigger_TagCombination>(add, "uiEventTrigger_TagCombination"), "uiEventTrigger_TagA");
-                                TestProject.Find<UITagControl>(trigger, "uiTagControl_Trigger").SetTagID(2);
-                                var alarm = add.Controls.Find("uiEmbeddedTextBox_Text", true).Single(c => c.Parent is UIEventAction_Alarm);
-                                alarm.Text = "Speed high";
-                                TestProject.Find<Button>(add, "button_Add").PerformClick();
-                            }
-                            catch (System.Exception ex)
-                            {
-                                TestProject.Failure = ex;
-                            }
-                            TestProject.Find<Button>(add, "button_Close").PerformClick();
-                        };
-                        timer.Start();
+                            TestProject.Find<TextBox>(add, "textBox_EventName").Text = "Tank high";
+                            var trigger = TestProject.Find<UIEventTrigger_Tag>(TestProject.Find<UIEventTrigger_TagCombination>(add, "uiEventTrigger_TagCombination"), "uiEventTrigger_TagA");
+                            TestProject.Find<UITagControl>(trigger, "uiTagControl_Trigger").SetTagID(2);
+                            var alarm = add.Controls.Find("uiEmbeddedTextBox_Text", true).Single(c => c.Parent is UIEventAction_Alarm);
+                            alarm.Text = "Speed high";
+                        });
                         TestProject.Find<Button>(f, "button_Add").PerformClick();
                         listed = TestProject.Find<DataGridView>(f, "dataGridView_Event").Rows.Count;
                         TestProject.Find<Button>(f, "button_OK").PerformClick();
@@ -102,37 +86,44 @@ namespace Tests
         }
 
         /// <summary>
+        /// Once the add dialog that the Event Manager's Add opens is on screen (it is modal), fills it
+        /// with each fill in turn, pressing its Add after each, and closes it.
+        /// </summary>
+        private static void FillAddDialog(params System.Action<Form_EventAddEdit>[] fills)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var add = Application.OpenForms.OfType<Form_EventAddEdit>().FirstOrDefault(d => d.Visible);
+                if (add == null)
+                    return;
+                timer.Dispose();
+                try
+                {
+                    foreach (var fill in fills)
+                    {
+                        fill(add);
+                        TestProject.Find<Button>(add, "button_Add").PerformClick();
+                    }
+                }
+                catch (System.Exception ex)
+                {
+                    TestProject.Failure = ex;
+                }
+                TestProject.Find<Button>(add, "button_Close").PerformClick();
+            };
+            timer.Start();
+        }
+
+        /// <summary>
         /// Opens the Event Manager through EditorHost's entry, presses Add, fills the add dialog with
-        /// each fill in turn, pressing its Add after each, closes it, presses OK and returns the events
-        /// saved.
+        /// each fill in turn (FillAddDialog), presses OK and returns the events saved.
         /// </summary>
         private static List<EventInfo> AddEvents(params System.Action<Form_EventAddEdit>[] fills)
         {
             TestProject.OpenEntry<Form_EventManager2>("EventManager", f =>
             {
-                // The add dialog is modal: it is filled in once it is on screen.
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    var add = Application.OpenForms.OfType<Form_EventAddEdit>().FirstOrDefault(d => d.Visible);
-                    if (add == null)
-                        return;
-                    timer.Dispose();
-                    try
-                    {
-                        foreach (var fill in fills)
-                        {
-                            fill(add);
-                            TestProject.Find<Button>(add, "button_Add").PerformClick();
-                        }
-                    }
-                    catch (System.Exception ex)
-                    {
-                        TestProject.Failure = ex;
-                    }
-                    TestProject.Find<Button>(add, "button_Close").PerformClick();
-                };
-                timer.Start();
+                FillAddDialog(fills);
                 TestProject.Find<Button>(f, "button_Add").PerformClick();
                 TestProject.Find<Button>(f, "button_OK").PerformClick();
             });
