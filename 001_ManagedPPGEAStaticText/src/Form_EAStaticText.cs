@@ -109,8 +109,8 @@ namespace ManagedPPG_EAStaticText
 
         #region override Virture
         /// <summary>
-        /// A failed base save is ignored and the dialog still reports success, so it always closes
-        /// as saved.
+        /// A base save that throws EZH_Exception reports failure, so the dialog does not close as
+        /// saved.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -120,6 +120,7 @@ namespace ManagedPPG_EAStaticText
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
