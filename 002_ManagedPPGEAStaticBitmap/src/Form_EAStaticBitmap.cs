@@ -197,12 +197,12 @@ namespace ManagedPPG_EAStaticBitmap
 		{
 			try
 			{
-				base.SaveProperty();
+				return base.SaveProperty();
 			}
 			catch(RENRONIA.EZH_Exception)
 			{
 			}
-			return true;
+			return false;
 		}
 		protected override bool VerifyProperty()
 		{
