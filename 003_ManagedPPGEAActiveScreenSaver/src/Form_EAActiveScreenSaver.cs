@@ -49,12 +49,13 @@ namespace ManagedPPG_EAActiveScreenSaver
             // so do not need to do it again in Style PPG.
             try
             {
-                // Any EZH_Exception from the base save is swallowed, so the dialog still reports
-                // success and closes; the base form already reports access-denied errors.
-                base.SaveProperty();
+                // A failed base save, by a false result or an EZH_Exception, keeps the dialog open;
+                // the base form already reports access-denied errors.
+                if (!base.SaveProperty()) return false;
             }
             catch (RENRONIA.EZH_Exception)
             {
+                return false;
             }
             return true;
         }
