@@ -124,7 +124,7 @@ namespace ManagedPPG_EADynamicText
         protected override bool SaveProperty()
         {
             // Every EZH_Exception thrown while saving the trigger or the base properties is
-            // dropped here, and the method still returns true. If the trigger save throws,
+            // caught here, and the method then returns false. If the trigger save throws,
             // base.SaveProperty is skipped, so the object and colour settings are not written
             // either.
             try
@@ -137,6 +137,7 @@ namespace ManagedPPG_EADynamicText
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             // 저장 완료.
