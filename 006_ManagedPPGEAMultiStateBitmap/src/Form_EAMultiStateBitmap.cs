@@ -342,6 +342,11 @@ namespace ManagedPPG_EAMultiStateBitmap
         private TagDataType _tagDataType = TagDataType.TagID;
 
         /// <summary>
+        /// True when the last BuildImageList converted the stored numbers to BCD form.
+        /// </summary>
+        private bool _isNumberBCDConverted = false;
+
+        /// <summary>
         /// Loads the configuration data of the PPG.
         /// </summary>
         /// <remarks>
@@ -466,7 +471,7 @@ namespace ManagedPPG_EAMultiStateBitmap
                 this.uiTagControl_Tag.SelectedTagDataType == TagDataType.R8_Packed_BCD);
             if (this.radioButton_Number_Image.Checked)
             {
-                if (isBCDTag)
+                if (isBCDTag && _isNumberBCDConverted)
                 {
                     output_BitMapNumber = ManagedLibrary.BCDToUInt(output_BitMapNumber);
                 }
@@ -755,6 +760,7 @@ namespace ManagedPPG_EAMultiStateBitmap
                 }
 
                 // Convert to BCD
+                _isNumberBCDConverted = convertIsBCD;
                 if (convertIsBCD)
                 {
                     foreach (BitmapStruct item in eaBitmapStructArray)
@@ -1629,7 +1635,7 @@ namespace ManagedPPG_EAMultiStateBitmap
                         ImageNoValidateEnable = false;
                         try
                         {
-                            numericUpDown_ImageNo.Value = this.SelectedBitmapStruct.Number;
+                            SetImageNoValue(this.SelectedBitmapStruct.Number);
                         }
                         finally
                         {
