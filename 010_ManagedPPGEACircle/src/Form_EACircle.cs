@@ -76,10 +76,10 @@ namespace ManagedPPG_EACircle
 
 		protected override bool SaveProperty()
 		{
-			// Any EZH_Exception from the base save is swallowed, so this always reports success
-			// and the dialog closes.
-			try { base.SaveProperty();} catch(EZH_Exception){}
-			return true;
+			// An EZH_Exception from the base save is reported as a failed save, the same as a
+			// false result.
+			try { return base.SaveProperty();} catch(EZH_Exception){}
+			return false;
 		}
 
 		protected override bool VerifyProperty()
