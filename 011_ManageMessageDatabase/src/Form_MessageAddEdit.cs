@@ -146,6 +146,7 @@ namespace Manage_MessageDatabase
                             comboBox_Language.Items.Add(langInfo.Name);
                         }
                         // When no id is given, the first unused number is used.
+                        _CurrentMessageNumber = 0;
                         CurrentMessageNumber = id >= MIN_MessageNumber ? id : GetNewMessageID();
                     }
                     finally
@@ -217,7 +218,10 @@ namespace Manage_MessageDatabase
                 checkBox_LogMessage.Checked = messageInfo.Log;
 
                 // 字體設定
-                uiFontSizeComboBox_Text.LoadProperty(_manageLIB.GetLanguageFontInfo(comboBox_Language.SelectedIndex, messageInfo.FontSize), _manageLIB);
+                FONTINFO load_font = _manageLIB.GetLanguageFontInfo(comboBox_Language.SelectedIndex, messageInfo.FontSize);
+                if (ManagedLibrary.IsClassicFont(load_font.Name))
+                    load_font.Size = _manageLIB.EZH_FontPoint2Classic(load_font.Size);
+                uiFontSizeComboBox_Text.LoadProperty(load_font, _manageLIB);
                 
                 // 音效
                 checkBox_Sound.Checked = messageInfo.Sound;
