@@ -41,8 +41,8 @@ namespace Manage_MessageDatabase {
         public static Dictionary<short, MessageDBInfo> LoadMessageInfo(string connectionString) {
             Dictionary<short, MessageDBInfo> ret_info = new Dictionary<short, MessageDBInfo>();
             using (OleDbConnection conn = new OleDbConnection(connectionString)) {
-                // Any exception while opening or reading is swallowed. The caller then gets the
-                // rows read before the failure, or an empty dictionary.
+                // Any exception while opening or reading is passed on to the caller, so no
+                // partial dictionary is returned.
                 try {
                     // 接続
                     conn.Open();
@@ -117,14 +117,14 @@ namespace Manage_MessageDatabase {
                                         Convert.ToString(reader[columnNo + 8]));
                                 columnNo += 9;
                                 info.ReadOnDB = true;
-                                // A duplicate MsgID makes Add throw, and the catch ends the load
-                                // with the rows read so far.
+                                // A duplicate MsgID makes Add throw, which ends the load.
                                 ret_info.Add(info.ID, info);
                             }
                         }
                     }
                     conn.Close();
                 }catch (Exception) {
+                    throw;
                 }
             }
             return ret_info;
@@ -135,12 +135,14 @@ namespace Manage_MessageDatabase {
         public static bool SaveMessageInfo(string connectionString, ref Dictionary<short, MessageDBInfo> messageDict) {
             // MessageDB記入
             using (OleDbConnection conn = new OleDbConnection(connectionString)) {
-                // Any exception returns false. Statements already executed are not rolled back
-                // here.
+                // Any exception returns false. Statements already executed are rolled back,
+                // since the transaction is not committed.
                 try {
                     // 接続
                     conn.Open();
+                    OleDbTransaction transaction = conn.BeginTransaction();
                     using (OleDbCommand command = conn.CreateCommand()) {
+                        command.Transaction = transaction;
                         // テーブル初期化
                         command.CommandText = "DELETE FROM [Message];";
                         // The table is emptied first so the inserted rows become the whole
@@ -207,6 +209,7 @@ namespace Manage_MessageDatabase {
                             command.ExecuteNonQuery();
                         }
                     }
+                    transaction.Commit();
                     conn.Close();
                 }catch (Exception) {
                     return false;
