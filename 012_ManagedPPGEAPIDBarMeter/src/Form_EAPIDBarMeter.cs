@@ -228,8 +228,8 @@ namespace ManagedPPG_EAPIDBarMeter
         #region 設定屬性儲存
 
         /// <summary>
-        /// Any EZH_Exception from the base save is swallowed and the method always returns true, so
-        /// a failed write never blocks the dialog from closing.
+        /// Any EZH_Exception from the base save makes the method return false, so a failed write
+        /// keeps the dialog open.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -239,6 +239,7 @@ namespace ManagedPPG_EAPIDBarMeter
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
