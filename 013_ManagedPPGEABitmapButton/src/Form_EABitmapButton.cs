@@ -519,9 +519,8 @@ namespace ManagedPPG_EABitmapButton
 
         protected override bool SaveProperty()
         {
-            // An EZH_Exception from the sound option or the base save is swallowed and the method
-            // still returns true. A failed save therefore keeps no error and does not hold the
-            // dialog open.
+            // An EZH_Exception from the sound option or the base save makes the method return
+            // false. A failed save therefore holds the dialog open.
             try
             {
                 // The sound option is saved before the base save, so its values are already stored
@@ -531,6 +530,7 @@ namespace ManagedPPG_EABitmapButton
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
