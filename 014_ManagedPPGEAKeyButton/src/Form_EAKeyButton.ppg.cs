@@ -39,8 +39,8 @@ namespace ManagedPPG_EAKeyButton
         {
             InitializeComponent();
             // The panel combo sits exactly over the alarm combo. SendKeyCodeEnable shows only one
-            // of them at a time, and SaveProperty uses that visibility to decide which one to
-            // read.
+            // of them at a time, and SaveProperty uses the same system key index to decide which
+            // one to read.
             comboBox_SystemKeyCode_Panel.Location = comboBox_SystemKeyCode_Alarm.Location;
             alarmKeyList.Add(new KeyDefineStruct(0, "ALARM COUNT"));
             alarmKeyList.Add(new KeyDefineStruct(1, "ALARM SUMMARY"));
@@ -162,7 +162,7 @@ namespace ManagedPPG_EAKeyButton
             try
             {
                 // 버튼 기능 정의.
-                if (radioButton_SystemKeyCode.Checked && comboBox_SystemKeyCode_Alarm.Visible)
+                if (radioButton_SystemKeyCode.Checked && comboBox_SystemKeyCode.SelectedIndex == 0)
                 {
                     _manageLIB.EZH_SetPropLong(PropertyType.SystemKeyCode, comboBox_SystemKeyCode.SelectedIndex);
                     KeyDefineStruct item = comboBox_SystemKeyCode_Alarm.SelectedItem as KeyDefineStruct;
@@ -173,7 +173,7 @@ namespace ManagedPPG_EAKeyButton
                         _manageLIB.EZH_SetPropLong(PropertyType.SystemKeyAlarmValue, item.KeySystem);
                     }
                 }
-                else if (radioButton_SystemKeyCode.Checked && comboBox_SystemKeyCode_Panel.Visible)
+                else if (radioButton_SystemKeyCode.Checked && comboBox_SystemKeyCode.SelectedIndex != 0)
                 {
                     _manageLIB.EZH_SetPropLong(PropertyType.SystemKeyCode, comboBox_SystemKeyCode.SelectedIndex);
                     _manageLIB.EZH_SetPropLong(PropertyType.SystemKeyAlarmValue, comboBox_SystemKeyCode_Panel.SelectedIndex);
