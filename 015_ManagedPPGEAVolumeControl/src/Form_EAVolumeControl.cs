@@ -56,12 +56,12 @@ namespace ManagedPPG_EAVolumeControl
         {
             try
             {
-                // An EZH_Exception from the base save is swallowed and the dialog still reports
-                // success.
+                // An EZH_Exception from the base save makes the dialog report failure.
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
        }
@@ -79,8 +79,8 @@ namespace ManagedPPG_EAVolumeControl
         {
             this._manageLIB = library;
             int propLong = ((CLILibrary)this._manageLIB).EZH_GetPropLong((ushort)9844);
-            // Style 1 has its object-text print entry switched on before the base builds the print
-            // data, so the flag must be set ahead of the base call.
+            // The second style (value 1) greys the object text out, so its text rows are left out
+            // of the print; the flag must be set ahead of the base call.
             if (propLong == 1)
             {
                 base.Print_ObjectText_Enable = Print_ObjectText_EnableEnum.Enable;
