@@ -39,7 +39,9 @@ namespace ManagedPPG_EALookupText
 				base.SaveProperty();
 			}
 			catch(RENRONIA.EZH_Exception)
-			{}
+			{
+				return false;
+			}
 			return true;
 		}
 
