@@ -78,8 +78,8 @@ namespace ManagedPPG_EAAnalogClock
         }
 
         /// <summary>
-        /// An EZH_Exception from the base save is caught and ignored, so this always reports
-        /// success for that case; any other exception type still propagates to the caller.
+        /// An EZH_Exception from the base save is caught and reported as failure; any other
+        /// exception type still propagates to the caller.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -90,6 +90,7 @@ namespace ManagedPPG_EAAnalogClock
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
