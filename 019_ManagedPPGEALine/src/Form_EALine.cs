@@ -105,14 +105,15 @@ namespace ManagedPPG_EALine
         /// </summary>
         protected override bool SaveProperty()
         {
-            // Any EZH_Exception raised while the base class saves is swallowed, so OK always
-            // reports success and the dialog closes even if some properties failed to save.
+            // An EZH_Exception raised while the base class saves reports failure, so the dialog
+            // does not close as saved when some properties failed to save.
             try
             {
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
