@@ -40,12 +40,13 @@ namespace ManagedPPG_EAAlarmMessage
         {
             try
             {
-                // An EZH_Exception raised while saving is discarded and the dialog still reports
-                // success, so it closes either way.
+                // An EZH_Exception raised while saving makes the dialog report failure instead
+                // of success.
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
