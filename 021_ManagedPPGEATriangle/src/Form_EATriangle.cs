@@ -56,12 +56,13 @@ namespace ManagedPPG_EATriangle
 
         protected override bool SaveProperty()
         {
+            bool saved = false;
             try
             {
-                base.SaveProperty();
+                saved = base.SaveProperty();
             }
             catch (EZH_Exception) { }
-            return true;
+            return saved;
         }
 
         protected override bool VerifyProperty()
