@@ -175,9 +175,9 @@ namespace ManagedPPG_EASlider
         }
 
         /// <summary>
-        /// A failure in the digit control or the base save is swallowed when it is an
-        /// EZH_Exception, so the dialog reports success even when the save stopped partway. Other
-        /// exception types still propagate.
+        /// A failure in the digit control or the base save that is an EZH_Exception makes the
+        /// save report failure, so the dialog does not close as saved. Other exception types
+        /// still propagate.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -188,7 +188,7 @@ namespace ManagedPPG_EASlider
                 base.SaveProperty();
             }
             catch (EZH_Exception)
-            { };
+            { return false; };
             return true;
         }
 
