@@ -151,8 +151,9 @@ namespace ManagedPPG_EAShowPopupWindow
             }
             catch (EZH_Exception)
             {
+                return false;
             }
-            // Save reports success even when the base save throws EZH_Exception.
+            // Save reports failure when the base save throws EZH_Exception.
             return true;
         }
 
