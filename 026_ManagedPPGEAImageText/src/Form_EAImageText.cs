@@ -375,8 +375,8 @@ namespace ManagedPPG_EAImageText
             base.LoadProperty();
         }
         /// <summary>
-        /// Library errors raised while saving are swallowed and the method always reports success,
-        /// so the dialog closes even if a property failed to store.
+        /// Library errors raised while saving are shown to the user and the method reports failure,
+        /// so the dialog stays open when a property failed to store.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -384,7 +384,11 @@ namespace ManagedPPG_EAImageText
             {
                 base.SaveProperty();
             }
-            catch (RENRONIA.EZH_Exception) { }
+            catch (RENRONIA.EZH_Exception exc)
+            {
+                MessageBox.Show(exc.Message);
+                return false;
+            }
             return true;
         }
         protected override bool VerifyProperty()
