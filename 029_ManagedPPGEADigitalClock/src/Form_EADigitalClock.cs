@@ -482,17 +482,18 @@ namespace ManagedPPG_EADigitalClock
     }
 
     /// <summary>
-    /// An EZH_Exception from the base save is swallowed and the method still returns true, so the
-    /// dialog closes even when that save throws it.
+    /// An EZH_Exception from the base save, or a false result from it, makes the method return
+    /// false, so the dialog stays open when that save fails.
     /// </summary>
     protected override bool SaveProperty()
     {
       try
       {
-        base.SaveProperty();
+        if (!base.SaveProperty()) return false;
       }
       catch (EZH_Exception)
       {
+        return false;
       }
 
       return true;
