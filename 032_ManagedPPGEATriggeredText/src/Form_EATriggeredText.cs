@@ -103,11 +103,13 @@ namespace ManagedPPG_EATriggeredText
             #region Write ON/OFF Info
             try
             {
-                base.SaveProperty();
+                if (!base.SaveProperty())
+                    return false;
             }
             catch (EZH_Exception exc)
             {
                 System.Diagnostics.Debug.Print(exc.Message);
+                return false;
             }
             #endregion
 
