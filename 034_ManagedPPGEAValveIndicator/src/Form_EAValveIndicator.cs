@@ -94,12 +94,13 @@ namespace ManagedPPG_EAValveIndicator
         {
             try
             {
-                // An EZH_Exception from saving is swallowed and the dialog still reports success,
-                // so the form closes without showing the error.
+                // An EZH_Exception from saving makes the dialog report failure, so the form stays
+                // open.
                 base.SaveProperty();
             }
             catch (RENRONIA.EZH_Exception)
             {
+                return false;
             }
             return true;
         }
