@@ -38,12 +38,13 @@ namespace ManagedPPG_EAAlarmHistory
         {
             try
             {
-                // An EZH_Exception from the base save is swallowed, so the dialog still reports
-                // success and closes.
+                // An EZH_Exception from the base save is reported as a failed save, so the dialog
+                // stays open.
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
