@@ -58,12 +58,13 @@ namespace ManagedPPG_EASetLanguage
         {
             try
             {
-                // An EZH_Exception from the base save is swallowed and the dialog still reports
-                // success, so the dialog closes even if storing fails.
+                // An EZH_Exception from the base save reports failure, so the dialog stays
+                // open when storing fails.
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
