@@ -24,17 +24,17 @@ namespace ManagedPPG_EAIndicatorLight
 			base.LoadProperty();
 		}
         /// <summary>
-        /// Returns true even when the base save throws EZH_Exception, so a library error never
-        /// fails the save. Other exception types still propagate.
+        /// Returns false when the base save fails or throws EZH_Exception, so the dialog stays open.
+        /// Other exception types still propagate.
         /// </summary>
         protected override bool SaveProperty()
         {
 			try
 			{
-                base.SaveProperty();
+                if (!base.SaveProperty()) return false;
 			}
 			catch (EZH_Exception)
-			{}
+			{ return false; }
             return true;
         }
         protected override bool VerifyProperty()
