@@ -531,13 +531,12 @@ namespace ManagedPPG_EAFrame
         {
             try
             {
-                base.SaveProperty();
+                return base.SaveProperty();
             }
             catch (EZH_Exception)
             {
-
+                return false;
             }
-            return true;
         }
 
         protected override bool VerifyProperty()
