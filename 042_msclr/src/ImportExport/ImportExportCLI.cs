@@ -25,9 +25,9 @@ namespace ImportExport
             Form_ExportTag formClassImport21 = null;
             Form_ExportEvent formClassImport22 = null;
 
-            // A null argString leaves vString null, and the Length read below then throws.
+            // A null argString leaves vString empty, so it is reported as an unknown command.
             if (argString == null)
-                vString = null;
+                vString = String.Empty;
             else
                 vString = new String(argString);
             bool bRet = false;
