@@ -13,7 +13,11 @@ namespace msclr.interop
 
         private unsafe void cleanup_manual()
         {
-            NativeRuntime.Free(_ptr);
+            if (_ptr != null)
+            {
+                NativeRuntime.Free(_ptr);
+                _ptr = null;
+            }
         }
 
         private unsafe void cleanup_gc()
