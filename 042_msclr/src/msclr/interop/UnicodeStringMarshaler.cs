@@ -27,7 +27,10 @@ namespace msclr.interop
             // The zero check covers a null input string, for which no block is allocated and
             // nothing needs freeing.
             if (this._ip != IntPtr.Zero)
+            {
                 Marshal.FreeHGlobal(this._ip);
+                this._ip = IntPtr.Zero;
+            }
         }
 
         private void cleanup_gc()
