@@ -278,8 +278,9 @@ namespace Manage_EventManager
                                     builder.Append("\t");
                                 }
                             }
-                            // A rebuilt kind-6 row ends with a tab and gets no newline. Any row
-                            // appended after it in the builder therefore joins the same line.
+                            // A rebuilt kind-6 row ends with a tab and a newline, so any row
+                            // appended after it in the builder stays on its own line.
+                            if (value != null) builder.Append("\n");
                             break;
                     }
                 }
@@ -490,6 +491,8 @@ namespace Manage_EventManager
                                     builder.Append("\t");
                                 }
                             }
+                            if (value != null)
+                                builder.Append("\n");
                             break;
                     }
                 }
