@@ -534,6 +534,7 @@ namespace Manage_EventManager
             // MemberwiseClone copied the dictionary references. Fresh tables are created before
             // the refresh so the clone's status does not overwrite the original's.
             newItem.CreateActionDictonary();
+            newItem._UseTagIDList = new List<short>();
             newItem.UpdateUseActionStatus();
 
             return newItem;
