@@ -1180,11 +1180,10 @@ namespace Manage_EventManager
                         }
 
                         // 생성된 Data List를 Database에 저장한다.
-                        SaveEventCondition(dbCommand, list_ConditionTag, list_ConditionTime, list_ConditionScreen, list_ConditionTagCombination);
-                        // The bool results of SaveEventCondition and SaveEventAction are
-                        // discarded. The method returns true as long as nothing throws out of this
-                        // block.
-                        SaveEventAction(dbCommand, list_ActionAlarm, list_ActionBacklight, list_ActionFTP, list_ActionMail, list_ActionMessageBox, list_ActionScreenCapture, list_ActionScreenChange, list_ActionSound, list_ActionTag, list_ActionTagCopy, list_ActionMath);
+                        bool b_condition = SaveEventCondition(dbCommand, list_ConditionTag, list_ConditionTime, list_ConditionScreen, list_ConditionTagCombination);
+                        // The actions are saved even when a condition failed. A false result from
+                        // SaveEventCondition or SaveEventAction makes this method return false.
+                        if (!SaveEventAction(dbCommand, list_ActionAlarm, list_ActionBacklight, list_ActionFTP, list_ActionMail, list_ActionMessageBox, list_ActionScreenCapture, list_ActionScreenChange, list_ActionSound, list_ActionTag, list_ActionTagCopy, list_ActionMath) || !b_condition) return false;
                     }
                     dbConnection.Close();
                 }
@@ -1460,7 +1459,10 @@ namespace Manage_EventManager
                         // The param ID is written into each trigger before it is saved, and the
                         // same values are then consumed by the increments below, in the same
                         // order.
-                        conditionInfo.TagTriggerList[iloop].EventID = eventIDParamStartValue + iloop;
+                        // A missing trigger is left to SaveEventCondition_TagCombinationParam,
+                        // which fails on it, so the row is skipped.
+                        if (conditionInfo.TagTriggerList[iloop] != null)
+                            conditionInfo.TagTriggerList[iloop].EventID = eventIDParamStartValue + iloop;
                         b_result = SaveEventCondition_TagCombinationParam(dbCommand, conditionInfo.TagTriggerList[iloop]);
                         if (!b_result) break;
                     }
@@ -1493,6 +1495,11 @@ namespace Manage_EventManager
                         {
                             dbCommand.Parameters.Clear();
                         }
+                    }
+                    else
+                    {
+                        eventID++;
+                        eventIDParamStartValue += conditionInfo.ConditionNum;
                     }
                 }
             }
