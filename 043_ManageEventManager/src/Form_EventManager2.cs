@@ -1106,19 +1106,20 @@ namespace Manage_EventManager
         }
 
         /// <summary>
-        /// All counts come from _eventKeyList, the rows currently listed. Up is enabled when an
+        /// Add and paste limits count every event in _eventDict, and the other counts come from
+        /// _eventKeyList, the rows currently listed. Up is enabled when an
         /// unselected row exists above the last selected row, and Down when one exists below the
         /// first selected row. Example with rows 0 to 4 and {0, 1} selected: Up is off, and Down is
         /// on because row 2 is free.
         /// </summary>
         private void SetEnable()
         {
-            bool add_enable = _eventKeyList.Count < EventManage.EventCount_MAX;
+            bool add_enable = _eventDict.Count < EventManage.EventCount_MAX;
             bool edit_enable = dataGridView_Event.SelectedRows.Count == 1;
             bool delete_enable = dataGridView_Event.SelectedRows.Count > 0;
 
             bool copy_enable = ((dataGridView_Event.SelectedRows.Count > 0) && (_eventKeyList.Count + dataGridView_Event.SelectedRows.Count <= EventManage.MAX_EventNumber));
-            bool paste_enable = (0 < _CopyRowsList.Count) && (_eventKeyList.Count + _CopyRowsList.Count <= EventManage.EventCount_MAX);
+            bool paste_enable = (0 < _CopyRowsList.Count) && (_eventDict.Count + _CopyRowsList.Count <= EventManage.EventCount_MAX);
 
             button_Add.Enabled = add_enable;
             button_Edit.Enabled = edit_enable;
@@ -1360,7 +1361,7 @@ namespace Manage_EventManager
         /// </summary>
         private void PasteEventExec()
         {
-            if ((0 < _CopyRowsList.Count) && (_eventKeyList.Count + _CopyRowsList.Count <= EventManage.EventCount_MAX))
+            if ((0 < _CopyRowsList.Count) && (_eventDict.Count + _CopyRowsList.Count <= EventManage.EventCount_MAX))
             {
                 Grid_BeginUpdate();
                 try
@@ -1885,6 +1886,7 @@ namespace Manage_EventManager
                 isFilterCheckedExec = true;
                 if (isReload)
                 {
+                    UpdateIncludeEmbeddedTagStatus();
                     BuildEventList(false);
                 }
             }
