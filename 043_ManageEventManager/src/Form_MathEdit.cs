@@ -157,8 +157,9 @@ namespace Manage_EventManager
                 radioButton_Type_Decimal.Checked = true;
             _LoadComplate = true;
 
-            // The radio handler skipped its work during loading, so the keypad state for the
-            // loaded TypeMode is applied here.
+            // The radio handler skipped its work during loading, so the keypad state and the
+            // selectable result tag group for the loaded TypeMode are applied here.
+            uiTagControl_Result.SelectableTagGroup = uiMathTextBox_Keypad.TypeMode == UIMathTextBox.TypeModeEnum.DEC ? TagGroup.TG_DATATYPE_NUMERICAL : TagGroup.TG_OVERALL_UINT;
             SetKeypadButtonEnable();
             uiMathTextBox_Keypad.FocusAndSelect();
 
