@@ -144,7 +144,8 @@ namespace Manage_EventManager
         public FormulaElement_Tag(string copyString):base()
         {
             // The expected form is a separator, then ID, name and start separated by "\n", then a
-            // separator. Any other shape leaves the fields unset.
+            // separator. Any other shape leaves the ID and start unset and the name empty.
+            this.TagName = "";
             if (copyString.First() == Separate_Start && copyString.Last() == Separate_End && copyString.Length > 3)
             {
                 
