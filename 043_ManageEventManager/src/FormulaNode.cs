@@ -148,7 +148,7 @@ namespace Manage_EventManager
 
                 // A function element must be followed directly by '(', so any other element while
                 // one is pending fails here, e.g. "sin 90".
-                if (funcElement != null && element.ElementType != ElementTypeEnum.Op && element.OperatorType != OperatorTypeEnum.LParen)//funcElement need '('
+                if (funcElement != null && (element.ElementType != ElementTypeEnum.Op || element.OperatorType != OperatorTypeEnum.LParen))//funcElement need '('
                     throw new ParseFormulaException(funcElement, ParseFormulaException.ErrorTypeEnum.FuncLParenNotFound);
                 if (element.ElementType == ElementTypeEnum.Op)//operator only have '(' or ')'
                     switch (element.OperatorType)
