@@ -47,11 +47,12 @@ namespace Manage_EventManager
                 uiNumericTextBox_Value.SetValue(value);
             }
 
-            // Only stored formats 2 and 3 pick a list entry; any other value leaves whatever index
+            // Only stored formats 1, 2 and 3 pick a list entry; any other value leaves whatever index
             // the tag change set, which is index 0 or the previous index when it still fits the
             // new list.
             switch (tagInfo.DataType)
             {
+                case 1: if (comboBox_DataFormat.Items.Count > 0) comboBox_DataFormat.SelectedIndex = 0; break;
                 case 2: comboBox_DataFormat.SelectedIndex = 1; break;
                 case 3: comboBox_DataFormat.SelectedIndex = 2; break;
             }
