@@ -45,6 +45,7 @@ namespace Manage_LogManager
         protected ManagedLibrary _manageLIB;
         protected static Form_LogCrossReference _instance;
         protected List<LogReference> _logRefList;
+        private ManagedLibrary _ownedLIB;
         #endregion ////////////////////////////////////////////////////
 
         protected Form_LogCrossReference()
@@ -64,6 +65,11 @@ namespace Manage_LogManager
             // Clearing _instance on dispose makes the next GetInstance build a fresh form instead
             // of returning a disposed one.
             this.Disposed -= Form_LogCrossReference_Disposed;
+            if (_ownedLIB != null)
+            {
+                _ownedLIB.Dispose();
+                _ownedLIB = null;
+            }
             _instance = null;
         }
 
@@ -79,7 +85,7 @@ namespace Manage_LogManager
 
         public void ShowLogCrossReference(IntPtr hWnd)
         {      
-            using(ManagedLibrary library = new ManagedLibrary())
+            ManagedLibrary library = new ManagedLibrary();
             {
                 // A zero handle falls back to this process's main window.
                 if (hWnd == IntPtr.Zero)
@@ -87,6 +93,10 @@ namespace Manage_LogManager
                     hWnd = Process.GetCurrentProcess().MainWindowHandle;
                 }
                 library.Init(hWnd, false);
+                // A second show of the same window replaces the library it owned before.
+                if (_ownedLIB != null)
+                    _ownedLIB.Dispose();
+                _ownedLIB = library;
                 // Only this entry point turns on the Refresh button and double-click editing.
                 ShowLogCrossReference(library, null,true);
             }
