@@ -183,6 +183,7 @@ namespace Manage_LogManager
 				DataLoggingStruct newStruct = (DataLoggingStruct)(logStruct.Clone());
 				/* 신규로 LogID를 발급받는다.*/
 				newStruct.LogID = GetNewLogID();
+				if (newStruct.LogID < 0) return false;
 				/* 신규로 LogID에 따른 Name을 발급받는다. */
 				newStruct.SetInitLogName();
 
