@@ -25,9 +25,11 @@ namespace Manage_Print
 		/// </summary>
 		public override void RemoveMultiLine()
 		{
-			// Any language slot that is still null makes ReplaceContinuousMultiLine throw here.
+			// Language slots that are still null are left as they are.
 			for (int i = 0; i < CLILibrary.MAX_LANGUAGE; i++)
 			{
+				if (_LanguageText[i] == null)
+					continue;
 				_LanguageText[i] = ReplaceContinuousMultiLine(_LanguageText[i], "\r\n").Replace("\r\n", " ");
 			}
 		}
