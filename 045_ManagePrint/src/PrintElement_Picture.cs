@@ -76,8 +76,9 @@ namespace Manage_Print
 					// Loads a new Image on every get, so each caller owns the result and must
 					// dispose it, as Draw does.
 					using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
+					using (Image loaded = Image.FromStream(fs))
 					{
-						Image picture = Image.FromStream(fs);
+						Image picture = new Bitmap(loaded);
 						fs.Close();
 						return picture;
 					}
