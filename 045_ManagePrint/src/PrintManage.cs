@@ -402,15 +402,18 @@ namespace Manage_Print
                 {
                     using (System.IO.FileStream file = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                     {
-                        Image image = Image.FromStream(file);
+                        Image image;
+                        using (Image source = Image.FromStream(file))
+                        {
+                            image = new Bitmap(source);
+                        }
                         using (Graphics g = Graphics.FromImage(image))
                         {
                             Rectangle pageBounds = new Rectangle(0, 0, image.Width, image.Height);
                             DrawFooter(g, pageBounds, (index + 1), _IsDrawCompleted);
                         }
-                        // The stream is disposed here while the Image is still returned. GDI+
-                        // images created with FromStream may need their stream kept open, so later
-                        // use of this image should be checked if this block is changed.
+                        // The stream is disposed here. The returned Image is a copy that does not
+                        // depend on the stream.
                         file.Close();
                         return image;
                     }
