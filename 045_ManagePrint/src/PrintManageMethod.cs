@@ -493,9 +493,9 @@ namespace Manage_Print
             foreach (PrintRow printRow in chapter.Rows)
             {
                 int maxHeight = printRow.GetHeight(g, drawRectangle);
-                // The comparison uses >= so a row that would exactly fill the remaining height is
-                // still moved to the next page.
-                if ((height + maxHeight) >= drawRectangle.Height)
+                // The comparison uses > so a row that would exactly fill the remaining height is
+                // still drawn on the current page.
+                if ((height + maxHeight) > drawRectangle.Height)
                 {
                     bool isOver = true;
                     //明らかに１ページに納まらない形態
@@ -508,7 +508,7 @@ namespace Manage_Print
 
                         //余裕が発生するかどうかの確認
                         maxHeight = printRow.GetHeight(g, drawRectangle);
-                        isOver = ((height + maxHeight) >= drawRectangle.Height);
+                        isOver = ((height + maxHeight) > drawRectangle.Height);
                     }
                     if (isOver == true)
                     {
