@@ -290,7 +290,7 @@ namespace ManagedDialog
 				// The font combo holds names returned by EZH_GetLocaleFontName, so the stored font
 				// is matched against those. If nothing matches, the first font is selected.
 				int fontIndex = _fontComboList[index].Items.IndexOf(font);
-				_fontComboList[index].SelectedIndex = ((fontIndex >= 0) ? fontIndex : 0);
+				_fontComboList[index].SelectedIndex = ((fontIndex >= 0) ? fontIndex : ((_fontComboList[index].Items.Count > 0) ? 0 : -1));
 			}
 		}
 
@@ -315,7 +315,7 @@ namespace ManagedDialog
 					}
 				}
 
-				_fontComboList[comboIndex].SelectedIndex = 0;
+				_fontComboList[comboIndex].SelectedIndex = (_fontComboList[comboIndex].Items.Count > 0) ? 0 : -1;
 			}
 		}
 
