@@ -13,13 +13,15 @@ namespace ManagedDialog
             using (OleDbConnection conn = new OleDbConnection(connectionString))
             {
                 // A failure at any step, including a null list, is caught and reported as false.
-                // Nothing wraps the delete and the inserts together, so rows already deleted or
-                // inserted before the failure stay that way.
+                // The delete and the inserts are one transaction, committed only when all of them
+                // went through, so a failure leaves the stored entries as they were.
                 try
                 {
                     conn.Open();
+                    OleDbTransaction tx = conn.BeginTransaction();
                     using (OleDbCommand cmd = conn.CreateCommand())
                     {
+                        cmd.Transaction = tx;
                         // Every stored entry is removed first, so the list passed in becomes the
                         // whole address book. An empty list leaves the table empty and still
                         // returns true.
@@ -54,6 +56,7 @@ namespace ManagedDialog
                             cmd.ExecuteNonQuery();
                         }
                     }
+                    tx.Commit();
                     conn.Close();
                 }
                 catch (Exception)
@@ -71,8 +74,10 @@ namespace ManagedDialog
                 try
                 {
                     conn.Open();
+                    OleDbTransaction tx = conn.BeginTransaction();
                     using (OleDbCommand cmd = conn.CreateCommand())
                     {
+                        cmd.Transaction = tx;
                         // Every stored recipient is removed first. An empty list leaves the table
                         // empty.
                         cmd.CommandText = "DELETE FROM [MailAddrBook];";
@@ -105,6 +110,7 @@ namespace ManagedDialog
                             cmd.ExecuteNonQuery();
                         }
                     }
+                    tx.Commit();
                     conn.Close();
                 }
                 catch (Exception)
