@@ -200,12 +200,13 @@ namespace ManagedPPG_EABarMeter
         {
             try
             {
-                // An EZH_Exception from saving is caught here, and the method still reports
-                // success.
+                // An EZH_Exception from saving is caught here, and the method reports
+                // failure.
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
