@@ -56,7 +56,7 @@ namespace ManagedPPG_EABlockArrow
         }
 
         /// <summary>
-        /// An EZH_Exception from the base save is swallowed, and the method always returns true.
+        /// An EZH_Exception from the base save makes the method return false; otherwise it returns true.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -66,6 +66,7 @@ namespace ManagedPPG_EABlockArrow
             }
             catch (RENRONIA.EZH_Exception)
             {
+                return false;
             }
 
             return true;
