@@ -41,9 +41,10 @@ namespace ManagedPPG_EACube
         {
             try
             {
-                base.SaveProperty();
+                if (!base.SaveProperty())
+                    return false;
             }
-            catch (EZH_Exception) { }
+            catch (EZH_Exception) { return false; }
             return true;
         }
 
