@@ -571,6 +571,7 @@ namespace ManagedPPG_EADataChart
             target.SelectedTagChanged += new EventHandler(tagControl_SelectedTagChanged);
             loadDelegateDictionary.Add(target, LoadTagControl);
             saveDelegateDictionary.Add(target, SaveTagControl);
+            verifyDelegateDictionary.Add(target, VerifyTagControl);
         }
 
         protected bool LoadTagControl(Control sender)
@@ -602,8 +603,8 @@ namespace ManagedPPG_EADataChart
         }
 
         /// <summary>
-        /// Verification never fails for a control that is not a UITagControl. No verify delegate is
-        /// registered in InitControl, so VerifyControls never calls this method by itself.
+        /// Verification never fails for a control that is not a UITagControl. InitControl registers
+        /// this method as the verify delegate, so VerifyControls calls it for each tag control.
         /// </summary>
         protected bool VerifyTagControl(Control sender)
         {
