@@ -413,14 +413,14 @@ namespace ManagedPPG_EADataChart
         {
             try
             {
-                // An EZH_Exception from the base save is swallowed, and the method returns true
-                // whether or not the save failed.
-                base.SaveProperty();
+                // An EZH_Exception from the base save is caught, and the method then returns
+                // false so the caller sees that the save failed.
+                return base.SaveProperty();
             }
             catch (RENRONIA.EZH_Exception)
             {
             }
-            return true;
+            return false;
         }
 
         /// <summary>
