@@ -636,7 +636,7 @@ namespace ManagedPPG_EADataChart
       LogID = logID;
 
       // Before Init, only LogID is stored; _logManage and _manageLIB are not yet set. ClearLogID
-      // also needs PenArray filled by LoadExec.
+      // skips PenArray slots that LoadExec has not filled yet.
       if (_IsInit)
       {
         ClearLogID();
@@ -648,7 +648,10 @@ namespace ManagedPPG_EADataChart
     {
       foreach (DataChartPenStruct pen in PenArray)
       {
-        pen.SaveLogID(0);
+        if (pen != null)
+        {
+          pen.SaveLogID(0);
+        }
       }
     }
 
