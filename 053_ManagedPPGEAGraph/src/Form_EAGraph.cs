@@ -291,7 +291,7 @@ namespace ManagedPPG_EAGraph
         /// <returns>成功 :true/失敗 :false</returns>
         protected override bool SaveProperty()
         {
-            // EZH_Exception is swallowed, so this method always reports success. A failure can
+            // An EZH_Exception or a failed base save makes this method report failure. A failure can
             // stop the remaining saves, including base.SaveProperty, from running.
             try
             {
@@ -309,10 +309,14 @@ namespace ManagedPPG_EAGraph
                     21333,
                     uiNumericTextBox_Scale_Max.Value_double);
 
-                base.SaveProperty();
+                if (!base.SaveProperty())
+                {
+                    return false;
+                }
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;       
         }//protected override bool SaveProperty()
