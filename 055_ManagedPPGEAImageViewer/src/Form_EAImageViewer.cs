@@ -141,12 +141,12 @@ namespace ManagedPPG_EAImageViewer
 			bool result;
 			try
 			{
-				base.SaveProperty();
+				result = base.SaveProperty();
 			}
 			catch (EZH_Exception)
 			{
+				result = false;
 			}
-			result = true;
 			return result;
 		}
 
