@@ -404,8 +404,8 @@ namespace ManagedPPG_EARadioButton
 
             // Tag Assign
             Int32 tagAssign = _manageLIB.EZH_GetPropLong(PROPID_TAGASSIGN);
-            // A stored value of 0 means word assignment; any other value prints as discrete.
-            printData.Add(PrintGroup_General, "Tag Assignment", (tagAssign == 0) ? "Set by Word Tag" : "Set by Discrete Tag", PrintObjectRow.ValueTypeEnum.Number);
+            // A stored value of 0 means discrete assignment; any other value prints as word.
+            printData.Add(PrintGroup_General, "Tag Assignment", (tagAssign == 0) ? "Set by Discrete Tag" : "Set by Word Tag", PrintObjectRow.ValueTypeEnum.Number);
 
             // Object Style
             Int32 objectStyle = _manageLIB.EZH_GetPropLong(PROPID_STYLE);
@@ -414,14 +414,14 @@ namespace ManagedPPG_EARadioButton
             // Tag Name
             if (tagAssign == 1)
             {
-                // For Discrete
+                // For Word (one word tag)
                 Int16 tag = Convert.ToInt16(_manageLIB.EZH_GetPropLongArray(PROPID_TAGNAME, 0));
                 String tagName = _manageLIB.GetTagNameFromID(tag);
                 printData.Add(PrintGroup_General, "Tag Name", tagName, PrintObjectRow.ValueTypeEnum.Tag);
             }
             else
             {
-                // For Word
+                // For Discrete (one tag per button)
                 for (int index = 0; index < buttonCount; ++index)
                 {
                     Int16 tag = Convert.ToInt16(_manageLIB.EZH_GetPropLongArray(PROPID_TAGNAME, index));
