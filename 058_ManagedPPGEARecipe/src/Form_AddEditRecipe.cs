@@ -643,7 +643,8 @@ namespace ManagedPPG_EARecipe
                 // The box shows a one-based number, so 12 selects Index 11. Text that does not
                 // convert is ignored and the current slot stays.
                 int index = (int)uiNumericTextBox_RecipeNo.Value_double;
-                Index = index - 1;
+                if (index >= 1 && index <= MAX_ARRAY)
+                    Index = index - 1;
             }
             catch 
             {
