@@ -529,7 +529,7 @@ namespace ManagedPPG_EARecipe
         {
             if (listView_SingleRecipe.SelectedItems != null && listView_SingleRecipe.SelectedItems.Count == 1)
             {
-                singleRecipeDlg.ShowAddEditRecipe(_manageLIB, ref _recipeList, listView_SingleRecipe.SelectedItems[0].Index);
+                singleRecipeDlg.ShowAddEditRecipe(_manageLIB, ref _recipeList, ((RecipeStruct)listView_SingleRecipe.SelectedItems[0].Tag).Index);
                 RebuildRecipeList();
             }
         }
@@ -614,7 +614,7 @@ namespace ManagedPPG_EARecipe
                 int index = listView_SingleRecipe.SelectedItems[0].Index;                
 
                 //===Exchange the reciprocal item
-                SwapListItem(index - 1, index);
+                SwapListItem(((RecipeStruct)listView_SingleRecipe.Items[index - 1].Tag).Index, ((RecipeStruct)listView_SingleRecipe.Items[index].Tag).Index);
 
                 //===Update selected item
                 listView_SingleRecipe.Items[index].Selected = false;
@@ -630,7 +630,7 @@ namespace ManagedPPG_EARecipe
                 int index = listView_SingleRecipe.SelectedItems[0].Index;
 
                 //===Exchange the reciprocal item
-                SwapListItem(index, index + 1);
+                SwapListItem(((RecipeStruct)listView_SingleRecipe.Items[index].Tag).Index, ((RecipeStruct)listView_SingleRecipe.Items[index + 1].Tag).Index);
 
                 //===Update selected item
                 listView_SingleRecipe.Items[index].Selected = false;
