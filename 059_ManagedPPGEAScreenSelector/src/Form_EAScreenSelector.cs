@@ -368,10 +368,10 @@ namespace ManagedPPG_EAScreenSelector
             }
             catch(EZH_Exception)
             {
-                // Do nothing
+                return false;
             }
-            // Always reports success: an EZH_Exception from the loop or from the base save is
-            // swallowed, so a failed save never stops the dialog.
+            // An EZH_Exception from the base save is reported as failure; a failing slot write
+            // in the loop is still ignored.
             return true;
         }
 
