@@ -493,10 +493,25 @@ namespace ManagedPPG_EAThumbwheel
 
 		protected override void LoadProperty()
 		{
+			// Read before the tag is loaded: loading it raises SelectedTagChanged, whose selection
+			// handler writes property 9853.
+			int objectStyle = this._manageLIB.EZH_GetPropLong(9853);
 			base.InitControl(12389, this.uiTagControl_TagName, 0);
 			// Must follow the tag initialisation above, since it builds the data type list from
 			// the loaded tag's data type.
 			this.SelectedTagChanged();
+			TagDataType tagDataType = this.uiTagControl_TagName.SelectedTagDataType;
+			if (tagDataType == TagDataType.TagBitValue || (int)tagDataType == 255)
+			{
+				// Property 9853 holds the list index plus one, so a stored 1, 2 or 3 selects
+				// Unsigned Decimal, Octal or Hex. This runs after SelectedTagChanged has filled
+				// the list for the loaded tag.
+				this.comboBox_DataType.SelectedIndex = objectStyle - 1;
+			}
+			else
+			{
+				this.comboBox_DataType.SelectedIndex = ((this.comboBox_DataType.Items.Count > 0) ? 0 : -1);
+			}
 			base.InitControl(12506, this.uiColorPalette_ObjectBack, 12941, 0);
 			base.InitFontControl(12589, this.uiFontDlgButton_ObjectText, this.uiFontSizeComboBox_ObjectText);
 			base.InitFontColorControl(12505, this.uiFontDlgButton_ObjectText, this.uiColorPalette_ObjectText, 0u);
@@ -514,19 +529,6 @@ namespace ManagedPPG_EAThumbwheel
 			// The three style buttons map in order onto consecutive property types starting at
 			// 9844.
 			base.InitObjectStyle(startPropType, radioButtons);
-			int objectStyle = this._manageLIB.EZH_GetPropLong(9853);
-			TagDataType tagDataType = this.uiTagControl_TagName.SelectedTagDataType;
-			if (tagDataType == TagDataType.TagBitValue || (int)tagDataType == 255)
-			{
-				// Property 9853 holds the list index plus one, so a stored 1, 2 or 3 selects
-				// Unsigned Decimal, Octal or Hex. This runs after SelectedTagChanged has filled
-				// the list for the loaded tag.
-				this.comboBox_DataType.SelectedIndex = objectStyle - 1;
-			}
-			else
-			{
-				this.comboBox_DataType.SelectedIndex = ((this.comboBox_DataType.Items.Count > 0) ? 0 : -1);
-			}
 			this.tabPage_PPG_General.Tag = 1040240001u;
 			this.tabPage_PPG_Option.Tag = 1040240002u;
 			this.tabPage_PPG_Password.Tag = 1040240003u;
@@ -537,11 +539,12 @@ namespace ManagedPPG_EAThumbwheel
 		{
 			try
 			{
-				// A failed save is swallowed and the dialog still reports success.
+				// A failed save is reported as a failure.
 				base.SaveProperty();
 			}
 			catch (EZH_Exception)
 			{
+				return false;
 			}
 			return true;
 		}
