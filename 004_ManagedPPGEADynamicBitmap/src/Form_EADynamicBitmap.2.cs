@@ -53,8 +53,8 @@ namespace ManagedPPG_EADynamicBitmap
         
         protected override bool SaveProperty()
         {
-            // An EZH_Exception from any save is swallowed and the method still returns true. If
-            // the OFF save throws, the ON save and the base save are skipped.
+            // An EZH_Exception from any save makes the method return false. If the OFF save
+            // throws, the ON save and the base save are skipped.
             try
             {
                 uiBitmapControl_OFFBitmap.SaveProperty();
@@ -63,8 +63,8 @@ namespace ManagedPPG_EADynamicBitmap
             }
             catch (EZH_Exception)
             {
+                return false;
             }
-            // Always true, so a failed save never keeps the dialog open.
             return true;
         }
 
