@@ -137,10 +137,10 @@ namespace ManagedPPG_EANumericDisplay
             }
             catch (RENRONIA.EZH_Exception)
             {
+                // The remaining save steps are skipped, and the save reports failure.
+                return false;
             }
 
-            // If an EZH_Exception is raised, the remaining save steps are skipped, but the method
-            // still returns true.
             return true;
         }
 
