@@ -158,8 +158,9 @@ namespace ManagedPPG_EAAnimationBitmap
             }
             catch(LPPGClasses.EZH_Exception)
             {
+                // An EZH_Exception from either save makes the save report failure.
+                return false;
             }
-            // An EZH_Exception from either save is caught and the save still reports success.
             return true;
         }
 
