@@ -52,11 +52,11 @@ namespace ManagedPPG_EAPushButton
             base.LoadProperty();
         }
 
-        /// <returns>常にtrue</returns>
+        /// <returns>保存失敗の場合はfalse</returns>
 		protected override bool SaveProperty()
 		{
-            // Any EZH_Exception from saving is swallowed and true is still returned, so a failed
-            // save never blocks closing the dialog.
+            // Any EZH_Exception from saving makes the method return false, so a failed save
+            // keeps the dialog open.
             try
             {
                 // The sound option is saved before the base settings.
@@ -65,6 +65,7 @@ namespace ManagedPPG_EAPushButton
             }
             catch (EZH_Exception)
             { 
+                return false;
             }
             return true;
 		}
