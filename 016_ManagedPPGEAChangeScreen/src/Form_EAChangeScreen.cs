@@ -109,12 +109,12 @@ namespace ManagedPPG_EAChangeScreen
         {
             try
             {
-                // Save result is not checked here; an EZH_Exception from the base save is caught
-                // and true is returned.
+                // An EZH_Exception from the base save is caught and false is returned.
                 base.SaveProperty();
             }
             catch (global::RENRONIA.EZH_Exception)
             {
+                return false;
             }
             return true;
         }
