@@ -122,14 +122,15 @@ namespace ManagedPPG_EARectangle
         /// </summary>
         protected override bool SaveProperty()
         {
-            // Errors from the library during save are swallowed and the dialog still reports
-            // success, so it always closes on OK.
+            // Errors from the library during save make the dialog report failure, so it stays
+            // open on OK.
             try
             {
                 base.SaveProperty();
             }
             catch (EZH_Exception)
             {
+                return false;
             }
 
             return true;
