@@ -78,6 +78,7 @@ namespace ManagedPPG_EACallRecipe
       }
       catch (EZH_Exception )
       {
+          return false;
       }
       return true;
     }
