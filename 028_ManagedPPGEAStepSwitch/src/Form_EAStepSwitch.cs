@@ -71,11 +71,11 @@ namespace ManagedPPG_EAStepSwitch
         protected override bool SaveProperty()
         {
             // メソッド既存動作:
-            // 例外発生時はここでcatchし、結果がfalseになることはない
+            // 例外発生時はここでcatchし、結果はfalseになる
             try
             {
                 // Sound options are saved separately before the base save. If either step throws
-                // EZH_Exception, the exception is swallowed and the remaining base work is
+                // EZH_Exception, the save reports failure and the remaining base work is
                 // skipped.
                 uiSoundOption.SaveProperty();
 
@@ -83,6 +83,7 @@ namespace ManagedPPG_EAStepSwitch
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
