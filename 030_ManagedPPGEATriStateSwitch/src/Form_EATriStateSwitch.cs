@@ -111,8 +111,8 @@ namespace ManagedPPG_EATriStateSwitch {
         }
 
         /// <summary>
-        /// An EZH_Exception from the sound option or the base save is swallowed, and the method
-        /// still returns true, so the dialog closes as saved.
+        /// An EZH_Exception from the sound option or the base save makes the method return false,
+        /// so the dialog does not close as saved.
         /// </summary>
         protected override bool SaveProperty() {
             try {
@@ -122,7 +122,7 @@ namespace ManagedPPG_EATriStateSwitch {
                 base.SaveProperty();
             }
             catch (EZH_Exception) {
-
+                return false;
             }
             return true;
         }
