@@ -348,8 +348,8 @@ namespace ManagedPPG_EAIndicatorButton
 
         protected override bool SaveProperty()
         {
-            // If the sound save throws an EZH_Exception, the base save is skipped, the error is
-            // dropped, and the method still returns true.
+            // If the sound save throws an EZH_Exception, the base save is skipped and the method
+            // returns false.
             try
             {
                 uiSoundOption.SaveProperty();
@@ -357,9 +357,10 @@ namespace ManagedPPG_EAIndicatorButton
                 base.SaveProperty();
             }
             catch (EZH_Exception)
-            { }
+            {
+                return false;
+            }
 
-            // Saving is always reported as successful.
             return true;
         }
 
