@@ -386,8 +386,7 @@ namespace ManagedPPG_EAPIDTrendGraph
 
         /// <summary>
         /// Scale Min and Max are written before the base save, because these boxes are not
-        /// registered through InitControl. An EZH_Exception is swallowed, and the method returns
-        /// true in every case.
+        /// registered through InitControl. An EZH_Exception makes the method return false.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -401,6 +400,7 @@ namespace ManagedPPG_EAPIDTrendGraph
             }
             catch (RENRONIA.EZH_Exception)
             {
+                return false;
             }
 
             return true;
