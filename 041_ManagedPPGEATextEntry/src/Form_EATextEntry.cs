@@ -74,7 +74,7 @@ namespace ManagedPPG_EATextEntry
         protected override bool SaveProperty()
         {
             // An EZH_Exception from either save stops the remaining saves and is not passed on;
-            // the method returns true in every case.
+            // the method then returns false.
             try
             {
                 base.SaveProperty();
@@ -83,7 +83,7 @@ namespace ManagedPPG_EATextEntry
             }
             catch (EZH_Exception)
             {
-                //Do nothing
+                return false;
             }
 
             return true;
