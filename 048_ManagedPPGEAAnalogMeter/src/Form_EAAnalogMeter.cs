@@ -344,8 +344,8 @@ namespace ManagedPPG_EAAnalogMeter
 
         /// <summary>
         /// Writes Floating Point without redrawing the preview, then the alarm statics, then the
-        /// base properties. An EZH_Exception from any step is swallowed and the method still
-        /// returns true, so later steps are skipped silently.
+        /// base properties. An EZH_Exception from any step skips the later steps and the method
+        /// returns false.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -355,7 +355,7 @@ namespace ManagedPPG_EAAnalogMeter
                 SaveAlarmBandValue();
                 base.SaveProperty();
             }
-            catch (EZH_Exception) { }
+            catch (EZH_Exception) { return false; }
             return true;
         }
 
