@@ -420,8 +420,8 @@ namespace ManagedPPG_EAImageSwitch
         }
     
         /// <summary>
-        /// A library exception while saving is swallowed, and the method still reports success. The
-        /// indicator tag is saved only for the types that have one.
+        /// A library exception while saving makes the method report failure. The indicator tag is
+        /// saved only for the types that have one.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -444,7 +444,9 @@ namespace ManagedPPG_EAImageSwitch
                 }              
             }
             catch (EZH_Exception)
-            { }
+            {
+                return false;
+            }
 
             return true;
         }
