@@ -174,7 +174,7 @@ namespace ManagedPPG_EAImageSwitch
             this.Text = "Button";
         }
         /// <summary>
-        /// An EZH_Exception from the base save is swallowed, so the dialog always reports success.
+        /// An EZH_Exception from the base save makes the dialog report failure.
         /// </summary>
         protected override bool SaveProperty()
         {
@@ -182,6 +182,7 @@ namespace ManagedPPG_EAImageSwitch
                 base.SaveProperty();
             }
             catch (EZH_Exception) {
+                return false;
             }
             return true;
         }
