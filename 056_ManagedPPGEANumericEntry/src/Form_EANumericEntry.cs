@@ -1396,6 +1396,7 @@ namespace ManagedPPG_EANumericEntry
             }
             catch (EZH_Exception)
             {
+                return false;
             }
             return true;
         }
