@@ -151,8 +151,8 @@ namespace ManagedPPG_EARecipe
 
         protected override bool SaveProperty()
         {
-            // An EZH_Exception from any store call ends the save quietly, and the page still
-            // reports success.
+            // An EZH_Exception from any store call ends the save, and the page reports
+            // failure.
             try
             {
                 //===Control Property
@@ -167,7 +167,9 @@ namespace ManagedPPG_EARecipe
                 base.SaveProperty();
             }
             catch (EZH_Exception)
-            { }
+            {
+                return false;
+            }
 
             return true;
         }
