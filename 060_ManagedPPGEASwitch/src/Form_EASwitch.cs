@@ -939,9 +939,8 @@ namespace ManagedPPG_EASwitch
 			}
 			catch( EZH_Exception )
 			{
-				;
+				return false;
 			}
-			// Always true, even when saving failed above.
 			return true;
 		}
 
