@@ -50,6 +50,32 @@ namespace Tests
         }
 
         [Fact]
+        public void SaveKeepsTheTagCombinationsAfterOneWithATriggerMissing()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var events = new Dictionary<int, EventInfo>();
+                for (int alarmID = 1; alarmID <= 2; alarmID++)
+                {
+                    var combination = new EventConditionInfo_TagCombination { CombinationType = 1 };
+                    combination.TagTriggerList[0] = new EventConditionInfo_Tag { TagID = 1, ExprString = "" };
+                    // The first event's second trigger is missing, as a load leaves it when its row is gone.
+                    if (alarmID == 2)
+                        combination.TagTriggerList[1] = new EventConditionInfo_Tag { TagID = 2, ExprString = "" };
+                    var info = new EventInfo { EventName = "Both on " + alarmID, AlarmID = alarmID, EventType = EventInfo.EventType_TagCombination };
+                    info.ConditionInfo = combination;
+                    events[alarmID] = info;
+                }
+                EventManage.SaveEventDictonary(events, connection);
+
+                var saved = EventManage.LoadEventDictonary(connection);
+                var loaded = Assert.IsType<EventConditionInfo_TagCombination>(saved[2].ConditionInfo);
+                Assert.Equal(new short[] { 1, 2 }, loaded.TagTriggerList.Take(2).Select(t => t.TagID));
+            }
+        }
+
+        [Fact]
         public void EventManagerAddsATagEventWithAnActionAndOkSavesIt()
         {
             using (new TestProject())
