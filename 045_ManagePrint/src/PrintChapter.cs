@@ -49,10 +49,10 @@ namespace Manage_Print
             for (int i = 1; i < Rows.Count; i++)
             {
                 int height = Rows[i].GetHeight(g, pageBounds);
-                // A row that would fill the page exactly also moves to a new page. For example,
-                // with a page height of 1000 and rows of 400, 400 and 200, the third row gives
-                // 1000, so the count becomes 2.
-                if (rowHeight + height >= pageBounds.Height)
+                // A row that would fill the page exactly stays on it, as DrawPrintData draws it.
+                // For example, with a page height of 1000 and rows of 400, 400 and 200, the third
+                // row gives 1000, so the count stays 1.
+                if (rowHeight + height > pageBounds.Height)
                 {
                     // The row that did not fit opens the new page, so its height seeds the running
                     // total. A single row taller than the page still counts as one page.
