@@ -177,5 +177,57 @@ namespace Tests
                 Assert.Equal(new[] { true, false, false }, enabled);
             }
         }
+
+        [Fact]
+        public void RowsThatExactlyFillThePageAreDrawnOnItAndCountedSo()
+        {
+            using (new TestProject())
+            {
+                PrintElement_Picture.CreateSaveDirectory(new ManagedLibrary().GetTempPath());
+                try
+                {
+                    // A drawing area 400 high: a row of 400, then two rows of 200 that fill the next page.
+                    var chapter = new PrintChapter();
+                    foreach (int height in new[] { 400, 200, 200 })
+                    {
+                        var row = new PrintRow();
+                        row.Add(new PrintElement_Picture(new Bitmap(10, height), PrintElement_Picture.SizeModeEnum.ActualSize, 1));
+                        chapter.Rows.Add(row);
+                    }
+                    var manage = new PrintManage();
+                    var area = new Rectangle(0, 0, 300, 400);
+                    typeof(PrintManage).GetField("drawRectangle", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(manage, area);
+                    MethodInfo drawPage = typeof(PrintManage).GetMethod("DrawPrintData", BindingFlags.Instance | BindingFlags.NonPublic,
+                        null, new[] { typeof(Graphics), typeof(PrintChapter) }, null);
+                    var rowsLeft = new List<int>();
+                    int counted;
+                    using (var page = new Bitmap(300, 400))
+                    using (Graphics g = Graphics.FromImage(page))
+                    {
+                        counted = chapter.GetPageCount(g, area);
+                        for (int i = 0; i < 3 && chapter.Rows.Count > 0; i++)
+                        {
+                            drawPage.Invoke(manage, new object[] { g, chapter });
+                            rowsLeft.Add(chapter.Rows.Count);
+                        }
+                    }
+                    Assert.Equal(new[] { 2, 0 }, rowsLeft);
+                    Assert.Equal(2, counted);
+                }
+                finally
+                {
+                    PrintElement_Picture.DeleteSaveDirectory();
+                }
+            }
+        }
+
+        [Fact]
+        public void TextInOneLanguageLosesItsLineBreaksToFitThePage()
+        {
+            // The other language slots stay empty.
+            var text = new PrintElement_LanguageText("Start\r\n\r\nStop");
+            text.RemoveMultiLine();
+            Assert.Equal("1 - Start Stop", text.Text);
+        }
     }
 }
