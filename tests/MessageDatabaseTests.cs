@@ -49,6 +49,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AFailedSaveLeavesTheStoredMessages()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var stored = new Dictionary<short, MessageDBInfo> { [1] = new MessageDBInfo { ID = 1, Text = "Kept\t\t\t\t\t\t\t\t\t" } };
+                Assert.True(Manage_MessageDB.SaveMessageInfo(connection, ref stored));
+
+                // Message 3 has one text part instead of nine, so its insert fails after the others.
+                var changed = new Dictionary<short, MessageDBInfo>
+                {
+                    [2] = new MessageDBInfo { ID = 2, Text = "New\t\t\t\t\t\t\t\t\t" },
+                    [3] = new MessageDBInfo { ID = 3, Text = "Short" },
+                };
+                Assert.False(Manage_MessageDB.SaveMessageInfo(connection, ref changed));
+
+                Assert.Equal(new short[] { 1 }, Manage_MessageDB.LoadMessageInfo(connection).Keys);
+            }
+        }
+
+        [Fact]
         public void AddedMessagesWithTypedRepeatTimesAndChangedIdStandInTheDatabase()
         {
             using (new TestProject())
