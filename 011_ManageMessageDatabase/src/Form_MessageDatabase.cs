@@ -54,7 +54,8 @@ namespace Manage_MessageDatabase
         /// <summary>
         /// Shows the message database of the project open in the editor. messageInfo gives the
         /// settings a new message starts with. OK saves the messages to the project database and
-        /// returns 1; Cancel leaves the database as it was and returns 0, as does a failed save.
+        /// returns 1; Cancel leaves the database as it was and returns 0, as does a failed save. A
+        /// database that cannot be read is reported and returns 0 without showing the dialog.
         /// </summary>
         public int ShowMessageDatabase(IntPtr hWnd, MessageDBInfo messageInfo)
         {
@@ -63,7 +64,17 @@ namespace Manage_MessageDatabase
             {
                 _manageLIB.Init(hWnd, false);
                 MessageDBInfo.InitMessageInfo = messageInfo;
-                _messageDict = Manage_MessageDB.LoadMessageInfo(_manageLIB.ConnectionString);
+                try
+                {
+                    _messageDict = Manage_MessageDB.LoadMessageInfo(_manageLIB.ConnectionString);
+                }
+                catch (Exception ex)
+                {
+                    // A database that cannot be read is reported and the dialog is not shown, so
+                    // its OK cannot write a partial list over the stored messages.
+                    _manageLIB.ErrorMessageBox_OK(ex.Message);
+                    return result;
+                }
 
                 Font oldFont = this.Font;
                 using (Font langFont = ManagedLibrary.SetLanguageCulture_Direct())
