@@ -25,7 +25,10 @@ namespace msclr.interop
         private void cleanup_manual()
         {
             if (this._ip != IntPtr.Zero)
+            {
                 Marshal.FreeBSTR(this._ip);
+                this._ip = IntPtr.Zero;
+            }
         }
 
         private void cleanup_gc()
