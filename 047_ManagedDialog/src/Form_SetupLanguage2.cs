@@ -250,9 +250,9 @@ namespace ManagedDialog
 
                 // The items hold the names returned by EZH_GetLocaleFontName, so the stored name
                 // has to match that display text. If there is no match, the row falls back to the
-                // first font.
+                // first font, or to none when the list is empty.
                 int foundFontName = _fontComboList[index].Items.IndexOf(fontName);
-                this._fontComboList[index].SelectedIndex = (foundFontName >= 0) ? foundFontName : 0;
+                this._fontComboList[index].SelectedIndex = (foundFontName >= 0) ? foundFontName : ((this._fontComboList[index].Items.Count > 0) ? 0 : -1);
 
                 this._BannarErrorSizeComboList[index].LoadProperty(this.MakeFontInfo(fontName, errorFontSize), this._manageLIB);
                 this._BannarAlarmSizeComboList[index].LoadProperty(this.MakeFontInfo(fontName, alarmFontSize), this._manageLIB);
@@ -293,7 +293,7 @@ namespace ManagedDialog
                 }
                 // Reselecting the first font fires comboBox_Font_SelectedIndexChanged. Outside of
                 // load, that converts this row's banner sizes to the new font.
-                this._fontComboList[comboIndex].SelectedIndex = 0;
+                this._fontComboList[comboIndex].SelectedIndex = (this._fontComboList[comboIndex].Items.Count > 0) ? 0 : -1;
             }
         }
 
