@@ -209,6 +209,25 @@ namespace Tests
         }
 
         [Fact]
+        public void PasteStopsWhenNoLogIdIsLeft()
+        {
+            using (new TestProject())
+            using (var library = new ManagedLibrary())
+            using (var logManage = new LogManage())
+            {
+                Assert.True(logManage.Init(library));
+                for (int i = 0; i < 30; i++)
+                    logManage.SetDataLoggingStruct(new DataLoggingStruct(logManage.GetNewLogID()));
+                DataLoggingStruct source = logManage.GetDataLoggingStruct(1);
+
+                // Log 31 takes the first copy; no ID is left for the second.
+                Assert.False(logManage.PasteExec(new[] { source, source }));
+
+                Assert.Equal(Enumerable.Range(1, 31), logManage.LogDataDictionary.Keys.OrderBy(k => k));
+            }
+        }
+
+        [Fact]
         public void LogIdsRunOutAtThirtyOneAndALogWithoutTagsIsNotLoadedBack()
         {
             using (new TestProject())
