@@ -70,6 +70,35 @@ namespace Tests
         }
 
         [Fact]
+        public void ApplyAfterMovingToAnotherMessageKeepsItsClassicFontSize()
+        {
+            using (var project = new TestProject())
+            {
+                // The languages are shown in a classic font, sized in steps of 8 points.
+                System.IO.File.WriteAllText(project.FilePath, System.IO.File.ReadAllText(project.FilePath).Replace("Font=Arial|12|", "Font=Classic|12|"));
+                project.Reopen();
+                var messages = new Dictionary<short, MessageDBInfo>
+                {
+                    [1] = new MessageDBInfo { ID = 1, FontSize = 16 },
+                    [2] = new MessageDBInfo { ID = 2, FontSize = 16 },
+                };
+                using (var addEdit = new Form_MessageAddEdit())
+                {
+                    TestProject.WhenShown(addEdit, f =>
+                    {
+                        TestProject.Find<UINumericTextBox>(f, "uiNumericTextBox_MessageNumber").Text = "2";
+                        TestProject.Find<Button>(f, "button_Add").PerformClick();
+                        TestProject.Find<Button>(f, "button_Close").PerformClick();
+                    });
+                    addEdit.ShowMessageAddEdit(new ManagedLibrary(), messages, 0, 1);
+                }
+                TestProject.ThrowFailure();
+
+                Assert.Equal(16, messages[2].FontSize);
+            }
+        }
+
+        [Fact]
         public void AddedMessagesWithTypedRepeatTimesAndChangedIdStandInTheDatabase()
         {
             using (new TestProject())
