@@ -49,6 +49,23 @@ namespace Tests
         }
 
         [Fact]
+        public void KeyButtonSavesSystemKeyWhileAnotherTabIsShown()
+        {
+            // OK pressed on the Control tab, the system key chosen on the General tab.
+            using (new TestProject())
+            {
+                var lib = TestProject.EditPage("KeyButton", 7005, f =>
+                {
+                    TestProject.Find<RadioButton>(f, "radioButton_SystemKeyCode").Checked = true;
+                    TestProject.Find<ComboBox>(f, "comboBox_SystemKeyCode").SelectedIndex = 0;
+                    TestProject.Find<ComboBox>(f, "comboBox_SystemKeyCode_Alarm").SelectedIndex = 13;
+                    TestProject.Find<TabControl>(f, "tabControl_PPG").SelectedTab = TestProject.Find<TabPage>(f, "tabPage_PPG_Control");
+                });
+                Assert.Equal(15, lib.EZH_GetPropLong(62053));
+            }
+        }
+
+        [Fact]
         public void ChangeScreenSavesScreenNumber()
         {
             using (new TestProject())
