@@ -153,7 +153,7 @@ namespace ManagedPPG_EAThumbwheel
         {
             /*
              * If an exception is thrown while executing the base class SaveProperty()
-             * function, catch the exception and exit normally.
+             * function, the save is reported as failed.
              */
             try
             {
@@ -162,11 +162,9 @@ namespace ManagedPPG_EAThumbwheel
             }
             catch (EZH_Exception)
             {
-                // Silently catch exception
+                return false;
             }
 
-            // True is returned even when the base save raised an EZH_Exception, so the caller
-            // always sees success.
             return true;
         }
 
