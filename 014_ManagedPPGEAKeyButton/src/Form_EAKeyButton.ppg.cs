@@ -189,9 +189,10 @@ namespace ManagedPPG_EAKeyButton
             }
             catch (EZH_Exception)
             {
+                return false;
             }
-            // Any EZH_Exception from the property calls or from base.SaveProperty is caught here,
-            // so this method always reports success.
+            // An EZH_Exception from the property calls or from base.SaveProperty makes this method
+            // report failure.
             return true;
         }
 
