@@ -411,7 +411,7 @@ namespace ManagedPPG_EAMultiStateBitmap
 		/// </remarks>
 		protected override bool SaveProperty()
 		{
-			// An EZH_Exception while saving is swallowed, and the page still reports success.
+			// An EZH_Exception while saving makes the page report failure.
 			try
 			{
                 // Save the bitmap array.
@@ -425,6 +425,7 @@ namespace ManagedPPG_EAMultiStateBitmap
 			}
 			catch (EZH_Exception)
 			{
+				return false;
 			}
 			return true;
 		}
