@@ -151,7 +151,7 @@ namespace ATL
     }
 
     /// <summary>Reads the 4-byte wide strings of the network records.</summary>
-    public static unsafe class drarebexMarshal
+    public static unsafe class NativeWideStringReader
     {
         public static string WordToString(NativeWideString* s)
         {

@@ -33,8 +33,8 @@ namespace RENRONIA
             nPortNo = *(int*)((byte*)pFTP + 4);
             nUserRestriction = *(byte*)((byte*)pFTP + 8);
 
-            strAccount = drarebexMarshal.WordToString((NativeWideString*)((byte*)pFTP + 12));
-            strPassword = drarebexMarshal.WordToString((NativeWideString*)((byte*)pFTP + 16));
+            strAccount = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pFTP + 12));
+            strPassword = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pFTP + 16));
         }
 
         /// <summary>

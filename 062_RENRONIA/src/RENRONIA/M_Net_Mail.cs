@@ -28,8 +28,8 @@ namespace RENRONIA
         /// </summary>
         public unsafe M_Net_Mail(tagNET_MAIL* pMail, ProjectRecord* pPrj)
         {
-            strMailServer = drarebexMarshal.WordToString((NativeWideString*)pMail);
-            strMailAddress = drarebexMarshal.WordToString((NativeWideString*)((byte*)pMail + 4));
+            strMailServer = NativeWideStringReader.WordToString((NativeWideString*)pMail);
+            strMailAddress = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pMail + 4));
 
             // One flag byte packs four settings in bits 0 to 3; a byte of 0x0B gives logon info 1,
             // SMTP auth 1, SMTP SSL 0 and POP3 SSL 1.
@@ -39,8 +39,8 @@ namespace RENRONIA
             bSmtpSSL = (byte)((bTmp & 0x04) >> 2);
             bPop3SSL = (byte)((bTmp & 0x08) >> 3);
 
-            strAccount = drarebexMarshal.WordToString((NativeWideString*)((byte*)pMail + 12));
-            strPassword = drarebexMarshal.WordToString((NativeWideString*)((byte*)pMail + 16));
+            strAccount = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pMail + 12));
+            strPassword = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pMail + 16));
 
             // The ports come from the project record, not the mail record; each is a 16-bit value,
             // so 0 to 65535.

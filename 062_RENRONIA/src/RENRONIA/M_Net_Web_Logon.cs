@@ -20,8 +20,8 @@ namespace RENRONIA
         {
             bUse = (byte)(*(byte*)pLogon & 0x01);
 
-            strAccountName = drarebexMarshal.WordToString((NativeWideString*)((byte*)pLogon + 4));
-            strPassword = drarebexMarshal.WordToString((NativeWideString*)((byte*)pLogon + 8));
+            strAccountName = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pLogon + 4));
+            strPassword = NativeWideStringReader.WordToString((NativeWideString*)((byte*)pLogon + 8));
         }
 
         /// <summary>
