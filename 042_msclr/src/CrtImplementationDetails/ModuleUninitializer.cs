@@ -5,7 +5,7 @@ using System.Threading;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.CompilerServices;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Stack of cleanup handlers that run when the domain unloads or the process exits, newest
