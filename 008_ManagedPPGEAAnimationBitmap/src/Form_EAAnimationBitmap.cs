@@ -110,11 +110,11 @@ namespace ManagedPPG_EAAnimationBitmap
                 RENRONIA.CEZHConst.PROP_UI_SIMULATION);
 
             //Init Control
-            InitControl((ushort)RENRONIA.CEZHConst.PROP_MULTI_STATE,
+            InitControl(RENRONIA.CEZHConst.PROP_MULTI_STATE,
                 this.checkBox_UseMultiState, true);
-            InitControl((ushort)RENRONIA.CEZHConst.PROP_TAG_MAIN,
+            InitControl(RENRONIA.CEZHConst.PROP_TAG_MAIN,
                 this.uiTagControl_Tag, 0);
-            InitControl((ushort)RENRONIA.CEZHConst.PROP_ANGLE,
+            InitControl(RENRONIA.CEZHConst.PROP_ANGLE,
                 this.numericUpDown_Angle, true);
 
             //MultiStateStatus
@@ -188,25 +188,25 @@ namespace ManagedPPG_EAAnimationBitmap
         {
             if (this._manageLIB == null) return;
 
-            this._manageLIB.EZH_SetPropLongArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_NUMBER,
+            this._manageLIB.EZH_SetPropLongArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_NUMBER,
                 index, (Int32)bmpStruct.Number);
-            this._manageLIB.EZH_SetPropStringArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BITMAP_NAME,
+            this._manageLIB.EZH_SetPropStringArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BITMAP_NAME,
                 index, bmpStruct.BitmapName);
-            this._manageLIB.EZH_SetPropBoolArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_MAINTAIN_RATIO,
+            this._manageLIB.EZH_SetPropBoolArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_MAINTAIN_RATIO,
                 index, bmpStruct.MaintainRatio);
-            this._manageLIB.EZH_SetPropBoolArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_STRETCH,
+            this._manageLIB.EZH_SetPropBoolArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_STRETCH,
                 index, bmpStruct.Stretch);
-            this._manageLIB.EZH_SetPropLongArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_ALIGNMENT,
+            this._manageLIB.EZH_SetPropLongArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_ALIGNMENT,
                 index, bmpStruct.Alignment);
-            this._manageLIB.EZH_SetPropLongArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BACK_COLOR,
+            this._manageLIB.EZH_SetPropLongArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BACK_COLOR,
                 index, bmpStruct.BackColor);
-            this._manageLIB.EZH_SetPropLongArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BACK_EFFECT,
+            this._manageLIB.EZH_SetPropLongArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_BACK_EFFECT,
                 index, bmpStruct.BackEffect);
-            this._manageLIB.EZH_SetPropBoolArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT,
+            this._manageLIB.EZH_SetPropBoolArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT,
                 index, bmpStruct.Transparent);
-            this._manageLIB.EZH_SetPropLongArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT_COLOR,
+            this._manageLIB.EZH_SetPropLongArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT_COLOR,
                 index, bmpStruct.TransparentColor);
-            this._manageLIB.EZH_SetPropStringArray((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_NOTE,
+            this._manageLIB.EZH_SetPropStringArray(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_NOTE,
                 index, bmpStruct.Note);
         }
 
@@ -216,7 +216,7 @@ namespace ManagedPPG_EAAnimationBitmap
 
             // The count is written first; entries are then stored in list order, slots 0 to
             // Count-1.
-            this._manageLIB.EZH_SetPropLong((ushort)RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_COUNT, 
+            this._manageLIB.EZH_SetPropLong(RENRONIA.CEZHConst.PROP_ANIMATION_BITMAP_COUNT, 
                 this._bitmapStructList.Count);
 
             int i = 0;
@@ -332,34 +332,34 @@ namespace ManagedPPG_EAAnimationBitmap
             var bmpStruct = new MPPGClasses.BitmapStruct();
             bmpStruct.Index = index;
             bmpStruct.Number = (UInt32)_manageLIB.EZH_GetPropLongArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_NUMBER, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_NUMBER, index);
 
             bmpStruct.BitmapName = _manageLIB.EZH_GetPropStringArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BITMAP_NAME, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BITMAP_NAME, index);
 
             bmpStruct.MaintainRatio = _manageLIB.EZH_GetPropBoolArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_MAINTAIN_RATIO, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_MAINTAIN_RATIO, index);
 
             bmpStruct.Stretch = _manageLIB.EZH_GetPropBoolArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_STRETCH, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_STRETCH, index);
 
             bmpStruct.Alignment = _manageLIB.EZH_GetPropLongArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_ALIGNMENT, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_ALIGNMENT, index);
 
             bmpStruct.BackColor = _manageLIB.EZH_GetPropLongArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BACK_COLOR, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BACK_COLOR, index);
 
             bmpStruct.BackEffect = _manageLIB.EZH_GetPropLongArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BACK_EFFECT, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_BACK_EFFECT, index);
 
             bmpStruct.Transparent = _manageLIB.EZH_GetPropBoolArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT, index);
 
             bmpStruct.TransparentColor = _manageLIB.EZH_GetPropLongArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT_COLOR, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_TRANSPARENT_COLOR, index);
 
             bmpStruct.Note = _manageLIB.EZH_GetPropStringArray(
-                (ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_NOTE, index);
+                LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_NOTE, index);
 
             return bmpStruct;
         }
@@ -377,7 +377,7 @@ namespace ManagedPPG_EAAnimationBitmap
 
                 _bitmapStructList.Clear();
 
-                int bitmapCount = _manageLIB.EZH_GetPropLong((ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_COUNT);
+                int bitmapCount = _manageLIB.EZH_GetPropLong(LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_COUNT);
                 // In single-state mode only the first stored bitmap is loaded, even if more are
                 // stored.
                 if (bitmapCount > 1 && !IsMultiStateMode)
@@ -949,11 +949,11 @@ namespace ManagedPPG_EAAnimationBitmap
         {
             var retStruct = base.GetPrintData(library, idStruct);
 
-            bool useMultiState = this._manageLIB.EZH_GetPropBool((ushort)LPPGClasses.CEZHConst.PROP_MULTI_STATE);
+            bool useMultiState = this._manageLIB.EZH_GetPropBool(LPPGClasses.CEZHConst.PROP_MULTI_STATE);
             retStruct.Add(this.PrintGroup_General, "Use MultiState Bitmap", MPPGClasses.PrintFormat.Format_Boolean_TrueFalse(useMultiState),
                 MPPGClasses.PrintObjectRow.ValueTypeEnum.VALUE);
 
-            var angle = this._manageLIB.EZH_GetPropLong((ushort)LPPGClasses.CEZHConst.PROP_ANGLE);
+            var angle = this._manageLIB.EZH_GetPropLong(LPPGClasses.CEZHConst.PROP_ANGLE);
             retStruct.Add(this.PrintGroup_General, "Angle", angle.ToString(),
                 MPPGClasses.PrintObjectRow.ValueTypeEnum.VALUE);
 
@@ -963,7 +963,7 @@ namespace ManagedPPG_EAAnimationBitmap
             {
                 // Convert.ToInt16 throws OverflowException if the stored tag ID is outside the
                 // short range.
-                short tagMainIDValue = Convert.ToInt16(this._manageLIB.EZH_GetPropLong((ushort)LPPGClasses.CEZHConst.PROP_TAG_MAIN));
+                short tagMainIDValue = Convert.ToInt16(this._manageLIB.EZH_GetPropLong(LPPGClasses.CEZHConst.PROP_TAG_MAIN));
                 string tagMainName = this._manageLIB.GetTagNameFromID(tagMainIDValue);
                 tagDataType = (MPPGClasses.TagDataType)this._manageLIB.GetTagDataTypeFromID(tagMainIDValue);
 
@@ -975,7 +975,7 @@ namespace ManagedPPG_EAAnimationBitmap
             // divider.
             var indent = useMultiState ? "   " : "";
 
-            var bitmapCount = this._manageLIB.EZH_GetPropLong((ushort)LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_COUNT);
+            var bitmapCount = this._manageLIB.EZH_GetPropLong(LPPGClasses.CEZHConst.PROP_ANIMATION_BITMAP_COUNT);
             for (int i = 0; i < bitmapCount; i++)
             {
                 var bmpStruct = this.LoadBitmapStruct(i);

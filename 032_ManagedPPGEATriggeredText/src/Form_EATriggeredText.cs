@@ -26,32 +26,32 @@ namespace ManagedPPG_EATriggeredText
         {
             // The monitored tag is bound first, before the simulate control and the OFF/ON groups
             // that depend on it.
-            InitControl((ushort)PropertyID.ID_MonitorTagName, this.uiTagControl_TagName);
+            InitControl(PropertyID.ID_MonitorTagName, this.uiTagControl_TagName);
             // The simulate switch reads its own property through the library handle, not through
             // InitControl.
-            this.uiSimulate_ONOFF.LoadProperty(this._manageLIB, (ushort)PropertyID.ID_SimulateOnOff);
+            this.uiSimulate_ONOFF.LoadProperty(this._manageLIB, PropertyID.ID_SimulateOnOff);
 
             #region OFF Type
             // OFF Text.
-            InitControl((ushort)PropertyID.ID_OFF_Text, this.uiLanguageTextBox_OFFText);
+            InitControl(PropertyID.ID_OFF_Text, this.uiLanguageTextBox_OFFText);
 
             // OFF Align.
-            InitControl((ushort)PropertyID.ID_OFF_TextAlign, this.uiAlignment_OFFText);
+            InitControl(PropertyID.ID_OFF_TextAlign, this.uiAlignment_OFFText);
 
             // OFF Text Back Color.
-            InitControl((ushort)PropertyID.ID_OFF_TextBackColor, this.uiColorPalette_OFFBack, (ushort)PropertyID.ID_OFF_TextFillEffect);
+            InitControl(PropertyID.ID_OFF_TextBackColor, this.uiColorPalette_OFFBack, PropertyID.ID_OFF_TextFillEffect);
 
             // OFF Font.
-            InitFontControl((ushort)PropertyID.ID_OFF_TextFontInfo, this.uiFontDlgButton_OFFText, this.uiFontSizeComboBox_OFFText, this.uiLanguageTextBox_OFFText);
+            InitFontControl(PropertyID.ID_OFF_TextFontInfo, this.uiFontDlgButton_OFFText, this.uiFontSizeComboBox_OFFText, this.uiLanguageTextBox_OFFText);
 
             // OFF Text Color.
-            InitFontColorControl((ushort)PropertyID.ID_OFF_TextColor, this.uiFontDlgButton_OFFText, this.uiColorPalette_OFFText);
+            InitFontColorControl(PropertyID.ID_OFF_TextColor, this.uiFontDlgButton_OFFText, this.uiColorPalette_OFFText);
 
             // OFF Text Blink.
-            InitBlinkControl((ushort)PropertyID.ID_OFF_TextTwinkle, this.checkBox_OFFText_Blink, this.uiColorPalette_OFFText, 0, 1);
+            InitBlinkControl(PropertyID.ID_OFF_TextTwinkle, this.checkBox_OFFText_Blink, this.uiColorPalette_OFFText, 0, 1);
 
             // OFF Text Back Blink.
-            InitBlinkControl((ushort)PropertyID.ID_OFF_TextBackTwinkle, this.checkBox_OFFBack_Blink, this.uiColorPalette_OFFBack, 0, 1);
+            InitBlinkControl(PropertyID.ID_OFF_TextBackTwinkle, this.checkBox_OFFBack_Blink, this.uiColorPalette_OFFBack, 0, 1);
 
             // OFF Text Pattern.
             UIColorPalette.SetColorPattern(this.uiColorPalette_OFFText, this.uiColorPalette_OFFBack);
@@ -59,25 +59,25 @@ namespace ManagedPPG_EATriggeredText
 
             #region ON Type
             // ON Text.
-            InitControl((ushort)PropertyID.ID_ON_Text, this.uiLanguageTextBox_ONText);
+            InitControl(PropertyID.ID_ON_Text, this.uiLanguageTextBox_ONText);
 
             // ON Align.
-            InitControl((ushort)PropertyID.ID_ON_TextAlign, this.uiAlignment_ONText);
+            InitControl(PropertyID.ID_ON_TextAlign, this.uiAlignment_ONText);
 
             // ON Text Back Color.
-            InitControl((ushort)PropertyID.ID_ON_TextBackColor, this.uiColorPalette_ONBack, (ushort)PropertyID.ID_ON_TextFillEffect);
+            InitControl(PropertyID.ID_ON_TextBackColor, this.uiColorPalette_ONBack, PropertyID.ID_ON_TextFillEffect);
 
             // ON Font.
-            InitFontControl((ushort)PropertyID.ID_ON_TextFontInfo, this.uiFontDlgButton_ONText, this.uiFontSizeComboBox_ONText, this.uiLanguageTextBox_ONText);
+            InitFontControl(PropertyID.ID_ON_TextFontInfo, this.uiFontDlgButton_ONText, this.uiFontSizeComboBox_ONText, this.uiLanguageTextBox_ONText);
 
             // ON Text Color.
-            InitFontColorControl((ushort)PropertyID.ID_ON_TextColor, this.uiFontDlgButton_ONText, this.uiColorPalette_ONText);
+            InitFontColorControl(PropertyID.ID_ON_TextColor, this.uiFontDlgButton_ONText, this.uiColorPalette_ONText);
 
             // ON Text Blink.
-            InitBlinkControl((ushort)PropertyID.ID_ON_TextTwinkle, this.checkBox_ONText_Blink, this.uiColorPalette_ONText, 0, 1);
+            InitBlinkControl(PropertyID.ID_ON_TextTwinkle, this.checkBox_ONText_Blink, this.uiColorPalette_ONText, 0, 1);
 
             // ON Text Back Blink.
-            InitBlinkControl((ushort)PropertyID.ID_ON_TextBackTwinkle, this.checkBox_ONBack_Blink, this.uiColorPalette_ONBack, 0, 1);
+            InitBlinkControl(PropertyID.ID_ON_TextBackTwinkle, this.checkBox_ONBack_Blink, this.uiColorPalette_ONBack, 0, 1);
 
             // ON Text Pattern.
             UIColorPalette.SetColorPattern(this.uiColorPalette_ONText, this.uiColorPalette_ONBack);
@@ -140,23 +140,23 @@ namespace ManagedPPG_EATriggeredText
             PrintObjectStruct printObject = base.GetPrintData(library, idStruct);
             // InsertToTop keeps the trigger tag above whatever rows the base class already added
             // to the General group.
-            printObject.InsertToTop(this.PrintGroup_General, "Trigger Tag", PrintFormat.Format_TagName(this._manageLIB, (ushort)PropertyID.ID_MonitorTagName), PrintObjectRow.ValueTypeEnum.Tag);
+            printObject.InsertToTop(this.PrintGroup_General, "Trigger Tag", PrintFormat.Format_TagName(this._manageLIB, PropertyID.ID_MonitorTagName), PrintObjectRow.ValueTypeEnum.Tag);
 
             #region ON Type
-            string onText = this._manageLIB.EZH_GetPropString((ushort)PropertyID.ID_ON_Text);
-            int onTextColor = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_ON_TextColor);
-            int onTextBackColor = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_ON_TextBackColor);
-            int onTextFillEffect = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_ON_TextFillEffect);
-            bool onTextBlink = this._manageLIB.EZH_GetPropBool((ushort)PropertyID.ID_ON_TextTwinkle);
-            bool onTextBackBlink = this._manageLIB.EZH_GetPropBool((ushort)PropertyID.ID_ON_TextBackTwinkle);
+            string onText = this._manageLIB.EZH_GetPropString(PropertyID.ID_ON_Text);
+            int onTextColor = this._manageLIB.EZH_GetPropLong(PropertyID.ID_ON_TextColor);
+            int onTextBackColor = this._manageLIB.EZH_GetPropLong(PropertyID.ID_ON_TextBackColor);
+            int onTextFillEffect = this._manageLIB.EZH_GetPropLong(PropertyID.ID_ON_TextFillEffect);
+            bool onTextBlink = this._manageLIB.EZH_GetPropBool(PropertyID.ID_ON_TextTwinkle);
+            bool onTextBackBlink = this._manageLIB.EZH_GetPropBool(PropertyID.ID_ON_TextBackTwinkle);
             // Colour and blink share one row: a colour value of 5 with blink set prints as "5 (" +
             // the formatted boolean + ")".
             string onTextColorStr = onTextColor.ToString() + " (" + PrintFormat.Format_Boolean_TrueFalse(onTextBlink) + ")";
             string onTextBackColorStr = onTextBackColor.ToString() + " (" + PrintFormat.Format_Boolean_TrueFalse(onTextBackBlink) + ")";
-            int onTextAlign = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_ON_TextAlign);
+            int onTextAlign = this._manageLIB.EZH_GetPropLong(PropertyID.ID_ON_TextAlign);
             // A fresh FONTINFO is filled by reference; the trailing 0 is passed as it stands.
             FONTINFO onFontInfo = new FONTINFO();
-            this._manageLIB.GetFontInfo((ushort)PropertyID.ID_ON_TextFontInfo, ref onFontInfo, 0);
+            this._manageLIB.GetFontInfo(PropertyID.ID_ON_TextFontInfo, ref onFontInfo, 0);
             string onTextSizeStr = ManagedLibrary.GetFontSizeString(onFontInfo);
             // Alignment and font text are joined with no separator, so any spacing must come from
             // the format helpers.
@@ -172,19 +172,19 @@ namespace ManagedPPG_EATriggeredText
             #endregion
 
             #region OFF Type
-            string offText = this._manageLIB.EZH_GetPropString((ushort)PropertyID.ID_OFF_Text);
-            int offTextColor = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_OFF_TextColor);
-            int offTextBackColor = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_OFF_TextBackColor);
-            int offTextFillEffect = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_OFF_TextFillEffect);
-            bool offTextBlink = this._manageLIB.EZH_GetPropBool((ushort)PropertyID.ID_OFF_TextTwinkle);
-            bool offTextBackBlink = this._manageLIB.EZH_GetPropBool((ushort)PropertyID.ID_OFF_TextBackTwinkle);
+            string offText = this._manageLIB.EZH_GetPropString(PropertyID.ID_OFF_Text);
+            int offTextColor = this._manageLIB.EZH_GetPropLong(PropertyID.ID_OFF_TextColor);
+            int offTextBackColor = this._manageLIB.EZH_GetPropLong(PropertyID.ID_OFF_TextBackColor);
+            int offTextFillEffect = this._manageLIB.EZH_GetPropLong(PropertyID.ID_OFF_TextFillEffect);
+            bool offTextBlink = this._manageLIB.EZH_GetPropBool(PropertyID.ID_OFF_TextTwinkle);
+            bool offTextBackBlink = this._manageLIB.EZH_GetPropBool(PropertyID.ID_OFF_TextBackTwinkle);
             // Same layout as the ON colour row: the colour number followed by the blink flag in
             // parentheses.
             string offTextColorStr = offTextColor.ToString() + " (" + PrintFormat.Format_Boolean_TrueFalse(offTextBlink) + ")";
             string offTextBackColorStr = offTextBackColor.ToString() + " (" + PrintFormat.Format_Boolean_TrueFalse(offTextBackBlink) + ")";
-            int offTextAlign = this._manageLIB.EZH_GetPropLong((ushort)PropertyID.ID_OFF_TextAlign);
+            int offTextAlign = this._manageLIB.EZH_GetPropLong(PropertyID.ID_OFF_TextAlign);
             FONTINFO offFontInfo = new FONTINFO();
-            this._manageLIB.GetFontInfo((ushort)PropertyID.ID_OFF_TextFontInfo, ref offFontInfo, 0);
+            this._manageLIB.GetFontInfo(PropertyID.ID_OFF_TextFontInfo, ref offFontInfo, 0);
             string offTextSizeStr = ManagedLibrary.GetFontSizeString(offFontInfo);
             // Same joined alignment and font text as the ON row.
             string offTextFontStr = PrintFormat.Format_Alignment(offTextAlign, UIAlignment_Selector.AlignmentMode.Mode_TextAlign) + PrintFormat.Format_Font(offFontInfo, true, false);

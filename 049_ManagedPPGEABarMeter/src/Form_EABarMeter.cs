@@ -115,7 +115,7 @@ namespace ManagedPPG_EABarMeter
             InitControl(CLILibrary.WIDGET_TAG_ELEMENT, uiTagControl_Tag, 0);
             InitObjectStyle(CLILibrary.WIDGET_OBJECT_STYLE, new RadioButton[] { radioButton_ObjectStyle_1, radioButton_ObjectStyle_2, radioButton_ObjectStyle_3, radioButton_ObjectStyle_4, radioButton_ObjectStyle_5, radioButton_ObjectStyle_6, radioButton_ObjectStyle_7, radioButton_ObjectStyle_8 });
             InitRangeControl(CLILibrary.WIDGET_DISPLAY_RANGE_MIN, CLILibrary.WIDGET_DISPLAY_RANGE_MAX, uiNumericTextBox_Range_Min, uiNumericTextBox_Range_Max, CLILibrary.WIDGET_INT_MIN_LABEL, CLILibrary.WIDGET_INT_MAX_LABEL, uiTagControl_Tag);
-            uiSimulate_Num.LoadProperty((ManagedLibrary)_manageLIB, uiTagControl_Tag, CLILibrary.WIDGET_SIMULATE);
+            uiSimulate_Num.LoadProperty(_manageLIB, uiTagControl_Tag, CLILibrary.WIDGET_SIMULATE);
 
             // Bi-polar
             InitControl(CLILibrary.WIDGET_BIPOLAR, checkBox_MidPoint, true);
@@ -135,7 +135,7 @@ namespace ManagedPPG_EABarMeter
             // Digital Display
             InitControl(CLILibrary.WIDGET_SHOW_DIGITAL_DISPLAY, checkBox_ShowDigitalDisplay, true);
             InitControl(CLILibrary.WIDGET_DISPLAY_JUSTIFY, comboBox_Justify, true);
-            uiNumberOfDigits_DigitalDisplay.LoadProperty(CLILibrary.WIDGET_NUMBER_OF_DIGITS_TOTAL, CLILibrary.WIDGET_NUMBER_OF_DIGITS_FRACTION, (ManagedLibrary)_manageLIB, this.uiTagControl_Tag);
+            uiNumberOfDigits_DigitalDisplay.LoadProperty(CLILibrary.WIDGET_NUMBER_OF_DIGITS_TOTAL, CLILibrary.WIDGET_NUMBER_OF_DIGITS_FRACTION, _manageLIB, this.uiTagControl_Tag);
             InitFontControl(CLILibrary.TXT_BAR_DISPLAY_VALUE_FONT, uiFontDlgButton_DigitalDisplay, uiFontSizeComboBox_DigitalDisplay);
             InitFontColorControl(CLILibrary.WIDGET_DISPLAY_FORE_COLOR, uiFontDlgButton_DigitalDisplay, uiColorPalette_DigitForeColor, 0);
             InitControl(CLILibrary.WIDGET_DISPLAY_BACK_COLOR, uiColorPalette_DigitBackColor);
@@ -175,12 +175,12 @@ namespace ManagedPPG_EABarMeter
             // Meter Image
             InitControl(CLILibrary.WIDGET_USE_METER_IMAGE, checkBox_MeterImage, true);
             InitGroupCheckBox(checkBox_MeterImage);
-            uiBitmapControl_BarMeter_MeterImage.LoadProperty(CLILibrary.PJT_BAR_METER_IMAGE, CLILibrary.WIDGET_USE_METER_AREA, CLILibrary.WIDGET_METER_IMAGE_TRANSP, CLILibrary.WIDGET_METER_IMAGE_COLOR, (ManagedLibrary)_manageLIB);
+            uiBitmapControl_BarMeter_MeterImage.LoadProperty(CLILibrary.PJT_BAR_METER_IMAGE, CLILibrary.WIDGET_USE_METER_AREA, CLILibrary.WIDGET_METER_IMAGE_TRANSP, CLILibrary.WIDGET_METER_IMAGE_COLOR, _manageLIB);
 
             // Background Image
             InitControl(CLILibrary.WIDGET_USE_BACKGROUND_IMAGE, checkBox_BackgroundImage, true);
             InitGroupCheckBox(checkBox_BackgroundImage);
-            uiBitmapControl_BarMeter_BackgroundImage.LoadProperty(CLILibrary.PJT_BAR_BACKGROUND_IMAGE, CLILibrary.WIDGET_USE_IMAGE_TRANSP, CLILibrary.WIDGET_IMAGE_TRANSP, CLILibrary.WIDGET_BACKIMAGE_COLOR, (ManagedLibrary)_manageLIB);
+            uiBitmapControl_BarMeter_BackgroundImage.LoadProperty(CLILibrary.PJT_BAR_BACKGROUND_IMAGE, CLILibrary.WIDGET_USE_IMAGE_TRANSP, CLILibrary.WIDGET_IMAGE_TRANSP, CLILibrary.WIDGET_BACKIMAGE_COLOR, _manageLIB);
 
             // Tags the tab pages with their tab index values.
             this.tabPage_PPG_General.Tag = TabIndexStruct.EABARMETER_GENERAL;

@@ -51,7 +51,7 @@ namespace ManagedPPG_EAThumbwheel
             //
             // Tag Name Setup
             //
-            base.InitControl((ushort)PackagedPropertyID.TagName, uiTagControl_TagName, 0);
+            base.InitControl(PackagedPropertyID.TagName, uiTagControl_TagName, 0);
             // This fills the Data Type combo for the bound tag's type before the saved format is
             // selected below. Without it the combo could be empty when SelectedIndex is set.
             SelectedTagChanged();
