@@ -237,7 +237,7 @@ namespace Manage_TagDatabase
             }
 
             // Reached when SelectedIndex is -1 or is not in the map; callers then receive 255.
-            return (TagDataType)255;        // Error fame
+            return TagDataType.UnKnown;        // Error fame
         }
 
         private void comboBox_Device_SelectedIndexChanged(object sender, EventArgs e)
