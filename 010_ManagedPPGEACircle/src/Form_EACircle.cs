@@ -190,7 +190,7 @@ namespace ManagedPPG_EACircle
 		public override PrintObjectStruct GetPrintData(ManagedLibrary library, PrintObjectIDStruct idStruct)
 		{
 			this._manageLIB = library;
-			bool bAdvSetting = _manageLIB.EZH_GetPropBool((ushort)4602);
+			bool bAdvSetting = _manageLIB.EZH_GetPropBool((ushort)CLILibrary.UObjectConstants.AdvOption_UsePPGOption);
 			// The tab visibility flags are set before base.GetPrintData so the base call sees the
 			// stored Advanced setting rather than the current check box.
 			IsAnimationTabVisible = bAdvSetting;
@@ -199,13 +199,13 @@ namespace ManagedPPG_EACircle
 			pData.Add(PrintGroup_Main, "Anti-Aliasing", PrintFormat.Format_Boolean_TrueFalse(_manageLIB.EZH_GetPropBool((ushort)4604)), PrintObjectRow.ValueTypeEnum.Normal);
 			pData.Add(PrintGroup_General, "Advanced", PrintFormat.Format_Boolean_TrueFalse(bAdvSetting), PrintObjectRow.ValueTypeEnum.Normal);
 
-			long lLineColor = _manageLIB.EZH_GetPropLong((ushort)12502);
+			long lLineColor = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.AdvOption_OutlineColor);
 			pData.Add(PrintGroup_General, "Line Color", lLineColor.ToString(), PrintObjectRow.ValueTypeEnum.Normal);
 
-			bool bUseFillColor = _manageLIB.EZH_GetPropBool((ushort)14010);
+			bool bUseFillColor = _manageLIB.EZH_GetPropBool((ushort)CLILibrary.UObjectConstants.Fill_FillColor);
 			if(bAdvSetting)
 			{
-				long lLineStyle = _manageLIB.EZH_GetPropLong((ushort)9910);
+				long lLineStyle = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.AdvOption_OutlineStyle);
 				string strLineStyle = "";
 				// Style 1 prints as dashed and 2 as dotted. Any other value prints as solid.
 				switch((int)lLineStyle)
@@ -221,23 +221,23 @@ namespace ManagedPPG_EACircle
 				// for the other styles. An unknown style prints "Solid Line" but no width.
 				if(lLineStyle == 0)
 				{
-					long lLineWidth = _manageLIB.EZH_GetPropLong((ushort)9912);
+					long lLineWidth = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.AdvOption_OutlineLineWidth);
 					pData.InsertToBefore(PrintGroup_General, "Line Width", lLineWidth.ToString(), "Line Color", PrintObjectRow.ValueTypeEnum.Normal);
 				}
 
 				pData.Add(PrintGroup_General, "Fill Color", PrintFormat.Format_Boolean_TrueFalse(bUseFillColor), PrintObjectRow.ValueTypeEnum.Normal);
 				if(bUseFillColor)
 				{
-					pData.Add(PrintGroup_General, "Fill Color Tag Name", PrintFormat.Format_TagName(_manageLIB, (ushort)12406), PrintObjectRow.ValueTypeEnum.Address);
-					long lFillColorOn = _manageLIB.EZH_GetPropLong((ushort)12503);
-					long lFillColorOff = _manageLIB.EZH_GetPropLong((ushort)12504);
+					pData.Add(PrintGroup_General, "Fill Color Tag Name", PrintFormat.Format_TagName(_manageLIB, (ushort)CLILibrary.UObjectConstants.AdvOption_FillColorTagName), PrintObjectRow.ValueTypeEnum.Address);
+					long lFillColorOn = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.Fill_FillColorWhenON);
+					long lFillColorOff = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.Fill_FillColorWhenOFF);
 					pData.Add(PrintGroup_General, "ON Fill Color/OFF Fill Color", lFillColorOn.ToString()+"/"+lFillColorOff.ToString(), PrintObjectRow.ValueTypeEnum.Normal);
 				}
 			}
 			else
 			{
 				// Without Advanced the width is always printed, whatever style is stored.
-				long lLineWidth = _manageLIB.EZH_GetPropLong((ushort)9912);
+				long lLineWidth = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.AdvOption_OutlineLineWidth);
 				pData.InsertToBefore(PrintGroup_General, "Line Width", lLineWidth.ToString(), "Line Color", PrintObjectRow.ValueTypeEnum.Normal);
 
 				// This branch formats the flag as Enabled/Disabled, not True/False. When fill is
@@ -245,13 +245,13 @@ namespace ManagedPPG_EACircle
 				pData.Add(PrintGroup_General, "Fill Color", PrintFormat.Format_Boolean_EnabledDisabled(bUseFillColor), PrintObjectRow.ValueTypeEnum.Normal);
 				if(bUseFillColor)
 				{
-					long lFillColorON = _manageLIB.EZH_GetPropLong((ushort)12503);
+					long lFillColorON = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.Fill_FillColorWhenON);
 					pData.Add(PrintGroup_General, "Fill Color", lFillColorON.ToString(), PrintObjectRow.ValueTypeEnum.Normal);
 				}
 			}
 
-			long lDisplayAngle = _manageLIB.EZH_GetPropLong((ushort)14009);
-			bool bUseEllipse = _manageLIB.EZH_GetPropBool((ushort)5203);
+			long lDisplayAngle = _manageLIB.EZH_GetPropLong((ushort)CLILibrary.UObjectConstants.Disp_DisplayAngle);
+			bool bUseEllipse = _manageLIB.EZH_GetPropBool((ushort)CLILibrary.UObjectConstants.AdvOption_EllipseFlag);
 			pData.Add(PrintGroup_General, "Ellipse/Angle(in Degree)", PrintFormat.Format_Boolean_TrueFalse(bUseEllipse)+"/"+lDisplayAngle.ToString(), PrintObjectRow.ValueTypeEnum.Normal);
 			return pData;
 		}
