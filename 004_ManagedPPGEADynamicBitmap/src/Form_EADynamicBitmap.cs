@@ -14,8 +14,8 @@ namespace ManagedPPG_EADynamicBitmap
         
         protected override void  LoadProperty()
         {
-            // 12389 is the same ID GetPrintData formats as the tag name.
-            InitControl((ushort)12389, uiTagControl_Tag, 0);
+            // PROP_TAG_MAIN (12389) is the same ID GetPrintData formats as the tag name.
+            InitControl(CEZHConst.PROP_TAG_MAIN, uiTagControl_Tag, 0);
 
             // The property IDs must stay paired with those read back in GetPrintData. For OFF,
             // alignment 8909, lock aspect ratio 4812, stretch 4811, back color 12513, fill 13006,
@@ -41,7 +41,7 @@ namespace ManagedPPG_EADynamicBitmap
                 (ushort)18236,
                 _manageLIB);
 
-            uiSimulate_ONOFF.LoadProperty(_manageLIB, (ushort)20981);
+            uiSimulate_ONOFF.LoadProperty(_manageLIB, CEZHConst.PROP_UI_SIMULATION);
 
             // The tab tags are unsigned values, so any code that reads them back must unbox them
             // as uint.
@@ -111,7 +111,7 @@ namespace ManagedPPG_EADynamicBitmap
 
             poPpgStruct.Add(PrintGroup_General, "Tag Name",
                 PrintFormat.Format_TagName(_manageLIB,
-                (ushort)12389),
+                CEZHConst.PROP_TAG_MAIN),
                     PrintObjectRow.ValueTypeEnum.Value_String);
 
             bool bOnBitmapLockAspectRatio = _manageLIB.EZH_GetPropBool((ushort)4805);            
