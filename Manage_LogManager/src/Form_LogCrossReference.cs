@@ -86,20 +86,18 @@ namespace Manage_LogManager
         public void ShowLogCrossReference(IntPtr hWnd)
         {      
             ManagedLibrary library = new ManagedLibrary();
+            // A zero handle falls back to this process's main window.
+            if (hWnd == IntPtr.Zero)
             {
-                // A zero handle falls back to this process's main window.
-                if (hWnd == IntPtr.Zero)
-                {
-                    hWnd = Process.GetCurrentProcess().MainWindowHandle;
-                }
-                library.Init(hWnd, false);
-                // A second show of the same window replaces the library it owned before.
-                if (_ownedLIB != null)
-                    _ownedLIB.Dispose();
-                _ownedLIB = library;
-                // Only this entry point turns on the Refresh button and double-click editing.
-                ShowLogCrossReference(library, null,true);
+                hWnd = Process.GetCurrentProcess().MainWindowHandle;
             }
+            library.Init(hWnd, false);
+            // A second show of the same window replaces the library it owned before.
+            if (_ownedLIB != null)
+                _ownedLIB.Dispose();
+            _ownedLIB = library;
+            // Only this entry point turns on the Refresh button and double-click editing.
+            ShowLogCrossReference(library, null,true);
         }
 
         protected bool IsRefreshEnable { get; set; }
