@@ -501,7 +501,7 @@ namespace ManagedPPG_EAThumbwheel
 			// the loaded tag's data type.
 			this.SelectedTagChanged();
 			TagDataType tagDataType = this.uiTagControl_TagName.SelectedTagDataType;
-			if (tagDataType == TagDataType.TagBitValue || (int)tagDataType == 255)
+			if (tagDataType == TagDataType.TagBitValue || tagDataType == TagDataType.UnKnown)
 			{
 				// Property 9853 holds the list index plus one, so a stored 1, 2 or 3 selects
 				// Unsigned Decimal, Octal or Hex. This runs after SelectedTagChanged has filled
@@ -560,7 +560,7 @@ namespace ManagedPPG_EAThumbwheel
 			// A bit-value tag and a data type read as 255 are handled alike here, in LoadProperty
 			// and in comboBox_DataType_SelectedIndexChanged; each list has three entries whose
 			// index plus one is stored in property 9853.
-			if (tagDataType == TagDataType.TagBitValue || (int)tagDataType == 255)
+			if (tagDataType == TagDataType.TagBitValue || tagDataType == TagDataType.UnKnown)
 			{
 				this.comboBox_DataType.Items.Clear();
 				this.comboBox_DataType.Items.Add("Unsigned Decimal");
@@ -595,7 +595,7 @@ namespace ManagedPPG_EAThumbwheel
 			if (this._manageLIB != null)
 			{
 				TagDataType tagDataType = this.uiTagControl_TagName.SelectedTagDataType;
-				if (tagDataType == TagDataType.TagBitValue || (int)tagDataType == 255)
+				if (tagDataType == TagDataType.TagBitValue || tagDataType == TagDataType.UnKnown)
 				{
 					// Wheel limits per format: index 1 (Octal) allows 6, index 2 (Hex) allows 4,
 					// and index 0 or none allows 5.
