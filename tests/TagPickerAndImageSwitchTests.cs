@@ -87,6 +87,47 @@ namespace Tests
         }
 
         [Fact]
+        public void GraphicalImageSwitchSavesTheIniOffFileAsOffAndItsOnFileAsOn()
+        {
+            // A set beside the program whose image.ini lists, as documented, the OFF file first.
+            string set = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Switch", "2_OffOn");
+            Directory.CreateDirectory(set);
+            try
+            {
+                foreach (string name in new[] { "preview.png", "off.png", "on.png" })
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Switch", "1_Sample", "blank.png"), Path.Combine(set, name));
+                File.WriteAllText(Path.Combine(set, "image.ini"), "[1]\r\nImage=preview.png\r\n48=off.png, on.png\r\n");
+                using (var project = new TestProject())
+                {
+                    // Graphical, then a click on the picture under the set's heading, then OK; on both pages.
+                    Action<Form> choose = page =>
+                    {
+                        TestProject.Find<RadioButton>(page, "radioButton_ObjectType_ImageSwitch").Checked = true;
+                        UIImageSelector selector = TestProject.Find<UIImageSelector>(page, "uiImageSelector_ImageSwitch");
+                        Label heading = selector.Controls.OfType<Label>().Single(l => l.Text == "OffOn");
+                        Control picture = selector.Controls.Cast<Control>().Where(c => !(c is Label) && c.Top > heading.Top).OrderBy(c => c.Top).First();
+                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
+                        TestProject.Find<Button>(page, "button_OK").PerformClick();
+                    };
+                    TestProject.OpenEntry<Form_EAImageSwitch>("ImageSwitch", page => choose(page));
+                    TestProject.OpenEntry<Form_EAImageSwitch2>("ImageSwitch2", page => choose(page));
+                    project.Reopen();
+                    var lib = new ManagedLibrary();
+                    foreach (uint id in new uint[] { 10101, 10102 })
+                    {
+                        lib.SetID(id);
+                        Assert.Equal(Path.Combine(set, "on.png"), lib.EZH_GetPropString(24978));
+                        Assert.Equal(Path.Combine(set, "off.png"), lib.EZH_GetPropString(24979));
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(set, true);
+            }
+        }
+
+        [Fact]
         public void GraphicalImageSwitchReopensWithItsTypeTagAndImage()
         {
             using (var project = new TestProject())

@@ -917,8 +917,8 @@ namespace ManagedPPG_EAImageSwitch
                         if (offName.Length > 0 && OnName.Length > 0)
                         {
                             ImageSwitchFileInfo info = new ImageSwitchFileInfo();
-                            info.OnFilePath = System.IO.Path.Combine(folderPath, offName);
-                            info.OffFilePath = System.IO.Path.Combine(folderPath, OnName);
+                            info.OnFilePath = System.IO.Path.Combine(folderPath, OnName);
+                            info.OffFilePath = System.IO.Path.Combine(folderPath, offName);
                             info.Size = size;
 
                             return info;

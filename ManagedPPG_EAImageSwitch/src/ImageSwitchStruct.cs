@@ -226,11 +226,11 @@ namespace ManagedPPG_EAImageSwitch
                 int size;
                 if (int.TryParse(sizeKey, out size)) {
                     int comma = nameStrings.IndexOf(',');
-                    // comma > 0 requires an ON name before the comma. Both trimmed names must be
+                    // comma > 0 requires an OFF name before the comma. Both trimmed names must be
                     // non-empty, or the entry is skipped.
                     if (comma > 0) {
-                        string onName = nameStrings.Substring(0, comma).Trim();
-                        string offName = nameStrings.Substring(comma + 1, nameStrings.Length - comma - 1).Trim();
+                        string offName = nameStrings.Substring(0, comma).Trim();
+                        string onName = nameStrings.Substring(comma + 1, nameStrings.Length - comma - 1).Trim();
                         if (onName.Length > 0 && offName.Length > 0) {
                             ImageSwitchFileInfo info = new ImageSwitchFileInfo();
                             info.OnFilePath = Path.Combine(folderPath, onName);
