@@ -370,7 +370,7 @@ namespace ManagedPPG_EAImageSwitch
                 }
                 else if (this.ButtonType == ButtonObjType.eSwitch) {
                     _curTypeNum = (int)ButtonObjType.eSwitch;
-                    uiImageSelector_ImageSwitch.SelectTop();
+                    uiImageSelector_Switch.SelectTop();
                     this._manageLIB.EZH_SetPropLong((ushort)9844, (int)uiImageSelector_Switch.SelectedValue.Data);
                 }
                 else if (this.ButtonType == ButtonObjType.eBitmapButton) {
