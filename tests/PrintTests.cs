@@ -121,6 +121,57 @@ namespace Tests
         }
 
         [Fact]
+        public void DraggingTheZoomedPreviewPansFromWhereItIsScrolled()
+        {
+            using (new TestProject())
+            {
+                Point before = Point.Empty, after = Point.Empty;
+                bool drawn = false;
+                using (var form = new Form_Print())
+                {
+                    TestProject.WhenShown(form, f =>
+                    {
+                        foreach (string name in new[] { "checkBox_MessageDatabase", "checkBox_AddressBook", "checkBox_TagNameDatabase", "checkBox_Screen" })
+                            TestProject.Find<CheckBox>(f, name).Checked = false;
+                        var poll = new Timer { Interval = 200 };
+                        poll.Tick += (s, e) =>
+                        {
+                            var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
+                            if (preview == null || !drawn)
+                            {
+                                drawn = preview != null && preview.ManagePrint.IsDrawCompleted;
+                                return;
+                            }
+                            poll.Dispose();
+                            // Zoomed in and scrolled, the page is dragged with Space held: 20 right and 15 down.
+                            TestProject.Find<TrackBar>(preview, "trackBar_Zoom").Value = 300;
+                            var panel = TestProject.Find<Panel>(preview, "panel_Preview");
+                            var box = TestProject.Find<PictureBox>(preview, "pictureBox_Preview");
+                            panel.AutoScrollPosition = new Point(100, 200);
+                            before = panel.AutoScrollPosition;
+                            preview.IsDragMode = true;
+                            Action<string, int, int> mouse = (handler, x, y) => typeof(Form_PrintPreview2).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(preview, new object[] { box, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+                            mouse("previewControl_MouseDown", 10, 10);
+                            mouse("previewControl_MouseMove", 30, 25);
+                            after = panel.AutoScrollPosition;
+                            preview.Close();
+                        };
+                        poll.Start();
+                        TestProject.Find<Button>(f, "button_Preview").PerformClick();
+                        f.Close();
+                    });
+                    form.ShowPrint(IntPtr.Zero);
+                }
+                TestProject.ThrowFailure();
+
+                // AutoScrollPosition reads negated: the view moves back by the drag from where it was.
+                Assert.Equal(new Point(-100, -200), before);
+                Assert.Equal(new Point(-80, -185), after);
+            }
+        }
+
+        [Fact]
         public void ChaptersSortTagsByNameOrAddressAndListObjectsOnlyWithDetail()
         {
             using (new TestProject())

@@ -519,6 +519,8 @@ namespace Manage_Print
 
         protected Point DragBasePoint { get; set; }
 
+        protected Point DragBaseScrollPosition { get; set; }
+
         private void Form_PrintPreview2_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.Space)
@@ -597,9 +599,9 @@ namespace Manage_Print
                         int dx = p.X - DragBasePoint.X;
                         int dy = p.Y - DragBasePoint.Y;
 
-                        // The scroll position comes from the total offset since the mouse went
-                        // down, not from the position the drag started at.
-                        panel_Preview.AutoScrollPosition = new Point(-1 * dx, -1 * dy);
+                        // The view pans by the total offset since the mouse went down, from the
+                        // scroll position the drag started at (the getter gave it negated).
+                        panel_Preview.AutoScrollPosition = new Point(-1 * DragBaseScrollPosition.X - dx, -1 * DragBaseScrollPosition.Y - dy);
                     }
                 }
             }
@@ -614,6 +616,7 @@ namespace Manage_Print
                 if (control != null)
                 {
                     DragBasePoint = control.PointToScreen(new Point(e.X, e.Y));
+                    DragBaseScrollPosition = panel_Preview.AutoScrollPosition;
                 }
             }
         }
