@@ -178,6 +178,42 @@ namespace Tests
         }
 
         [Fact]
+        public void EventManagerThatCannotReadTheEventsKeepsThemStored()
+        {
+            using (new TestProject())
+            {
+                string connection = new ManagedLibrary().ConnectionString;
+                var stored = new Dictionary<int, EventInfo>();
+                for (int alarmID = 1; alarmID <= 2; alarmID++)
+                    stored[alarmID] = new EventInfo { EventName = "Stored " + alarmID, AlarmID = alarmID, EventType = EventInfo.EventType_Screen, ConditionInfo = new EventConditionInfo_Screen { ScreenNumber = 1 } };
+                Assert.True(EventManage.SaveEventDictonary(stored, connection));
+                // Each part has its own Jet stand-in types: the test uses the Event Manager's.
+                using (dynamic db = System.Activator.CreateInstance(typeof(EventManage).Assembly.GetType("System.Data.OleDb.OleDbConnection"), connection))
+                {
+                    db.Open();
+                    dynamic command = db.CreateCommand();
+                    // Event 1's type is NULL, which Convert.ToInt32 rejects.
+                    command.CommandText = "UPDATE Alarm SET EventType = NULL WHERE AlarmID = 1";
+                    command.ExecuteNonQuery();
+
+                    // The failed load is reported (its box closed) and the manager does not open, so
+                    // no event is added and saved over the stored ones, which still fail to load.
+                    TestProject.WhenMessageBox(text => { });
+                    Assert.Throws<System.InvalidCastException>(() => AddEvents(add =>
+                    {
+                        var trigger = TestProject.Find<UIEventTrigger_Tag>(TestProject.Find<UIEventTrigger_TagCombination>(add, "uiEventTrigger_TagCombination"), "uiEventTrigger_TagA");
+                        TestProject.Find<UITagControl>(trigger, "uiTagControl_Trigger").SetTagID(2);
+                        add.Controls.Find("uiEmbeddedTextBox_Text", true).Single(c => c.Parent is UIEventAction_Alarm).Text = "New";
+                    }));
+
+                    command.CommandText = "UPDATE Alarm SET EventType = 2 WHERE AlarmID = 1";
+                    command.ExecuteNonQuery();
+                }
+                Assert.Equal(new[] { "Stored 1", "Stored 2" }, EventManage.LoadEventDictonary(connection).Values.Select(e => e.EventName));
+            }
+        }
+
+        [Fact]
         public void EventManagerSavesARepeatTimeTypedIntoTheTimeTrigger()
         {
             using (new TestProject())

@@ -67,8 +67,7 @@ namespace Manage_EventManager
             using (OleDbConnection dbConnection = new OleDbConnection(connectionString))
             {
                 // Any exception, including a bad connection string or a column that cannot be
-                // converted, is swallowed. The caller then gets whatever events were read before
-                // the failure, possibly an empty dictionary.
+                // converted, is passed on to the caller, so no partial dictionary is returned.
                 try
                 {
                     dbConnection.Open();
@@ -125,6 +124,7 @@ namespace Manage_EventManager
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
 

@@ -183,7 +183,8 @@ namespace Manage_EventManager
         }
 
         /// <summary>
-        /// Returns 1 when the dialog closed with OK and changes were saved, otherwise -1. A
+        /// Returns 1 when the dialog closed with OK and changes were saved, otherwise -1. Events
+        /// that cannot be read are reported and return -1 without showing the dialog. A
         /// defaultParam of 10 to 13 forces a trigger sort and preselects the first event of that
         /// trigger type. A defaultParam of 100 to 110 forces a sort on one action column. Any other
         /// value keeps the saved sort.
@@ -207,7 +208,17 @@ namespace Manage_EventManager
 
                 // The dictionary must be loaded before Init, which reads it to refresh tag lists
                 // and build the grid.
-                _eventDict = EventManage.LoadEventDictonary(_manageLIB.ConnectionString);
+                try
+                {
+                    _eventDict = EventManage.LoadEventDictonary(_manageLIB.ConnectionString);
+                }
+                catch (Exception ex)
+                {
+                    // Events that cannot be read are reported and the dialog is not shown, so its
+                    // OK cannot write a partial list over the stored events.
+                    _manageLIB.ErrorMessageBox_OK(ex.Message);
+                    return result;
+                }
 
                 try
                 {
@@ -1065,7 +1076,8 @@ namespace Manage_EventManager
 
         /// <summary>
         /// Unsaved edits must be saved before the import works on the database. The dictionary is
-        /// reloaded in finally, so the grid reflects the database even if the import throws.
+        /// reloaded in finally, so the grid reflects the database even if the import throws. A
+        /// reload that fails is reported and closes the dialog with Cancel.
         /// </summary>
         private void button_Import_Click(object sender, EventArgs e)
         {
@@ -1083,7 +1095,18 @@ namespace Manage_EventManager
             {
                 _eventDict.Clear();
                 _eventDict = null;
-                _eventDict = EventManage.LoadEventDictonary(_manageLIB.ConnectionString);
+                try
+                {
+                    _eventDict = EventManage.LoadEventDictonary(_manageLIB.ConnectionString);
+                }
+                catch (Exception ex)
+                {
+                    // The list is left empty, so the grid can still draw, and the dialog closes
+                    // without saving: its OK would write a partial list over the stored events.
+                    _eventDict = new Dictionary<Int32, EventInfo>();
+                    _manageLIB.ErrorMessageBox_OK(ex.Message);
+                    DialogResult = DialogResult.Cancel;
+                }
                 BuildEventList(false);
             }
         }
