@@ -252,5 +252,24 @@ namespace Tests
                 Assert.Equal(new[] { 1 }, LoadLogs().Keys);
             }
         }
+
+        [Fact]
+        public void SaveWhoseLogRowTheTableRefusesReturnsFalseAndKeepsTheStoredLogs()
+        {
+            using (var project = new TestProject())
+            {
+                // A log database whose Name column takes at most 10 characters, as a Jet text field of that size.
+                string logs = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample", "Sample.logs.sql"));
+                File.WriteAllText(Path.ChangeExtension(project.FilePath, ".logs.sql"), logs.Replace("[Name] TEXT,", "[Name] TEXT CHECK (length([Name]) <= 10),"));
+                project.Reopen();
+                using (var logManage = new LogManage())
+                {
+                    Assert.True(logManage.Init(new ManagedLibrary()));
+                    logManage.GetDataLoggingStruct(1).Name = "Process line 1";
+                    Assert.False(logManage.Save());
+                }
+                Assert.Equal(new[] { "Process" }, LoadLogs().Values.Select(l => l.Name));
+            }
+        }
     }
 }

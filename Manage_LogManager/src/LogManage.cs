@@ -664,7 +664,7 @@ namespace Manage_LogManager
 		/// <summary>
 		/// Each table is emptied and then refilled inside one transaction. An exception before
 		/// Commit ends the using block with the transaction not committed, so it is rolled back. A
-		/// row whose insert fails is skipped, and the commit still goes ahead without that row.
+		/// row whose insert fails is such an exception: the stored logs stay and Save returns false.
 		/// </summary>
 		public bool Save(string connectionString = null)
 		{
@@ -774,7 +774,7 @@ namespace Manage_LogManager
 					}
 					catch (Exception e)
 					{
-
+						throw;
 					}
 				}
 			}
@@ -803,7 +803,7 @@ namespace Manage_LogManager
 					}
 					catch (Exception e)
 					{
-
+						throw;
 					}
 				}
 			}
@@ -829,7 +829,7 @@ namespace Manage_LogManager
 					}
 					catch (Exception e)
 					{
-
+						throw;
 					}
 				}
 			}
@@ -855,7 +855,7 @@ namespace Manage_LogManager
 					}
 					catch (Exception e)
 					{
-
+						throw;
 					}
 				}
 			}
@@ -881,7 +881,7 @@ namespace Manage_LogManager
 					}
 					catch (Exception e)
 					{
-
+						throw;
 					}
 				}
 			}
