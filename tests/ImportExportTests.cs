@@ -189,5 +189,23 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void AddressListSaveThatFailsPartwayReturnsFalseAndKeepsTheStoredEntries()
+        {
+            using (new TestProject())
+            {
+                string connectionString = new ManagedLibrary().ConnectionString;
+                Assert.True(ManagedDialog.Manage_AddressBook.SaveFTPAddressList(connectionString, new List<FTPAddressStruct> { new FTPAddressStruct { AddrID = 1, ServerName = "Plant" } }));
+                Assert.True(ManagedDialog.Manage_AddressBook.SaveMailAddressList(connectionString, new List<MailAddressStruct> { new MailAddressStruct { AddrID = 1, Name = "Shift lead" } }));
+
+                // A null second entry fails after the table was emptied and the first entry written.
+                Assert.False(ManagedDialog.Manage_AddressBook.SaveFTPAddressList(connectionString, new List<FTPAddressStruct> { new FTPAddressStruct { AddrID = 2, ServerName = "Office" }, null }));
+                Assert.False(ManagedDialog.Manage_AddressBook.SaveMailAddressList(connectionString, new List<MailAddressStruct> { new MailAddressStruct { AddrID = 2, Name = "Office" }, null }));
+
+                Assert.Equal(new[] { "Plant" }, FTPAddressStruct.LoadFTPAddressList(connectionString).Select(a => a.ServerName));
+                Assert.Equal(new[] { "Shift lead" }, MailAddressStruct.LoadMailAddressList(connectionString).Select(a => a.Name));
+            }
+        }
     }
 }
