@@ -263,11 +263,16 @@ namespace Tests
                 File.WriteAllText(Path.ChangeExtension(project.FilePath, ".logs.sql"), logs.Replace("[Name] TEXT,", "[Name] TEXT CHECK (length([Name]) <= 10),"));
                 project.Reopen();
                 using (var logManage = new LogManage())
+                using (var form = new Form_LogManager())
                 {
-                    Assert.True(logManage.Init(new ManagedLibrary()));
+                    var library = new ManagedLibrary();
+                    Assert.True(logManage.Init(library));
                     logManage.GetDataLoggingStruct(1).Name = "Process line 1";
-                    Assert.False(logManage.Save());
+                    // OK on the Log Manager saves; a save that failed is no update (0).
+                    TestProject.WhenShown(form, f => TestProject.Find<Button>(f, "button_OK").PerformClick());
+                    Assert.Equal(0, form.ShowLogManager(library, logManage));
                 }
+                TestProject.ThrowFailure();
                 Assert.Equal(new[] { "Process" }, LoadLogs().Values.Select(l => l.Name));
             }
         }

@@ -105,8 +105,7 @@ namespace Manage_LogManager
                     // as well.
                     if (ret == DialogResult.OK)
                     {
-                        _logManage.Save();
-                        result = 1;
+                        result = _logManage.Save() ? 1 : 0;
                     }
                 }
                 finally
