@@ -22,6 +22,32 @@ namespace Tests
             return chapter.Rows.SelectMany(r => r.Elements).OfType<PrintElement_Text>().Select(e => e.Text);
         }
 
+        /// <summary>
+        /// Opens the preview from the Print dialog given and, once its pages are drawn, runs read on it, then closes
+        /// it and the dialog. The preview is modal, so it is polled for.
+        /// </summary>
+        private static void WhenPreviewDrawn(Form print, Action<Form_PrintPreview2> read)
+        {
+            bool drawn = false;
+            var poll = new Timer { Interval = 200 };
+            poll.Tick += (s, e) =>
+            {
+                var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
+                // The preview puts its page up once more when the last is drawn: it is read a tick later.
+                if (preview == null || !drawn)
+                {
+                    drawn = preview != null && preview.ManagePrint.IsDrawCompleted;
+                    return;
+                }
+                poll.Dispose();
+                read(preview);
+                preview.Close();
+            };
+            poll.Start();
+            TestProject.Find<Button>(print, "button_Preview").PerformClick();
+            print.Close();
+        }
+
         [Fact]
         public void PreviewOfTheReportHasPagesForTheChosenScreenAndTags()
         {
@@ -29,7 +55,6 @@ namespace Tests
             {
                 int pages = -1;
                 var images = new List<bool>();
-                bool drawn = false;
                 double pageShape = 0, sheetShape = -1;
                 Color corner = Color.Empty;
                 using (var form = new Form_Print())
@@ -41,18 +66,8 @@ namespace Tests
                         TestProject.Find<CheckBox>(f, "checkBox_AddressBook").Checked = false;
                         foreach (ListViewItem item in TestProject.Find<ListView>(f, "listView_Screen").Items)
                             item.Checked = item.SubItems[1].Text == "1";
-                        // The preview is modal: it is read, then closed, once its pages are drawn.
-                        var poll = new Timer { Interval = 200 };
-                        poll.Tick += (s, e) =>
+                        WhenPreviewDrawn(f, preview =>
                         {
-                            var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
-                            // The preview puts its page up once more when the last is drawn: it is read a tick later.
-                            if (preview == null || !drawn)
-                            {
-                                drawn = preview != null && preview.ManagePrint.IsDrawCompleted;
-                                return;
-                            }
-                            poll.Dispose();
                             pages = preview.PageMax;
                             for (int i = 0; i < pages; i++)
                                 using (var image = preview.ManagePrint.LoadPageImage(i))
@@ -63,11 +78,7 @@ namespace Tests
                                 pageShape = page.Width / (double)page.Height;
                             sheetShape = (sheet.Width - 10) / (double)(sheet.Height - 10);
                             corner = sheet.GetPixel(8, 8);
-                            preview.Close();
-                        };
-                        poll.Start();
-                        TestProject.Find<Button>(f, "button_Preview").PerformClick();
-                        f.Close();
+                        });
                     });
                     form.ShowPrint(IntPtr.Zero);
                 }
@@ -126,23 +137,14 @@ namespace Tests
             using (new TestProject())
             {
                 Point before = Point.Empty, after = Point.Empty;
-                bool drawn = false;
                 using (var form = new Form_Print())
                 {
                     TestProject.WhenShown(form, f =>
                     {
                         foreach (string name in new[] { "checkBox_MessageDatabase", "checkBox_AddressBook", "checkBox_TagNameDatabase", "checkBox_Screen" })
                             TestProject.Find<CheckBox>(f, name).Checked = false;
-                        var poll = new Timer { Interval = 200 };
-                        poll.Tick += (s, e) =>
+                        WhenPreviewDrawn(f, preview =>
                         {
-                            var preview = Application.OpenForms.OfType<Form_PrintPreview2>().FirstOrDefault();
-                            if (preview == null || !drawn)
-                            {
-                                drawn = preview != null && preview.ManagePrint.IsDrawCompleted;
-                                return;
-                            }
-                            poll.Dispose();
                             // Zoomed in and scrolled, the page is dragged with Space held: 20 right and 15 down.
                             TestProject.Find<TrackBar>(preview, "trackBar_Zoom").Value = 300;
                             var panel = TestProject.Find<Panel>(preview, "panel_Preview");
@@ -155,11 +157,7 @@ namespace Tests
                             mouse("previewControl_MouseDown", 10, 10);
                             mouse("previewControl_MouseMove", 30, 25);
                             after = panel.AutoScrollPosition;
-                            preview.Close();
-                        };
-                        poll.Start();
-                        TestProject.Find<Button>(f, "button_Preview").PerformClick();
-                        f.Close();
+                        });
                     });
                     form.ShowPrint(IntPtr.Zero);
                 }
